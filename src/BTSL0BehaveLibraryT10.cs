@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Behave.Runtime;
-using BLSL0BehaveLibrary;
+using static BLSL0BehaveLibrary;
 
 
 

@@ -1,6 +1,6 @@
 using System;
 using Behave.Runtime;
-using BLSL0BehaveLibrary;
+using static BLSL0BehaveLibrary;
 
 public class BTSL0BehaveLibraryT17 : Tree
 {

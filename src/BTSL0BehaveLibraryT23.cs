@@ -23,9 +23,9 @@ public class BTSL0BehaveLibraryT23 : Behave.Runtime.Tree
 
 		ActiveCollection = collection;
 		ActiveContext = 85;
-		LastTickedAction = (int)BLSL0BehaveLibrary.ActionType.None;
-		LastTicked = (int)BLSL0BehaveLibrary.ActionType.None;
-		ActiveID = (int)BLSL0BehaveLibrary.ActionType.None;
+		LastTickedAction = (int)BLSL0BehaveLibrary.ActionType.Unknown;
+		LastTicked = (int)BLSL0BehaveLibrary.ActionType.Unknown;
+		ActiveID = (int)BLSL0BehaveLibrary.ActionType.Unknown;
 		LastTickedDecorator = 189;
 		ActiveComponent = -1;
 
@@ -159,8 +159,8 @@ public class BTSL0BehaveLibraryT23 : Behave.Runtime.Tree
 		ActiveData = null;
 		ActiveAgent = null;
 
-		LastTickedAction = (int)BLSL0BehaveLibrary.ActionType.None;
-		LastTicked = (int)BLSL0BehaveLibrary.ActionType.None;
+		LastTickedAction = (int)BLSL0BehaveLibrary.ActionType.Unknown;
+		LastTicked = (int)BLSL0BehaveLibrary.ActionType.Unknown;
 		LastTickedDecorator = 189;
 		ActiveContext = 85;
 	}
@@ -445,7 +445,7 @@ public class BTSL0BehaveLibraryT23 : Behave.Runtime.Tree
 		}
 		// The per-action fields are cleared after every call, even after a failure. Handlers can
 		// read them only while they are running.
-		ActiveID = (int)BLSL0BehaveLibrary.ActionType.None;
+		ActiveID = (int)BLSL0BehaveLibrary.ActionType.Unknown;
 		ActiveStringParameter = string.Empty;
 		ActiveFloatParameter = 0.0f;
 		return result;
@@ -590,7 +590,7 @@ public class BTSL0BehaveLibraryT23 : Behave.Runtime.Tree
 				sender.ActiveAgent.Reset(sender); break;
 			}
 		}
-		ActiveID = (int)BLSL0BehaveLibrary.ActionType.None;
+		ActiveID = (int)BLSL0BehaveLibrary.ActionType.Unknown;
 		ActiveStringParameter = string.Empty;
 		ActiveFloatParameter = 0.0f;
 	}

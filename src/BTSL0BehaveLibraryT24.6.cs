@@ -1,6 +1,4 @@
-using UnityEngine;
 using Behave.Runtime;
-using Behave.Runtime.Genetics;
 
 public partial class BTSL0BehaveLibraryT24 : global::Behave.Runtime.Tree
 {

@@ -1,10 +1,6 @@
 using System;
 using System.Collections;
 using Behave.Runtime;
-using Behave.Runtime.Actions;
-using Behave.Runtime.Decorators;
-using Behave.Runtime.Composites;
-using LogLevel = Behave.Runtime.Resources.LogLevel;
 
 using ActionType = BLSL0BehaveLibrary.ActionType;
 

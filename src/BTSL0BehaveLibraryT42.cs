@@ -1,11 +1,6 @@
 using System.Collections.Generic;
 using System;
 using Behave.Runtime;
-using Behave.Runtime.Filters;
-using Behave.Runtime.Selectors;
-using Behave.Runtime.Edit;
-using Behave.Runtime.Conditions;
-using Behave.Runtime.Actions;
 
 public class BTSL0BehaveLibraryT42 : Behave.Runtime.Tree 
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Behave.Runtime;
-using BLSL0BehaveLibrary;
 
 /// <summary>
 /// Behaviour tree for the IonSpin enemy. Each numbered TickN/ResetN pair is one node, and Tick22 is

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Collections;
 using Behave.Runtime;
 
 public class BTSL0BehaveLibraryT52: global::Behave.Runtime.Tree
@@ -76,7 +75,7 @@ public class BTSL0BehaveLibraryT52: global::Behave.Runtime.Tree
         ActiveContext=     85;
         LastTicked=        LastTickedAction= ActiveID= 188;
         LastTickedDecorator= 189;
-        ActiveComponent=   IDLE; 
+        ActiveComponent=   -1; 
         TickInit=          TickActive= false;
 
         
@@ -481,7 +480,7 @@ public override    Behave.Runtime.BehaveResult TickAgent(
         // init0 is set from the result before the switch. While the action runs, later ticks pass
         // init=false so its init forward is not repeated. After it succeeds or fails, the next
         // tick starts with init=true again.
-        switch( init0 = (result != global::Behave.Runtime.BehaveResult.Running), result)
+        init0 = (result != global::Behave.Runtime.BehaveResult.Running); switch( result)
         {
             case global::Behave.Runtime.BehaveResult.Success: 
                 Reset0( sender);

@@ -2,7 +2,6 @@
 	using System.Collections;
 	using System.Collections.Generic;
 	using Behave;
-	using Behave.Config;
 	using Behave.Runtime;
 
 	public class BTSL0BehaveLibraryT58 : Behave.Runtime.Tree

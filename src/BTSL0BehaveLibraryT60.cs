@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Behave.Runtime;
-using BLSL0BehaveLibrary;
 /// <summary>
 /// Compiled tree for "SL0/1Behaviours/RandomWander". Each supported action ID has three optional
 /// forwards: init (AIF), tick (ATF) and reset (ARF). When a tick or reset forward is null,

@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Behave.Runtime;
-using BLSL0BehaveLibrary;
+using static BLSL0BehaveLibrary;
 using Tree = Behave.Runtime.Tree;
 
 public class BTSL0BehaveLibraryT61 : Tree
@@ -78,11 +78,11 @@ public class BTSL0BehaveLibraryT61 : Tree
         Core.Init();
         
         ActiveCollection = collection;
-        ActiveContext = BLSL0BehaveLibrary.Tree.ExpBranch;
-        LastTickedAction = BLSL0BehaveLibrary.ActionType.Invalid;
-        LastTicked = BLSL0BehaveLibrary.ActionType.Invalid;
-        ActiveID = BLSL0BehaveLibrary.ActionType.Invalid;
-        LastTickedDecorator = BLSL0BehaveLibrary.DecoratorType.Invalid;
+        ActiveContext = (int)BLSL0BehaveLibrary.ContextType.Unknown;
+        LastTickedAction = (int)BLSL0BehaveLibrary.ActionType.Unknown;
+        LastTicked = (int)BLSL0BehaveLibrary.ActionType.Unknown;
+        ActiveID = (int)BLSL0BehaveLibrary.ActionType.Unknown;
+        LastTickedDecorator = (int)BLSL0BehaveLibrary.DecoratorType.Unknown;
         ActiveComponent = -1;
         TickInit = false;
         TickActive = false;
@@ -111,14 +111,14 @@ public class BTSL0BehaveLibraryT61 : Tree
 	}
 
     //Library actions
-    private static int[] sa = { BLSL0BehaveLibrary.ActionType.HasField, BLSL0BehaveLibrary.ActionType.IntervalSwitch,
-    BLSL0BehaveLibrary.ActionType.IsFieldBool, BLSL0BehaveLibrary.ActionType.RotateToTarget,
-    BLSL0BehaveLibrary.ActionType.SetTargetAsPlayer, BLSL0BehaveLibrary.ActionType.StartBoosting,
-    BLSL0BehaveLibrary.ActionType.StartShooting, BLSL0BehaveLibrary.ActionType.StopBoosting,
-    BLSL0BehaveLibrary.ActionType.StopShooting, BLSL0BehaveLibrary.ActionType.StopThrusting,
-    BLSL0BehaveLibrary.ActionType.TargetDistanceGreaterThan, BLSL0BehaveLibrary.ActionType.TargetInAngle,
-    BLSL0BehaveLibrary.ActionType.ThrustToTarget, BLSL0BehaveLibrary.ActionType.ToggleShields,
-    BLSL0BehaveLibrary.ActionType.Wait, BLSL0BehaveLibrary.ActionType.WeaponTargetInAngle
+    private static int[] sa = { (int)BLSL0BehaveLibrary.ActionType.HasField, (int)BLSL0BehaveLibrary.ActionType.IntervalSwitch,
+    (int)BLSL0BehaveLibrary.ActionType.IsFieldBool, (int)BLSL0BehaveLibrary.ActionType.RotateToTarget,
+    (int)BLSL0BehaveLibrary.ActionType.SetTargetAsPlayer, (int)BLSL0BehaveLibrary.ActionType.StartBoosting,
+    (int)BLSL0BehaveLibrary.ActionType.StartShooting, (int)BLSL0BehaveLibrary.ActionType.StopBoosting,
+    (int)BLSL0BehaveLibrary.ActionType.StopShooting, (int)BLSL0BehaveLibrary.ActionType.StopThrusting,
+    (int)BLSL0BehaveLibrary.ActionType.TargetDistanceGreaterThan, (int)BLSL0BehaveLibrary.ActionType.TargetInAngle,
+    (int)BLSL0BehaveLibrary.ActionType.ThrustToTarget, (int)BLSL0BehaveLibrary.ActionType.ToggleShields,
+    (int)BLSL0BehaveLibrary.ActionType.Wait, (int)BLSL0BehaveLibrary.ActionType.WeaponTargetInAngle
     };
 
     //Tree properties
@@ -199,10 +199,10 @@ public class BTSL0BehaveLibraryT61 : Tree
 		ActiveAgent = null;
 		
 		// This leaves the tracking fields in the same state the constructor gives them.
-		LastTickedAction = BLSL0BehaveLibrary.ActionType.Invalid;
-		LastTicked = BLSL0BehaveLibrary.ActionType.Invalid;
-		LastTickedDecorator = BLSL0BehaveLibrary.DecoratorType.Invalid;
-		ActiveContext = BLSL0BehaveLibrary.Tree.ExpBranch;
+		LastTickedAction = (int)BLSL0BehaveLibrary.ActionType.Unknown;
+		LastTicked = (int)BLSL0BehaveLibrary.ActionType.Unknown;
+		LastTickedDecorator = (int)BLSL0BehaveLibrary.DecoratorType.Unknown;
+		ActiveContext = (int)BLSL0BehaveLibrary.ContextType.Unknown;
 	}
 
     //Ticks the behaviour tree per agent action ID, this function is non-reentrant
@@ -215,7 +215,7 @@ public class BTSL0BehaveLibraryT61 : Tree
         ActiveStringParameter = stringParameter;
         ActiveFloatParameter = floatParameter;
 
-        switch (id)
+        switch ((ActionType)id)
         {
             case ActionType.HasField:
             {
@@ -439,7 +439,7 @@ public class BTSL0BehaveLibraryT61 : Tree
         // These fields describe only the action currently being ticked. They are cleared on exit
         // so nothing outside the call sees a stale id or stale parameters. Because this state is
         // shared, the method cannot be reentered.
-        ActiveID = BLSL0BehaveLibrary.ActionType.Invalid;
+        ActiveID = (int)BLSL0BehaveLibrary.ActionType.Unknown;
         ActiveStringParameter = String.Empty;
         ActiveFloatParameter = 0.0f;
 
@@ -455,7 +455,7 @@ public class BTSL0BehaveLibraryT61 : Tree
         ActiveFloatParameter = floatParameter;
 
         // An id not handled here falls through without any reset, and nothing is logged.
-        switch (id)
+        switch ((ActionType)id)
         {
             case ActionType.HasField:
             {
@@ -570,7 +570,7 @@ public class BTSL0BehaveLibraryT61 : Tree
             break;
         }
 
-        ActiveID = BLSL0BehaveLibrary.ActionType.Invalid;
+        ActiveID = (int)BLSL0BehaveLibrary.ActionType.Unknown;
         ActiveStringParameter = String.Empty;
         ActiveFloatParameter = 0.0f;
     }
@@ -578,7 +578,7 @@ public class BTSL0BehaveLibraryT61 : Tree
     //Sets the init tick forward pertaining to the specific action
     public override bool SetInitForward(int id, TickForward forward)
     {
-        switch (id)
+        switch ((ActionType)id)
         {
             // Passing a null forward clears the slot. TickAgent then skips the init step for that
             // action and goes straight to its tick step.
@@ -609,7 +609,7 @@ public class BTSL0BehaveLibraryT61 : Tree
     //Sets the normal tick forward pertaining to the specific action
     public override bool SetTickForward(int id, TickForward forward)
     {
-        switch (id)
+        switch ((ActionType)id)
         {
             // Passing a null forward makes TickAgent fall back to the agent's own Tick for this
             // action.
@@ -639,7 +639,7 @@ public class BTSL0BehaveLibraryT61 : Tree
     //Sets the reset forward pertaining to the specific action
     public override bool SetResetForward(int id, ResetForward forward)
     {
-        switch (id)
+        switch ((ActionType)id)
         {
             // Passing a null forward makes ResetAgent fall back to the agent's own Reset for this
             // action.
@@ -730,22 +730,22 @@ public class BTSL0BehaveLibraryT61 : Tree
         {
             // Each name is looked up on the target using the format given above, so renaming a
             // method on the target breaks its binding.
-            ReflectForwards(target, BLSL0BehaveLibrary.ActionType.HasField, "HasFieldAction");
-            ReflectForwards(target, BLSL0BehaveLibrary.ActionType.IntervalSwitch, "IntervalSwitchAction");
-            ReflectForwards(target, BLSL0BehaveLibrary.ActionType.IsFieldBool, "IsFieldBoolAction");
-            ReflectForwards(target, BLSL0BehaveLibrary.ActionType.RotateToTarget, "RotateToTargetAction");
-            ReflectForwards(target, BLSL0BehaveLibrary.ActionType.SetTargetAsPlayer, "SetTargetAsPlayerAction");
-            ReflectForwards(target, BLSL0BehaveLibrary.ActionType.StartBoosting, "StartBoostingAction");
-            ReflectForwards(target, BLSL0BehaveLibrary.ActionType.StartShooting, "StartShootingAction");
-            ReflectForwards(target, BLSL0BehaveLibrary.ActionType.StopBoosting, "StopBoostingAction");
-            ReflectForwards(target, BLSL0BehaveLibrary.ActionType.StopShooting, "StopShootingAction");
-            ReflectForwards(target, BLSL0BehaveLibrary.ActionType.StopThrusting, "StopThrustingAction");
-            ReflectForwards(target, BLSL0BehaveLibrary.ActionType.TargetDistanceGreaterThan, "TargetDistanceGreaterThanAction");
-            ReflectForwards(target, BLSL0BehaveLibrary.ActionType.TargetInAngle, "TargetInAngleAction");
-            ReflectForwards(target, BLSL0BehaveLibrary.ActionType.ThrustToTarget, "ThrustToTargetAction");
-            ReflectForwards(target, BLSL0BehaveLibrary.ActionType.ToggleShields, "ToggleShieldsAction");
-            ReflectForwards(target, BLSL0BehaveLibrary.ActionType.Wait, "WaitAction");
-            ReflectForwards(target, BLSL0BehaveLibrary.ActionType.WeaponTargetInAngle, "WeaponTargetInAngleAction");
+            ReflectForwards(target, (int)BLSL0BehaveLibrary.ActionType.HasField, "HasFieldAction");
+            ReflectForwards(target, (int)BLSL0BehaveLibrary.ActionType.IntervalSwitch, "IntervalSwitchAction");
+            ReflectForwards(target, (int)BLSL0BehaveLibrary.ActionType.IsFieldBool, "IsFieldBoolAction");
+            ReflectForwards(target, (int)BLSL0BehaveLibrary.ActionType.RotateToTarget, "RotateToTargetAction");
+            ReflectForwards(target, (int)BLSL0BehaveLibrary.ActionType.SetTargetAsPlayer, "SetTargetAsPlayerAction");
+            ReflectForwards(target, (int)BLSL0BehaveLibrary.ActionType.StartBoosting, "StartBoostingAction");
+            ReflectForwards(target, (int)BLSL0BehaveLibrary.ActionType.StartShooting, "StartShootingAction");
+            ReflectForwards(target, (int)BLSL0BehaveLibrary.ActionType.StopBoosting, "StopBoostingAction");
+            ReflectForwards(target, (int)BLSL0BehaveLibrary.ActionType.StopShooting, "StopShootingAction");
+            ReflectForwards(target, (int)BLSL0BehaveLibrary.ActionType.StopThrusting, "StopThrustingAction");
+            ReflectForwards(target, (int)BLSL0BehaveLibrary.ActionType.TargetDistanceGreaterThan, "TargetDistanceGreaterThanAction");
+            ReflectForwards(target, (int)BLSL0BehaveLibrary.ActionType.TargetInAngle, "TargetInAngleAction");
+            ReflectForwards(target, (int)BLSL0BehaveLibrary.ActionType.ThrustToTarget, "ThrustToTargetAction");
+            ReflectForwards(target, (int)BLSL0BehaveLibrary.ActionType.ToggleShields, "ToggleShieldsAction");
+            ReflectForwards(target, (int)BLSL0BehaveLibrary.ActionType.Wait, "WaitAction");
+            ReflectForwards(target, (int)BLSL0BehaveLibrary.ActionType.WeaponTargetInAngle, "WeaponTargetInAngleAction");
         }
     }
     
@@ -758,11 +758,11 @@ public class BTSL0BehaveLibraryT61 : Tree
 		SetActiveComponent(0);
 		// The target name is passed as the string parameter. The float parameter is unused by this
 		// call and is passed as 0.
-		BehaveResult res = sender.TickAgent(BLSL0BehaveLibrary.ActionType.SetTargetAsPlayer, init0, sender,
+		BehaveResult res = sender.TickAgent((int)BLSL0BehaveLibrary.ActionType.SetTargetAsPlayer, init0, sender,
 			"player", 0f);
 		
-		sender.LastTickedAction = BLSL0BehaveLibrary.ActionType.SetTargetAsPlayer;
-		sender.LastTicked = BLSL0BehaveLibrary.ActionType.SetTargetAsPlayer;
+		sender.LastTickedAction = (int)BLSL0BehaveLibrary.ActionType.SetTargetAsPlayer;
+		sender.LastTicked = (int)BLSL0BehaveLibrary.ActionType.SetTargetAsPlayer;
 		// init0 stays false only while the action keeps returning Running. TickAgent therefore
 		// calls the init forward only on the first tick of each run, and any finished result sets
 		// the flag back to true.
@@ -792,7 +792,7 @@ public class BTSL0BehaveLibraryT61 : Tree
 		init0 = true;
 		// These are the same parameters Tick0 passes, so the agent's reset sees the same target
 		// name as its tick.
-		sender.ResetAgent(BLSL0BehaveLibrary.ActionType.SetTargetAsPlayer, sender, "player", 0f);
+		sender.ResetAgent((int)BLSL0BehaveLibrary.ActionType.SetTargetAsPlayer, sender, "player", 0f);
 		rst0 = false;
 	}
 

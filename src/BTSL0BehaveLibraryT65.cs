@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Behave.Runtime;
+using static BLSL0BehaveLibrary;
 
 // Behaviour Tree Library
 public class BTSL0BehaveLibraryT65 : Tree
@@ -158,8 +159,8 @@ init6=true;
 		
 		ActiveCollection = collection;
 		ActiveContext = 85;
-		LastTickedAction = LastTicked = ActiveID = (int)ActionType.NONE;
-		LastTickedDecorator = (int)DecoratorType.NONE;
+		LastTickedAction = LastTicked = ActiveID = (int)ActionType.Unknown;
+		LastTickedDecorator = (int)DecoratorType.Unknown;
 		ActiveComponent = -1;
 		TickInit = TickActive = false;
 	
@@ -194,29 +195,29 @@ init6=true;
 	/// Set…Forward switches, and the ReflectForwards calls.
 	/// </summary>
 	private static int[] sa = new int[] {
-		(int)ActionType.HASFIELD,
-		(int)ActionType.ISDEAD,
-		(int)ActionType.ISFIELDBOOL,
-		(int)ActionType.PLAYMOBSOUND,
-		(int)ActionType.PREFIRE,
-		(int)ActionType.PUTFIELDBOOL,
-		(int)ActionType.ROTATETOTARGET,
-		(int)ActionType.SETTARGETASPLAYER,
-		(int)ActionType.STARTBOOSTING,
-		(int)ActionType.STARTSHOOTING,
-		(int)ActionType.STOPBOOSTING,
-		(int)ActionType.STOPROTATING,
-		(int)ActionType.STOPSHOOTING,
-		(int)ActionType.STOPTHRUSTING,
-		(int)ActionType.SUCCESS,
-		(int)ActionType.TARGETDISTANCEGREATERTHAN,
-		(int)ActionType.TARGETINANGLE,
-		(int)ActionType.TARGETVISIBLE,
-		(int)ActionType.THRUSTAWAYFROMTARGET,
-		(int)ActionType.THRUSTTOTARGET,
-		(int)ActionType.TOGGLESHIELDS,
-		(int)ActionType.WAIT,
-		(int)ActionType.WEAPONTARGETINANGLE};
+		(int)ActionType.HasField,
+		(int)ActionType.IsDead,
+		(int)ActionType.IsFieldBool,
+		(int)ActionType.PlayMobSound,
+		(int)ActionType.PreFire,
+		(int)ActionType.PutFieldBool,
+		(int)ActionType.RotateToTarget,
+		(int)ActionType.SetTargetAsPlayer,
+		(int)ActionType.StartBoosting,
+		(int)ActionType.StartShooting,
+		(int)ActionType.StopBoosting,
+		(int)ActionType.StopRotating,
+		(int)ActionType.StopShooting,
+		(int)ActionType.StopThrusting,
+		(int)ActionType.Success,
+		(int)ActionType.TargetDistanceGreaterThan,
+		(int)ActionType.TargetInAngle,
+		(int)ActionType.TargetVisible,
+		(int)ActionType.ThrustAwayFromTarget,
+		(int)ActionType.ThrustToTarget,
+		(int)ActionType.ToggleShields,
+		(int)ActionType.Wait,
+		(int)ActionType.WeaponTargetInAngle};
 	
 	public override Type LibraryActions { get { return typeof(BLSL0BehaveLibrary.ActionType); } }
 	public override int[] SupportedActions { get { return sa; } }
@@ -300,8 +301,8 @@ init6=true;
 		ActiveData = null;
 		ActiveAgent = null;
 		
-		LastTickedAction = LastTicked = (int)ActionType.NONE;
-		LastTickedDecorator = (int)DecoratorType.NONE;
+		LastTickedAction = LastTicked = (int)ActionType.Unknown;
+		LastTickedDecorator = (int)DecoratorType.Unknown;
 		// Restores the same context value the full constructor sets, so a reset tree looks freshly
 		// built to the framework.
 		ActiveContext = 85;
@@ -325,7 +326,7 @@ init6=true;
 
 		switch (id)
 		{
-			case (int)ActionType.HASFIELD:
+			case (int)ActionType.HasField:
 				// result starts as Failure, so a missing init forward, or an init forward that
 				// does not return Success, always falls through to the tick step.
 				if (init) if (AIFHasField != null) result = AIFHasField(sender);
@@ -333,133 +334,133 @@ init6=true;
 				if (ATFHasField != null) result = ATFHasField(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
-			case (int)ActionType.ISDEAD:
+			case (int)ActionType.IsDead:
 				if (init) if (AIFIsDead != null) result = AIFIsDead(sender);
 				if (result == BehaveResult.Success) break;
 				if (ATFIsDead != null) result = ATFIsDead(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
-			case (int)ActionType.ISFIELDBOOL:
+			case (int)ActionType.IsFieldBool:
 				if (init) if (AIFIsFieldBool != null) result = AIFIsFieldBool(sender);
 				if (result == BehaveResult.Success) break;
 				if (ATFIsFieldBool != null) result = ATFIsFieldBool(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
-			case (int)ActionType.PLAYMOBSOUND:
+			case (int)ActionType.PlayMobSound:
 				if (init) if (AIFPlayMobSound != null) result = AIFPlayMobSound(sender);
 				if (result == BehaveResult.Success) break;
 				if (ATFPlayMobSound != null) result = ATFPlayMobSound(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
-			case (int)ActionType.PREFIRE:
+			case (int)ActionType.PreFire:
 				if (init) if (AIFPreFire != null) result = AIFPreFire(sender);
 				if (result == BehaveResult.Success) break;
 				if (ATFPreFire != null) result = ATFPreFire(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
-			case (int)ActionType.PUTFIELDBOOL:
+			case (int)ActionType.PutFieldBool:
 				if (init) if (AIFPutFieldBool != null) result = AIFPutFieldBool(sender);
 				if (result == BehaveResult.Success) break;
 				if (ATFPutFieldBool != null) result = ATFPutFieldBool(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
-			case (int)ActionType.ROTATETOTARGET:
+			case (int)ActionType.RotateToTarget:
 				if (init) if (AIFRotateToTarget != null) result = AIFRotateToTarget(sender);
 				if (result == BehaveResult.Success) break;
 				if (ATFRotateToTarget != null) result = ATFRotateToTarget(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
-			case (int)ActionType.SETTARGETASPLAYER:
+			case (int)ActionType.SetTargetAsPlayer:
 				if (init) if (AIFSetTargetAsPlayer != null) result = AIFSetTargetAsPlayer(sender);
 				if (result == BehaveResult.Success) break;
 				if (ATFSetTargetAsPlayer != null) result = ATFSetTargetAsPlayer(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
-			case (int)ActionType.STARTBOOSTING:
+			case (int)ActionType.StartBoosting:
 				if (init) if (AIFStartBoosting != null) result = AIFStartBoosting(sender);
 				if (result == BehaveResult.Success) break;
 				if (ATFStartBoosting != null) result = ATFStartBoosting(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
-			case (int)ActionType.STARTSHOOTING:
+			case (int)ActionType.StartShooting:
 				if (init) if (AIFStartShooting != null) result = AIFStartShooting(sender);
 				if (result == BehaveResult.Success) break;
 				if (ATFStartShooting != null) result = ATFStartShooting(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
-			case (int)ActionType.STOPBOOSTING:
+			case (int)ActionType.StopBoosting:
 				if (init) if (AIFStopBoosting != null) result = AIFStopBoosting(sender);
 				if (result == BehaveResult.Success) break;
 				if (ATFStopBoosting != null) result = ATFStopBoosting(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
-			case (int)ActionType.STOPROTATING:
+			case (int)ActionType.StopRotating:
 				if (init) if (AIFStopRotating != null) result = AIFStopRotating(sender);
 				if (result == BehaveResult.Success) break;
 				if (ATFStopRotating != null) result = ATFStopRotating(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
-			case (int)ActionType.STOPSHOOTING:
+			case (int)ActionType.StopShooting:
 				if (init) if (AIFStopShooting != null) result = AIFStopShooting(sender);
 				if (result == BehaveResult.Success) break;
 				if (ATFStopShooting != null) result = ATFStopShooting(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
-			case (int)ActionType.STOPTHRUSTING:
+			case (int)ActionType.StopThrusting:
 				if (init) if (AIFStopThrusting != null) result = AIFStopThrusting(sender);
 				if (result == BehaveResult.Success) break;
 				if (ATFStopThrusting != null) result = ATFStopThrusting(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
-			case (int)ActionType.SUCCESS:
+			case (int)ActionType.Success:
 				if (init) if (AIFSuccess != null) result = AIFSuccess(sender);
 				if (result == BehaveResult.Success) break;
 				if (ATFSuccess != null) result = ATFSuccess(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
-			case (int)ActionType.TARGETDISTANCEGREATERTHAN:
+			case (int)ActionType.TargetDistanceGreaterThan:
 				if (init) if (AIFTargetDistanceGreaterThan != null) result = AIFTargetDistanceGreaterThan(sender);
 				if (result == BehaveResult.Success) break;
 				if (ATFTargetDistanceGreaterThan != null) result = ATFTargetDistanceGreaterThan(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
-			case (int)ActionType.TARGETINANGLE:
+			case (int)ActionType.TargetInAngle:
 				if (init) if (AIFTargetInAngle != null) result = AIFTargetInAngle(sender);
 				if (result == BehaveResult.Success) break;
 				if (ATFTargetInAngle != null) result = ATFTargetInAngle(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
-			case (int)ActionType.TARGETVISIBLE:
+			case (int)ActionType.TargetVisible:
 				if (init) if (AIFTargetVisible != null) result = AIFTargetVisible(sender);
 				if (result == BehaveResult.Success) break;
 				if (ATFTargetVisible != null) result = ATFTargetVisible(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
-			case (int)ActionType.THRUSTAWAYFROMTARGET:
+			case (int)ActionType.ThrustAwayFromTarget:
 				if (init) if (AIFThrustAwayFromTarget != null) result = AIFThrustAwayFromTarget(sender);
 				if (result == BehaveResult.Success) break;
 				if (ATFThrustAwayFromTarget != null) result = ATFThrustAwayFromTarget(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
-			case (int)ActionType.THRUSTTOTARGET:
+			case (int)ActionType.ThrustToTarget:
 				if (init) if (AIFThrustToTarget != null) result = AIFThrustToTarget(sender);
 				if (result == BehaveResult.Success) break;
 				if (ATFThrustToTarget != null) result = ATFThrustToTarget(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
-			case (int)ActionType.TOGGLESHIELDS:
+			case (int)ActionType.ToggleShields:
 				if (init) if (AIFToggleShields != null) result = AIFToggleShields(sender);
 				if (result == BehaveResult.Success) break;
 				if (ATFToggleShields != null) result = ATFToggleShields(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
-			case (int)ActionType.WAIT:
+			case (int)ActionType.Wait:
 				if (init) if (AIFWait != null) result = AIFWait(sender);
 				if (result == BehaveResult.Success) break;
 				if (ATFWait != null) result = ATFWait(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
-			case (int)ActionType.WEAPONTARGETINANGLE:
+			case (int)ActionType.WeaponTargetInAngle:
 				if (init) if (AIFWeaponTargetInAngle != null) result = AIFWeaponTargetInAngle(sender);
 				if (result == BehaveResult.Success) break;
 				if (ATFWeaponTargetInAngle != null) result = ATFWeaponTargetInAngle(sender);
@@ -474,7 +475,7 @@ init6=true;
 		}
 		
 		// Clears the per-call parameters so no later call sees stale values.
-		ActiveID = (int)ActionType.NONE;
+		ActiveID = (int)ActionType.Unknown;
 		ActiveStringParameter = string.Empty;
 		ActiveFloatParameter = 0f;
 		
@@ -493,95 +494,95 @@ init6=true;
 
 		switch (id)
 		{
-			case (int)ActionType.HASFIELD:
+			case (int)ActionType.HasField:
 				if (ARFHasField != null) ARFHasField(sender);
 				else sender.ActiveAgent.Reset(sender);
 				break;
-			case (int)ActionType.ISDEAD:
+			case (int)ActionType.IsDead:
 				if (ARFIsDead != null) ARFIsDead(sender);
 				else sender.ActiveAgent.Reset(sender);
 				break;
-			case (int)ActionType.ISFIELDBOOL:
+			case (int)ActionType.IsFieldBool:
 				if (ARFIsFieldBool != null) ARFIsFieldBool(sender);
 				else sender.ActiveAgent.Reset(sender);
 				break;
-			case (int)ActionType.PLAYMOBSOUND:
+			case (int)ActionType.PlayMobSound:
 				if (ARFPlayMobSound != null) ARFPlayMobSound(sender);
 				else sender.ActiveAgent.Reset(sender);
 				break;
-			case (int)ActionType.PREFIRE:
+			case (int)ActionType.PreFire:
 				if (ARFPreFire != null) ARFPreFire(sender);
 				else sender.ActiveAgent.Reset(sender);
 				break;
-			case (int)ActionType.PUTFIELDBOOL:
+			case (int)ActionType.PutFieldBool:
 				if (ARFPutFieldBool != null) ARFPutFieldBool(sender);
 				else sender.ActiveAgent.Reset(sender);
 				break;
-			case (int)ActionType.ROTATETOTARGET:
+			case (int)ActionType.RotateToTarget:
 				if (ARFRotateToTarget != null) ARFRotateToTarget(sender);
 				else sender.ActiveAgent.Reset(sender);
 				break;
-			case (int)ActionType.SETTARGETASPLAYER:
+			case (int)ActionType.SetTargetAsPlayer:
 				if (ARFSetTargetAsPlayer != null) ARFSetTargetAsPlayer(sender);
 				else sender.ActiveAgent.Reset(sender);
 				break;
-			case (int)ActionType.STARTBOOSTING:
+			case (int)ActionType.StartBoosting:
 				if (ARFStartBoosting != null) ARFStartBoosting(sender);
 				else sender.ActiveAgent.Reset(sender);
 				break;
-			case (int)ActionType.STARTSHOOTING:
+			case (int)ActionType.StartShooting:
 				if (ARFStartShooting != null) ARFStartShooting(sender);
 				else sender.ActiveAgent.Reset(sender);
 				break;
-			case (int)ActionType.STOPBOOSTING:
+			case (int)ActionType.StopBoosting:
 				if (ARFStopBoosting != null) ARFStopBoosting(sender);
 				else sender.ActiveAgent.Reset(sender);
 				break;
-			case (int)ActionType.STOPROTATING:
+			case (int)ActionType.StopRotating:
 				if (ARFStopRotating != null) ARFStopRotating(sender);
 				else sender.ActiveAgent.Reset(sender);
 				break;
-			case (int)ActionType.STOPSHOOTING:
+			case (int)ActionType.StopShooting:
 				if (ARFStopShooting != null) ARFStopShooting(sender);
 				else sender.ActiveAgent.Reset(sender);
 				break;
-			case (int)ActionType.STOPTHRUSTING:
+			case (int)ActionType.StopThrusting:
 				if (ARFStopThrusting != null) ARFStopThrusting(sender);
 				else sender.ActiveAgent.Reset(sender);
 				break;
-			case (int)ActionType.SUCCESS:
+			case (int)ActionType.Success:
 				if (ARFSuccess != null) ARFSuccess(sender);
 				else sender.ActiveAgent.Reset(sender);
 				break;
-			case (int)ActionType.TARGETDISTANCEGREATERTHAN:
+			case (int)ActionType.TargetDistanceGreaterThan:
 				if (ARFTargetDistanceGreaterThan != null) ARFTargetDistanceGreaterThan(sender);
 				else sender.ActiveAgent.Reset(sender);
 				break;
-			case (int)ActionType.TARGETINANGLE:
+			case (int)ActionType.TargetInAngle:
 				if (ARFTargetInAngle != null) ARFTargetInAngle(sender);
 				else sender.ActiveAgent.Reset(sender);
 				break;
-			case (int)ActionType.TARGETVISIBLE:
+			case (int)ActionType.TargetVisible:
 				if (ARFTargetVisible != null) ARFTargetVisible(sender);
 				else sender.ActiveAgent.Reset(sender);
 				break;
-			case (int)ActionType.THRUSTAWAYFROMTARGET:
+			case (int)ActionType.ThrustAwayFromTarget:
 				if (ARFThrustAwayFromTarget != null) ARFThrustAwayFromTarget(sender);
 				else sender.ActiveAgent.Reset(sender);
 				break;
-			case (int)ActionType.THRUSTTOTARGET:
+			case (int)ActionType.ThrustToTarget:
 				if (ARFThrustToTarget != null) ARFThrustToTarget(sender);
 				else sender.ActiveAgent.Reset(sender);
 				break;
-			case (int)ActionType.TOGGLESHIELDS:
+			case (int)ActionType.ToggleShields:
 				if (ARFToggleShields != null) ARFToggleShields(sender);
 				else sender.ActiveAgent.Reset(sender);
 				break;
-			case (int)ActionType.WAIT:
+			case (int)ActionType.Wait:
 				if (ARFWait != null) ARFWait(sender);
 				else sender.ActiveAgent.Reset(sender);
 				break;
-			case (int)ActionType.WEAPONTARGETINANGLE:
+			case (int)ActionType.WeaponTargetInAngle:
 				if (ARFWeaponTargetInAngle != null) ARFWeaponTargetInAngle(sender);
 				else sender.ActiveAgent.Reset(sender);
 				break;
@@ -589,7 +590,7 @@ init6=true;
 				break;
 		}
 		
-		ActiveID = (int)ActionType.NONE;
+		ActiveID = (int)ActionType.Unknown;
 		ActiveStringParameter = string.Empty;
 		ActiveFloatParameter = 0f;
 	}
@@ -603,73 +604,73 @@ init6=true;
 	{	
 		switch (id)
 		{
-			case (int)ActionType.SETTARGETASPLAYER:
+			case (int)ActionType.SetTargetAsPlayer:
 				AIFSetTargetAsPlayer = forward;
 				break;
-			case (int)ActionType.HASFIELD:
+			case (int)ActionType.HasField:
 				AIFHasField = forward;
 				break;
-			case (int)ActionType.STARTBOOSTING:
+			case (int)ActionType.StartBoosting:
 				AIFStartBoosting = forward;
 				break;
-			case (int)ActionType.STARTSHOOTING:
+			case (int)ActionType.StartShooting:
 				AIFStartShooting = forward;
 				break;
-			case (int)ActionType.STOPBOOSTING:
+			case (int)ActionType.StopBoosting:
 				AIFStopBoosting = forward;
 				break;
-			case (int)ActionType.STOPROTATING:
+			case (int)ActionType.StopRotating:
 				AIFStopRotating = forward;
 				break;
-			case (int)ActionType.STOPSHOOTING:
+			case (int)ActionType.StopShooting:
 				AIFStopShooting = forward;
 				break;
-			case (int)ActionType.STOPTHRUSTING:
+			case (int)ActionType.StopThrusting:
 				AIFStopThrusting = forward;
 				break;
-			case (int)ActionType.PREFIRE:
+			case (int)ActionType.PreFire:
 				AIFPreFire = forward;
 				break;
-			case (int)ActionType.ROTATETOTARGET:
+			case (int)ActionType.RotateToTarget:
 				AIFRotateToTarget = forward;
 				break;
-			case (int)ActionType.SUCCESS:
+			case (int)ActionType.Success:
 				AIFSuccess = forward;
 				break;
-			case (int)ActionType.TARGETDISTANCEGREATERTHAN:
+			case (int)ActionType.TargetDistanceGreaterThan:
 				AIFTargetDistanceGreaterThan = forward;
 				break;
-			case (int)ActionType.TARGETINANGLE:
+			case (int)ActionType.TargetInAngle:
 				AIFTargetInAngle = forward;
 				break;
-			case (int)ActionType.TARGETVISIBLE:
+			case (int)ActionType.TargetVisible:
 				AIFTargetVisible = forward;
 				break;
-			case (int)ActionType.THRUSTAWAYFROMTARGET:
+			case (int)ActionType.ThrustAwayFromTarget:
 				AIFThrustAwayFromTarget = forward;
 				break;
-			case (int)ActionType.THRUSTTOTARGET:
+			case (int)ActionType.ThrustToTarget:
 				AIFThrustToTarget = forward;
 				break;
-			case (int)ActionType.TOGGLESHIELDS:
+			case (int)ActionType.ToggleShields:
 				AIFToggleShields = forward;
 				break;
-			case (int)ActionType.WAIT:
+			case (int)ActionType.Wait:
 				AIFWait = forward;
 				break;
-			case (int)ActionType.ISFIELDBOOL:
+			case (int)ActionType.IsFieldBool:
 				AIFIsFieldBool = forward;
 				break;
-			case (int)ActionType.PLAYMOBSOUND:
+			case (int)ActionType.PlayMobSound:
 				AIFPlayMobSound = forward;
 				break;
-			case (int)ActionType.WEAPONTARGETINANGLE:
+			case (int)ActionType.WeaponTargetInAngle:
 				AIFWeaponTargetInAngle = forward;
 				break;
-			case (int)ActionType.ISDEAD:
+			case (int)ActionType.IsDead:
 				AIFIsDead = forward;
 				break;
-			case (int)ActionType.PUTFIELDBOOL:
+			case (int)ActionType.PutFieldBool:
 				AIFPutFieldBool = forward;
 				break;
 			default:
@@ -687,73 +688,73 @@ init6=true;
 	{	
 		switch (id)
 		{
-			case (int)ActionType.SETTARGETASPLAYER:
+			case (int)ActionType.SetTargetAsPlayer:
 				ATFSetTargetAsPlayer = forward;
 				break;
-			case (int)ActionType.HASFIELD:
+			case (int)ActionType.HasField:
 				ATFHasField = forward;
 				break;
-			case (int)ActionType.STARTBOOSTING:
+			case (int)ActionType.StartBoosting:
 				ATFStartBoosting = forward;
 				break;
-			case (int)ActionType.STARTSHOOTING:
+			case (int)ActionType.StartShooting:
 				ATFStartShooting = forward;
 				break;
-			case (int)ActionType.STOPBOOSTING:
+			case (int)ActionType.StopBoosting:
 				ATFStopBoosting = forward;
 				break;
-			case (int)ActionType.STOPROTATING:
+			case (int)ActionType.StopRotating:
 				ATFStopRotating = forward;
 				break;
-			case (int)ActionType.STOPSHOOTING:
+			case (int)ActionType.StopShooting:
 				ATFStopShooting = forward;
 				break;
-			case (int)ActionType.STOPTHRUSTING:
+			case (int)ActionType.StopThrusting:
 				ATFStopThrusting = forward;
 				break;
-			case (int)ActionType.PREFIRE:
+			case (int)ActionType.PreFire:
 				ATFPreFire = forward;
 				break;
-			case (int)ActionType.ROTATETOTARGET:
+			case (int)ActionType.RotateToTarget:
 				ATFRotateToTarget = forward;
 				break;
-			case (int)ActionType.SUCCESS:
+			case (int)ActionType.Success:
 				ATFSuccess = forward;
 				break;
-			case (int)ActionType.TARGETDISTANCEGREATERTHAN:
+			case (int)ActionType.TargetDistanceGreaterThan:
 				ATFTargetDistanceGreaterThan = forward;
 				break;
-			case (int)ActionType.TARGETINANGLE:
+			case (int)ActionType.TargetInAngle:
 				ATFTargetInAngle = forward;
 				break;
-			case (int)ActionType.TARGETVISIBLE:
+			case (int)ActionType.TargetVisible:
 				ATFTargetVisible = forward;
 				break;
-			case (int)ActionType.THRUSTAWAYFROMTARGET:
+			case (int)ActionType.ThrustAwayFromTarget:
 				ATFThrustAwayFromTarget = forward;
 				break;
-			case (int)ActionType.THRUSTTOTARGET:
+			case (int)ActionType.ThrustToTarget:
 				ATFThrustToTarget = forward;
 				break;
-			case (int)ActionType.TOGGLESHIELDS:
+			case (int)ActionType.ToggleShields:
 				ATFToggleShields = forward;
 				break;
-			case (int)ActionType.WAIT:
+			case (int)ActionType.Wait:
 				ATFWait = forward;
 				break;
-			case (int)ActionType.ISFIELDBOOL:
+			case (int)ActionType.IsFieldBool:
 				ATFIsFieldBool = forward;
 				break;
-			case (int)ActionType.PLAYMOBSOUND:
+			case (int)ActionType.PlayMobSound:
 				ATFPlayMobSound = forward;
 				break;
-			case (int)ActionType.WEAPONTARGETINANGLE:
+			case (int)ActionType.WeaponTargetInAngle:
 				ATFWeaponTargetInAngle = forward;
 				break;
-			case (int)ActionType.ISDEAD:
+			case (int)ActionType.IsDead:
 				ATFIsDead = forward;
 				break;
-			case (int)ActionType.PUTFIELDBOOL:
+			case (int)ActionType.PutFieldBool:
 				ATFPutFieldBool = forward;
 				break;
 			default:
@@ -771,73 +772,73 @@ init6=true;
 	{	
 		switch (id)
 		{
-			case (int)ActionType.SETTARGETASPLAYER:
+			case (int)ActionType.SetTargetAsPlayer:
 				ARFSetTargetAsPlayer = forward;
 				break;
-			case (int)ActionType.HASFIELD:
+			case (int)ActionType.HasField:
 				ARFHasField = forward;
 				break;
-			case (int)ActionType.STARTBOOSTING:
+			case (int)ActionType.StartBoosting:
 				ARFStartBoosting = forward;
 				break;
-			case (int)ActionType.STARTSHOOTING:
+			case (int)ActionType.StartShooting:
 				ARFStartShooting = forward;
 				break;
-			case (int)ActionType.STOPBOOSTING:
+			case (int)ActionType.StopBoosting:
 				ARFStopBoosting = forward;
 				break;
-			case (int)ActionType.STOPROTATING:
+			case (int)ActionType.StopRotating:
 				ARFStopRotating = forward;
 				break;
-			case (int)ActionType.STOPSHOOTING:
+			case (int)ActionType.StopShooting:
 				ARFStopShooting = forward;
 				break;
-			case (int)ActionType.STOPTHRUSTING:
+			case (int)ActionType.StopThrusting:
 				ARFStopThrusting = forward;
 				break;
-			case (int)ActionType.PREFIRE:
+			case (int)ActionType.PreFire:
 				ARFPreFire = forward;
 				break;
-			case (int)ActionType.ROTATETOTARGET:
+			case (int)ActionType.RotateToTarget:
 				ARFRotateToTarget = forward;
 				break;
-			case (int)ActionType.SUCCESS:
+			case (int)ActionType.Success:
 				ARFSuccess = forward;
 				break;
-			case (int)ActionType.TARGETDISTANCEGREATERTHAN:
+			case (int)ActionType.TargetDistanceGreaterThan:
 				ARFTargetDistanceGreaterThan = forward;
 				break;
-			case (int)ActionType.TARGETINANGLE:
+			case (int)ActionType.TargetInAngle:
 				ARFTargetInAngle = forward;
 				break;
-			case (int)ActionType.TARGETVISIBLE:
+			case (int)ActionType.TargetVisible:
 				ARFTargetVisible = forward;
 				break;
-			case (int)ActionType.THRUSTAWAYFROMTARGET:
+			case (int)ActionType.ThrustAwayFromTarget:
 				ARFThrustAwayFromTarget = forward;
 				break;
-			case (int)ActionType.THRUSTTOTARGET:
+			case (int)ActionType.ThrustToTarget:
 				ARFThrustToTarget = forward;
 				break;
-			case (int)ActionType.TOGGLESHIELDS:
+			case (int)ActionType.ToggleShields:
 				ARFToggleShields = forward;
 				break;
-			case (int)ActionType.WAIT:
+			case (int)ActionType.Wait:
 				ARFWait = forward;
 				break;
-			case (int)ActionType.ISFIELDBOOL:
+			case (int)ActionType.IsFieldBool:
 				ARFIsFieldBool = forward;
 				break;
-			case (int)ActionType.PLAYMOBSOUND:
+			case (int)ActionType.PlayMobSound:
 				ARFPlayMobSound = forward;
 				break;
-			case (int)ActionType.WEAPONTARGETINANGLE:
+			case (int)ActionType.WeaponTargetInAngle:
 				ARFWeaponTargetInAngle = forward;
 				break;
-			case (int)ActionType.ISDEAD:
+			case (int)ActionType.IsDead:
 				ARFIsDead = forward;
 				break;
-			case (int)ActionType.PUTFIELDBOOL:
+			case (int)ActionType.PutFieldBool:
 				ARFPutFieldBool = forward;
 				break;
 			default:
@@ -932,29 +933,29 @@ init6=true;
 	{
 		if (target != null)
 		{
-			ReflectForwards(target, (int)ActionType.HASFIELD, "HasFieldAction");
-			ReflectForwards(target, (int)ActionType.ISDEAD, "IsDeadAction");
-			ReflectForwards(target, (int)ActionType.ISFIELDBOOL, "IsFieldBoolAction");
-			ReflectForwards(target, (int)ActionType.PLAYMOBSOUND, "PlayMobSoundAction");
-			ReflectForwards(target, (int)ActionType.PREFIRE, "PreFireAction");
-			ReflectForwards(target, (int)ActionType.PUTFIELDBOOL, "PutFieldBoolAction");
-			ReflectForwards(target, (int)ActionType.ROTATETOTARGET, "RotateToTargetAction");
-			ReflectForwards(target, (int)ActionType.SETTARGETASPLAYER, "SetTargetAsPlayerAction");
-			ReflectForwards(target, (int)ActionType.STARTBOOSTING, "StartBoostingAction");
-			ReflectForwards(target, (int)ActionType.STARTSHOOTING, "StartShootingAction");
-			ReflectForwards(target, (int)ActionType.STOPBOOSTING, "StopBoostingAction");
-			ReflectForwards(target, (int)ActionType.STOPROTATING, "StopRotatingAction");
-			ReflectForwards(target, (int)ActionType.STOPSHOOTING, "StopShootingAction");
-			ReflectForwards(target, (int)ActionType.STOPTHRUSTING, "StopThrustingAction");
-			ReflectForwards(target, (int)ActionType.SUCCESS, "SuccessAction");
-			ReflectForwards(target, (int)ActionType.TARGETDISTANCEGREATERTHAN, "TargetDistanceGreaterThanAction");
-			ReflectForwards(target, (int)ActionType.TARGETINANGLE, "TargetInAngleAction");
-			ReflectForwards(target, (int)ActionType.TARGETVISIBLE, "TargetVisibleAction");
-			ReflectForwards(target, (int)ActionType.THRUSTAWAYFROMTARGET, "ThrustAwayFromTargetAction");
-			ReflectForwards(target, (int)ActionType.THRUSTTOTARGET, "ThrustToTargetAction");
-			ReflectForwards(target, (int)ActionType.TOGGLESHIELDS, "ToggleShieldsAction");
-			ReflectForwards(target, (int)ActionType.WAIT, "WaitAction");
-			ReflectForwards(target, (int)ActionType.WEAPONTARGETINANGLE, "WeaponTargetInAngleAction");
+			ReflectForwards(target, (int)ActionType.HasField, "HasFieldAction");
+			ReflectForwards(target, (int)ActionType.IsDead, "IsDeadAction");
+			ReflectForwards(target, (int)ActionType.IsFieldBool, "IsFieldBoolAction");
+			ReflectForwards(target, (int)ActionType.PlayMobSound, "PlayMobSoundAction");
+			ReflectForwards(target, (int)ActionType.PreFire, "PreFireAction");
+			ReflectForwards(target, (int)ActionType.PutFieldBool, "PutFieldBoolAction");
+			ReflectForwards(target, (int)ActionType.RotateToTarget, "RotateToTargetAction");
+			ReflectForwards(target, (int)ActionType.SetTargetAsPlayer, "SetTargetAsPlayerAction");
+			ReflectForwards(target, (int)ActionType.StartBoosting, "StartBoostingAction");
+			ReflectForwards(target, (int)ActionType.StartShooting, "StartShootingAction");
+			ReflectForwards(target, (int)ActionType.StopBoosting, "StopBoostingAction");
+			ReflectForwards(target, (int)ActionType.StopRotating, "StopRotatingAction");
+			ReflectForwards(target, (int)ActionType.StopShooting, "StopShootingAction");
+			ReflectForwards(target, (int)ActionType.StopThrusting, "StopThrustingAction");
+			ReflectForwards(target, (int)ActionType.Success, "SuccessAction");
+			ReflectForwards(target, (int)ActionType.TargetDistanceGreaterThan, "TargetDistanceGreaterThanAction");
+			ReflectForwards(target, (int)ActionType.TargetInAngle, "TargetInAngleAction");
+			ReflectForwards(target, (int)ActionType.TargetVisible, "TargetVisibleAction");
+			ReflectForwards(target, (int)ActionType.ThrustAwayFromTarget, "ThrustAwayFromTargetAction");
+			ReflectForwards(target, (int)ActionType.ThrustToTarget, "ThrustToTargetAction");
+			ReflectForwards(target, (int)ActionType.ToggleShields, "ToggleShieldsAction");
+			ReflectForwards(target, (int)ActionType.Wait, "WaitAction");
+			ReflectForwards(target, (int)ActionType.WeaponTargetInAngle, "WeaponTargetInAngleAction");
 		}
 	}
 
@@ -966,8 +967,8 @@ init6=true;
 	{
 		rst0 = true;
 		SetActiveComponent(0);
-		BehaveResult r = sender.TickAgent((int)ActionType.SETTARGETASPLAYER, init0, sender, "player", 0f);
-		sender.LastTickedAction = sender.LastTicked = (int)ActionType.SETTARGETASPLAYER;
+		BehaveResult r = sender.TickAgent((int)ActionType.SetTargetAsPlayer, init0, sender, "player", 0f);
+		sender.LastTickedAction = sender.LastTicked = (int)ActionType.SetTargetAsPlayer;
 		// Success or Failure re-arms init for the next run. Reset0 also sets it, so a reset in the
 		// middle of a run re-arms it as well.
 		init0 = (r != BehaveResult.Running);
@@ -992,7 +993,7 @@ init6=true;
 	{
 		if (!rst0) return;
 		init0 = true;
-		sender.ResetAgent((int)ActionType.SETTARGETASPLAYER, sender, "player", 0f);
+		sender.ResetAgent((int)ActionType.SetTargetAsPlayer, sender, "player", 0f);
 		rst0 = false;
 	}
 
@@ -1114,8 +1115,8 @@ init6=true;
 	{
 		rst4 = true;
 		SetActiveComponent(4);
-		BehaveResult r = sender.TickAgent((int)ActionType.PUTFIELDBOOL, init4, sender, "shotted", 1f);
-		sender.LastTickedAction = sender.LastTicked = (int)ActionType.PUTFIELDBOOL;
+		BehaveResult r = sender.TickAgent((int)ActionType.PutFieldBool, init4, sender, "shotted", 1f);
+		sender.LastTickedAction = sender.LastTicked = (int)ActionType.PutFieldBool;
 		init4 = (r != BehaveResult.Running);
 		switch (r)
 		{
@@ -1136,7 +1137,7 @@ init6=true;
 		init4 = true;
 		// Passes the same parameters as the tick, so a reset handler sees which field it is
 		// resetting.
-		sender.ResetAgent((int)ActionType.PUTFIELDBOOL, sender, "shotted", 1f);
+		sender.ResetAgent((int)ActionType.PutFieldBool, sender, "shotted", 1f);
 		rst4 = false;
 	}
 
@@ -1221,8 +1222,8 @@ init6=true;
 	{
 		rst6 = true;
 		SetActiveComponent(6);
-		BehaveResult r = sender.TickAgent((int)ActionType.SUCCESS, init6, sender, string.Empty, 0f);
-		sender.LastTickedAction = sender.LastTicked = (int)ActionType.SUCCESS;
+		BehaveResult r = sender.TickAgent((int)ActionType.Success, init6, sender, string.Empty, 0f);
+		sender.LastTickedAction = sender.LastTicked = (int)ActionType.Success;
 		init6 = (r != BehaveResult.Running);
 		switch (r)
 		{
@@ -1241,7 +1242,7 @@ init6=true;
 	{
 		if (!rst6) return;
 		init6 = true;
-		sender.ResetAgent((int)ActionType.SUCCESS, sender, string.Empty, 0f);
+		sender.ResetAgent((int)ActionType.Success, sender, string.Empty, 0f);
 		rst6 = false;
 	}
 

@@ -2,6 +2,7 @@ using Behave.Runtime;
 
 
 public class BTSL0BehaveLibraryT67 : Tree  {
+   const int CONTEXT_DEFAULT = 85, ID_DEFAULT = 188, DID_DEFAULT = 189;
 
 
    TickForward AIFFieldFloatLessThan;
@@ -378,7 +379,7 @@ public class BTSL0BehaveLibraryT67 : Tree  {
             if (init && AIFPutFieldBool != null)
                result = AIFPutFieldBool(sender);
             
-            if (result == BehaveResult.Fail) break;
+            if (result == BehaveResult.Failure) break;
             
             if (ATFPutFieldBool != null)
                result = ATFPutFieldBool(sender);
@@ -392,7 +393,7 @@ public class BTSL0BehaveLibraryT67 : Tree  {
             if (init && AIFPutFieldFloat != null)
                result = AIFPutFieldFloat(sender);
             
-            if (result == BehaveResult.Fail) break;
+            if (result == BehaveResult.Failure) break;
             
             if (ATFPutFieldFloat != null)
                result = ATFPutFieldFloat(sender);
@@ -406,7 +407,7 @@ public class BTSL0BehaveLibraryT67 : Tree  {
             if (init && AIFFieldFloatLessThan != null)
                result = AIFFieldFloatLessThan(sender);
             
-            if (result == BehaveResult.Fail) break;
+            if (result == BehaveResult.Failure) break;
             
             if (ATFFieldFloatLessThan != null)
                result = ATFFieldFloatLessThan(sender);
@@ -420,7 +421,7 @@ public class BTSL0BehaveLibraryT67 : Tree  {
             if (init && AIFIncreaseFieldFloatBy != null)
                result = AIFIncreaseFieldFloatBy(sender);
             
-            if (result == BehaveResult.Fail) break;
+            if (result == BehaveResult.Failure) break;
             
             if (ATFIncreaseFieldFloatBy != null)
                result = ATFIncreaseFieldFloatBy(sender);
@@ -434,7 +435,7 @@ public class BTSL0BehaveLibraryT67 : Tree  {
             if (init && AIFIsFieldBool != null)
                result = AIFIsFieldBool(sender);
             
-            if (result == BehaveResult.Fail) break;
+            if (result == BehaveResult.Failure) break;
             
             if (ATFIsFieldBool != null)
                result = ATFIsFieldBool(sender);
@@ -448,7 +449,7 @@ public class BTSL0BehaveLibraryT67 : Tree  {
             if (init && AIFSpawnArmor != null)
                result = AIFSpawnArmor(sender);
             
-            if (result == BehaveResult.Fail) break;
+            if (result == BehaveResult.Failure) break;
             
             if (ATFSpawnArmor != null)
                result = ATFSpawnArmor(sender);
@@ -462,7 +463,7 @@ public class BTSL0BehaveLibraryT67 : Tree  {
             if (init && AIFSuccess != null)
                result = AIFSuccess(sender);
             
-            if (result == BehaveResult.Fail) break;
+            if (result == BehaveResult.Failure) break;
             
             if (ATFSuccess != null)
                result = ATFSuccess(sender);
@@ -476,7 +477,7 @@ public class BTSL0BehaveLibraryT67 : Tree  {
          // therefore stay in step with the sa table.
          default:
             Resources.LogError("Tree evaluation error: Invalid ID: " + id);
-            result = BehaveResult.Fail; break;
+            result = BehaveResult.Failure; break;
 
       }
 
@@ -797,7 +798,7 @@ public class BTSL0BehaveLibraryT67 : Tree  {
 
          case BehaveResult.Success: Reset0(sender); return BehaveResult.Success;
 
-         case BehaveResult.Fail: Reset0(sender); return BehaveResult.Fail;
+         case BehaveResult.Failure: Reset0(sender); return BehaveResult.Failure;
 
       }
 
@@ -836,7 +837,7 @@ public class BTSL0BehaveLibraryT67 : Tree  {
 
          case BehaveResult.Success: Reset1(sender); return BehaveResult.Success;
 
-         case BehaveResult.Fail: Reset1(sender); return BehaveResult.Fail;
+         case BehaveResult.Failure: Reset1(sender); return BehaveResult.Failure;
 
       }
 
@@ -871,7 +872,7 @@ public class BTSL0BehaveLibraryT67 : Tree  {
 
          case BehaveResult.Success: Reset2(sender); return BehaveResult.Success;
 
-         case BehaveResult.Fail: Reset2(sender); return BehaveResult.Fail;
+         case BehaveResult.Failure: Reset2(sender); return BehaveResult.Failure;
 
       }
 
@@ -906,7 +907,7 @@ public class BTSL0BehaveLibraryT67 : Tree  {
 
          case BehaveResult.Success: Reset3(sender); return BehaveResult.Success;
 
-         case BehaveResult.Fail: Reset3(sender); return BehaveResult.Fail;
+         case BehaveResult.Failure: Reset3(sender); return BehaveResult.Failure;
 
       }
 
@@ -941,7 +942,7 @@ public class BTSL0BehaveLibraryT67 : Tree  {
 
          case BehaveResult.Success: Reset4(sender); return BehaveResult.Success;
 
-         case BehaveResult.Fail: Reset4(sender); return BehaveResult.Fail;
+         case BehaveResult.Failure: Reset4(sender); return BehaveResult.Failure;
 
       }
 
@@ -1021,7 +1022,7 @@ public class BTSL0BehaveLibraryT67 : Tree  {
 
          break;
 
-         case BehaveResult.Fail: Reset5(sender); return BehaveResult.Fail;
+         case BehaveResult.Failure: Reset5(sender); return BehaveResult.Failure;
 
       }
 
@@ -1070,7 +1071,7 @@ public class BTSL0BehaveLibraryT67 : Tree  {
 
          case BehaveResult.Success: Reset6(sender); return BehaveResult.Success;
 
-         case BehaveResult.Fail: Reset6(sender); return BehaveResult.Fail;
+         case BehaveResult.Failure: Reset6(sender); return BehaveResult.Failure;
 
       }
 
@@ -1105,7 +1106,7 @@ public class BTSL0BehaveLibraryT67 : Tree  {
 
          case BehaveResult.Success: Reset7(sender); return BehaveResult.Success;
 
-         case BehaveResult.Fail: Reset7(sender); return BehaveResult.Fail;
+         case BehaveResult.Failure: Reset7(sender); return BehaveResult.Failure;
 
       }
 
@@ -1143,7 +1144,7 @@ public class BTSL0BehaveLibraryT67 : Tree  {
 
          case BehaveResult.Success: Reset8(sender); return BehaveResult.Success;
 
-         case BehaveResult.Fail: Reset8(sender); return BehaveResult.Fail;
+         case BehaveResult.Failure: Reset8(sender); return BehaveResult.Failure;
 
       }
 
@@ -1178,7 +1179,7 @@ public class BTSL0BehaveLibraryT67 : Tree  {
 
          case BehaveResult.Success: Reset9(sender); return BehaveResult.Success;
 
-         case BehaveResult.Fail: Reset9(sender); return BehaveResult.Fail;
+         case BehaveResult.Failure: Reset9(sender); return BehaveResult.Failure;
 
       }
 
@@ -1213,7 +1214,7 @@ public class BTSL0BehaveLibraryT67 : Tree  {
 
          case BehaveResult.Success: Reset10(sender); return BehaveResult.Success;
 
-         case BehaveResult.Fail: Reset10(sender); return BehaveResult.Fail;
+         case BehaveResult.Failure: Reset10(sender); return BehaveResult.Failure;
 
       }
 
@@ -1248,7 +1249,7 @@ public class BTSL0BehaveLibraryT67 : Tree  {
 
          case BehaveResult.Success: Reset11(sender); return BehaveResult.Success;
 
-         case BehaveResult.Fail: Reset11(sender); return BehaveResult.Fail;
+         case BehaveResult.Failure: Reset11(sender); return BehaveResult.Failure;
 
       }
 
@@ -1328,7 +1329,7 @@ public class BTSL0BehaveLibraryT67 : Tree  {
 
          break;
 
-         case BehaveResult.Fail: Reset12(sender); return BehaveResult.Fail;
+         case BehaveResult.Failure: Reset12(sender); return BehaveResult.Failure;
 
       }
 
@@ -1372,7 +1373,7 @@ public class BTSL0BehaveLibraryT67 : Tree  {
 
          case BehaveResult.Success: Reset13(sender); return BehaveResult.Success;
 
-         case BehaveResult.Fail: Reset13(sender); return BehaveResult.Fail;
+         case BehaveResult.Failure: Reset13(sender); return BehaveResult.Failure;
 
       }
 
@@ -1410,19 +1411,19 @@ public class BTSL0BehaveLibraryT67 : Tree  {
 
          case 1: result = Tick13(sender); break;
 
-         default: Reset14(sender); return BehaveResult.Fail;
+         default: Reset14(sender); return BehaveResult.Failure;
 
       }
 
       switch(result) {
 
-         case BehaveResult.Fail:
+         case BehaveResult.Failure:
 
          if (++idx14 >= 2) {
 
             Reset14(sender); 
 
-            return BehaveResult.Fail;
+            return BehaveResult.Failure;
 
          }
 
@@ -1501,7 +1502,7 @@ public class BTSL0BehaveLibraryT67 : Tree  {
 
          break;
 
-         case BehaveResult.Fail: Reset15(sender); return BehaveResult.Fail;
+         case BehaveResult.Failure: Reset15(sender); return BehaveResult.Failure;
 
       }
 
@@ -1541,7 +1542,7 @@ public class BTSL0BehaveLibraryT67 : Tree  {
 
          case 1: result = Tick15(sender); break;
 
-         default: Reset16(sender); return BehaveResult.Fail;
+         default: Reset16(sender); return BehaveResult.Failure;
 
       }
 
@@ -1549,13 +1550,13 @@ public class BTSL0BehaveLibraryT67 : Tree  {
 
          // A selector advances on Fail. Once both children have failed, the tree reports Fail and
          // resets so the next run starts again at the setup branch.
-         case BehaveResult.Fail:
+         case BehaveResult.Failure:
 
          if (++idx16 >= 2) {
 
             Reset16(sender); 
 
-            return BehaveResult.Fail;
+            return BehaveResult.Failure;
 
          }
 

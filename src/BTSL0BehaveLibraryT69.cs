@@ -1,6 +1,5 @@
 using System;
 using Behave.Runtime;
-using BLSL0BehaveLibrary;
 
 /// <summary>
 /// Behaviour tree that runs four actions as a sequence, in this order: stop shooting (171), stop

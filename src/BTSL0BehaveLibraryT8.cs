@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Behave.Runtime;
-using BehaveManager;
-using Action = Behave.Runtime.Action;
 using Object = System.Object;
 
 public class BTSL0BehaveLibraryT8 : Tree {

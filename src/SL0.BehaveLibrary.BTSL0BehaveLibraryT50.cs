@@ -1,11 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Behave.Runtime;
-using Behave.Unity.Runtime;
-using Behave.Runtime.Methods;
-using BLSL0BehaveLibrary.Decorators;
-using BLSL0BehaveLibrary.Actions;
-using BLSL0BehaveLibrary.Conditionals;
 public class BTSL0BehaveLibraryT50:Behave.Runtime.Tree
 {
  private Behave.Runtime.TickForward AIFHasField;

@@ -1,8 +1,6 @@
 using Behave.Runtime;
-using BLSL0AssemblyReference;
-using BLSL0BehaveLibrary;
+using static BLSL0BehaveLibrary;
 
-namespace BLSL0BehaveLibraryRuntime {
 
 /// <summary>
 /// Behaviour tree for the mother enemy. The root selector tries a death branch, then a second
@@ -1332,9 +1330,7 @@ public class BTSL0BehaveLibraryT13 : Tree
         // this file.
         ref0.c8p1 = "waitForDead,0";
         ref0.c16p0 = 0.0f;
-        ref0.c3p0 = false;
         ref0.c13p0 = 0.0f;
-        ref0.c10p0 = false;
         ref0.c11p0 = 0.0f;
         // Success or Failure resets the sub-tree so its next tick starts over. Running leaves it
         // mid-run. Any other result also counts as Running.
@@ -3138,4 +3134,4 @@ public class BTSL0BehaveLibraryT13 : Tree
         Reset34(sender);
         rst35 = false;
     }
-}}
+}

@@ -1,6 +1,5 @@
 using System;
 using Behave.Runtime;
-namespace Behave.Runtime {
 public partial class BTSL0BehaveLibraryT24 : Tree {
 	#region reset
 	/// <summary>
@@ -1019,5 +1018,4 @@ public partial class BTSL0BehaveLibraryT24 : Tree {
 		return BehaveResult.Running;
 	}
 	#endregion
-}
 }
