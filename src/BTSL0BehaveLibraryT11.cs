@@ -377,10 +377,10 @@ public class BTSL0BehaveLibraryT11 : Behave.Runtime.Tree {
 		ActiveContext = 85;
 	}
 	/// <summary>
-	/// Runs one action by id. An init callback runs first when init is true. If it reports Running,
+	/// Runs one action by id. An init callback runs first when init is true. If it reports Failure,
 	/// the tick callback is not run this frame. Otherwise a bound tick callback runs and its result
 	/// replaces the init result. With no tick callback, the agent's own Tick decides, so any init
-	/// result other than Running is discarded.
+	/// result other than Failure is discarded.
 	/// </summary>
 	public override BehaveResult TickAgent ( int id, bool init, Tree sender, System.String stringParameter = "", float floatParameter = 0f ) {
 		BehaveResult result = BehaveResult.Success;
@@ -396,7 +396,7 @@ public class BTSL0BehaveLibraryT11 : Behave.Runtime.Tree {
 				if ( AIFHasField != null ) {
 					result = AIFHasField( sender );
 				}
-				if ( result == BehaveResult.Running ) {
+				if ( result == BehaveResult.Failure ) {
 					break;
 				}
 			}
@@ -411,7 +411,7 @@ public class BTSL0BehaveLibraryT11 : Behave.Runtime.Tree {
 				if ( AIFHasPath != null ) {
 					result = AIFHasPath( sender );
 				}
-				if ( result == BehaveResult.Running ) {
+				if ( result == BehaveResult.Failure ) {
 					break;
 				}
 			}
@@ -426,7 +426,7 @@ public class BTSL0BehaveLibraryT11 : Behave.Runtime.Tree {
 				if ( AIFIsDead != null ) {
 					result = AIFIsDead( sender );
 				}
-				if ( result == BehaveResult.Running ) {
+				if ( result == BehaveResult.Failure ) {
 					break;
 				}
 			}
@@ -441,7 +441,7 @@ public class BTSL0BehaveLibraryT11 : Behave.Runtime.Tree {
 				if ( AIFIsFieldBool != null ) {
 					result = AIFIsFieldBool( sender );
 				}
-				if ( result == BehaveResult.Running ) {
+				if ( result == BehaveResult.Failure ) {
 					break;
 				}
 			}
@@ -456,7 +456,7 @@ public class BTSL0BehaveLibraryT11 : Behave.Runtime.Tree {
 				if ( AIFIsStunned != null ) {
 					result = AIFIsStunned( sender );
 				}
-				if ( result == BehaveResult.Running ) {
+				if ( result == BehaveResult.Failure ) {
 					break;
 				}
 			}
@@ -471,7 +471,7 @@ public class BTSL0BehaveLibraryT11 : Behave.Runtime.Tree {
 				if ( AIFNextPathTarget != null ) {
 					result = AIFNextPathTarget( sender );
 				}
-				if ( result == BehaveResult.Running ) {
+				if ( result == BehaveResult.Failure ) {
 					break;
 				}
 			}
@@ -486,7 +486,7 @@ public class BTSL0BehaveLibraryT11 : Behave.Runtime.Tree {
 				if ( AIFPathCompleted != null ) {
 					result = AIFPathCompleted( sender );
 				}
-				if ( result == BehaveResult.Running ) {
+				if ( result == BehaveResult.Failure ) {
 					break;
 				}
 			}
@@ -501,7 +501,7 @@ public class BTSL0BehaveLibraryT11 : Behave.Runtime.Tree {
 				if ( AIFPathToTarget != null ) {
 					result = AIFPathToTarget( sender );
 				}
-				if ( result == BehaveResult.Running ) {
+				if ( result == BehaveResult.Failure ) {
 					break;
 				}
 			}
@@ -516,7 +516,7 @@ public class BTSL0BehaveLibraryT11 : Behave.Runtime.Tree {
 				if ( AIFPersistShake != null ) {
 					result = AIFPersistShake( sender );
 				}
-				if ( result == BehaveResult.Running ) {
+				if ( result == BehaveResult.Failure ) {
 					break;
 				}
 			}
@@ -531,7 +531,7 @@ public class BTSL0BehaveLibraryT11 : Behave.Runtime.Tree {
 				if ( AIFPlayMobSound != null ) {
 					result = AIFPlayMobSound( sender );
 				}
-				if ( result == BehaveResult.Running ) {
+				if ( result == BehaveResult.Failure ) {
 					break;
 				}
 			}
@@ -546,7 +546,7 @@ public class BTSL0BehaveLibraryT11 : Behave.Runtime.Tree {
 				if ( AIFPollMobHit != null ) {
 					result = AIFPollMobHit( sender );
 				}
-				if ( result == BehaveResult.Running ) {
+				if ( result == BehaveResult.Failure ) {
 					break;
 				}
 			}
@@ -561,7 +561,7 @@ public class BTSL0BehaveLibraryT11 : Behave.Runtime.Tree {
 				if ( AIFPollPlayer != null ) {
 					result = AIFPollPlayer( sender );
 				}
-				if ( result == BehaveResult.Running ) {
+				if ( result == BehaveResult.Failure ) {
 					break;
 				}
 			}
@@ -576,7 +576,7 @@ public class BTSL0BehaveLibraryT11 : Behave.Runtime.Tree {
 				if ( AIFPollPlayerCone != null ) {
 					result = AIFPollPlayerCone( sender );
 				}
-				if ( result == BehaveResult.Running ) {
+				if ( result == BehaveResult.Failure ) {
 					break;
 				}
 			}
@@ -591,7 +591,7 @@ public class BTSL0BehaveLibraryT11 : Behave.Runtime.Tree {
 				if ( AIFPreFire != null ) {
 					result = AIFPreFire( sender );
 				}
-				if ( result == BehaveResult.Running ) {
+				if ( result == BehaveResult.Failure ) {
 					break;
 				}
 			}
@@ -606,7 +606,7 @@ public class BTSL0BehaveLibraryT11 : Behave.Runtime.Tree {
 				if ( AIFPutFieldBool != null ) {
 					result = AIFPutFieldBool( sender );
 				}
-				if ( result == BehaveResult.Running ) {
+				if ( result == BehaveResult.Failure ) {
 					break;
 				}
 			}
@@ -621,7 +621,7 @@ public class BTSL0BehaveLibraryT11 : Behave.Runtime.Tree {
 				if ( AIFRandomWait != null ) {
 					result = AIFRandomWait( sender );
 				}
-				if ( result == BehaveResult.Running ) {
+				if ( result == BehaveResult.Failure ) {
 					break;
 				}
 			}
@@ -636,7 +636,7 @@ public class BTSL0BehaveLibraryT11 : Behave.Runtime.Tree {
 				if ( AIFRemoveField != null ) {
 					result = AIFRemoveField( sender );
 				}
-				if ( result == BehaveResult.Running ) {
+				if ( result == BehaveResult.Failure ) {
 					break;
 				}
 			}
@@ -651,7 +651,7 @@ public class BTSL0BehaveLibraryT11 : Behave.Runtime.Tree {
 				if ( AIFRotateToTarget != null ) {
 					result = AIFRotateToTarget( sender );
 				}
-				if ( result == BehaveResult.Running ) {
+				if ( result == BehaveResult.Failure ) {
 					break;
 				}
 			}
@@ -666,7 +666,7 @@ public class BTSL0BehaveLibraryT11 : Behave.Runtime.Tree {
 				if ( AIFSetAlert != null ) {
 					result = AIFSetAlert( sender );
 				}
-				if ( result == BehaveResult.Running ) {
+				if ( result == BehaveResult.Failure ) {
 					break;
 				}
 			}
@@ -681,7 +681,7 @@ public class BTSL0BehaveLibraryT11 : Behave.Runtime.Tree {
 				if ( AIFSetTargetAsPlayer != null ) {
 					result = AIFSetTargetAsPlayer( sender );
 				}
-				if ( result == BehaveResult.Running ) {
+				if ( result == BehaveResult.Failure ) {
 					break;
 				}
 			}
@@ -696,7 +696,7 @@ public class BTSL0BehaveLibraryT11 : Behave.Runtime.Tree {
 				if ( AIFSetTargetAsRandomCover != null ) {
 					result = AIFSetTargetAsRandomCover( sender );
 				}
-				if ( result == BehaveResult.Running ) {
+				if ( result == BehaveResult.Failure ) {
 					break;
 				}
 			}
@@ -711,7 +711,7 @@ public class BTSL0BehaveLibraryT11 : Behave.Runtime.Tree {
 				if ( AIFSetTargetAsRandomPathnode != null ) {
 					result = AIFSetTargetAsRandomPathnode( sender );
 				}
-				if ( result == BehaveResult.Running ) {
+				if ( result == BehaveResult.Failure ) {
 					break;
 				}
 			}
@@ -726,7 +726,7 @@ public class BTSL0BehaveLibraryT11 : Behave.Runtime.Tree {
 				if ( AIFSplode != null ) {
 					result = AIFSplode( sender );
 				}
-				if ( result == BehaveResult.Running ) {
+				if ( result == BehaveResult.Failure ) {
 					break;
 				}
 			}
@@ -741,7 +741,7 @@ public class BTSL0BehaveLibraryT11 : Behave.Runtime.Tree {
 				if ( AIFStopBoosting != null ) {
 					result = AIFStopBoosting( sender );
 				}
-				if ( result == BehaveResult.Running ) {
+				if ( result == BehaveResult.Failure ) {
 					break;
 				}
 			}
@@ -756,7 +756,7 @@ public class BTSL0BehaveLibraryT11 : Behave.Runtime.Tree {
 				if ( AIFStopRotating != null ) {
 					result = AIFStopRotating( sender );
 				}
-				if ( result == BehaveResult.Running ) {
+				if ( result == BehaveResult.Failure ) {
 					break;
 				}
 			}
@@ -771,7 +771,7 @@ public class BTSL0BehaveLibraryT11 : Behave.Runtime.Tree {
 				if ( AIFStopShooting != null ) {
 					result = AIFStopShooting( sender );
 				}
-				if ( result == BehaveResult.Running ) {
+				if ( result == BehaveResult.Failure ) {
 					break;
 				}
 			}
@@ -786,7 +786,7 @@ public class BTSL0BehaveLibraryT11 : Behave.Runtime.Tree {
 				if ( AIFStopThrusting != null ) {
 					result = AIFStopThrusting( sender );
 				}
-				if ( result == BehaveResult.Running ) {
+				if ( result == BehaveResult.Failure ) {
 					break;
 				}
 			}
@@ -801,7 +801,7 @@ public class BTSL0BehaveLibraryT11 : Behave.Runtime.Tree {
 				if ( AIFSuccess != null ) {
 					result = AIFSuccess( sender );
 				}
-				if ( result == BehaveResult.Running ) {
+				if ( result == BehaveResult.Failure ) {
 					break;
 				}
 			}
@@ -816,7 +816,7 @@ public class BTSL0BehaveLibraryT11 : Behave.Runtime.Tree {
 				if ( AIFTargetDistanceGreaterThan != null ) {
 					result = AIFTargetDistanceGreaterThan( sender );
 				}
-				if ( result == BehaveResult.Running ) {
+				if ( result == BehaveResult.Failure ) {
 					break;
 				}
 			}
@@ -831,7 +831,7 @@ public class BTSL0BehaveLibraryT11 : Behave.Runtime.Tree {
 				if ( AIFTargetInAngle != null ) {
 					result = AIFTargetInAngle( sender );
 				}
-				if ( result == BehaveResult.Running ) {
+				if ( result == BehaveResult.Failure ) {
 					break;
 				}
 			}
@@ -846,7 +846,7 @@ public class BTSL0BehaveLibraryT11 : Behave.Runtime.Tree {
 				if ( AIFTargetVisible != null ) {
 					result = AIFTargetVisible( sender );
 				}
-				if ( result == BehaveResult.Running ) {
+				if ( result == BehaveResult.Failure ) {
 					break;
 				}
 			}
@@ -861,7 +861,7 @@ public class BTSL0BehaveLibraryT11 : Behave.Runtime.Tree {
 				if ( AIFThrustToTarget != null ) {
 					result = AIFThrustToTarget( sender );
 				}
-				if ( result == BehaveResult.Running ) {
+				if ( result == BehaveResult.Failure ) {
 					break;
 				}
 			}
@@ -876,7 +876,7 @@ public class BTSL0BehaveLibraryT11 : Behave.Runtime.Tree {
 				if ( AIFToggleShields != null ) {
 					result = AIFToggleShields( sender );
 				}
-				if ( result == BehaveResult.Running ) {
+				if ( result == BehaveResult.Failure ) {
 					break;
 				}
 			}
@@ -891,7 +891,7 @@ public class BTSL0BehaveLibraryT11 : Behave.Runtime.Tree {
 				if ( AIFToggleSounds != null ) {
 					result = AIFToggleSounds( sender );
 				}
-				if ( result == BehaveResult.Running ) {
+				if ( result == BehaveResult.Failure ) {
 					break;
 				}
 			}
@@ -906,7 +906,7 @@ public class BTSL0BehaveLibraryT11 : Behave.Runtime.Tree {
 				if ( AIFWait != null ) {
 					result = AIFWait( sender );
 				}
-				if ( result == BehaveResult.Running ) {
+				if ( result == BehaveResult.Failure ) {
 					break;
 				}
 			}
@@ -921,7 +921,7 @@ public class BTSL0BehaveLibraryT11 : Behave.Runtime.Tree {
 				if ( AIFAlertFriends != null ) {
 					result = AIFAlertFriends( sender );
 				}
-				if ( result == BehaveResult.Running ) {
+				if ( result == BehaveResult.Failure ) {
 					break;
 				}
 			}
@@ -936,7 +936,7 @@ public class BTSL0BehaveLibraryT11 : Behave.Runtime.Tree {
 				if ( AIFAnimateDead != null ) {
 					result = AIFAnimateDead( sender );
 				}
-				if ( result == BehaveResult.Running ) {
+				if ( result == BehaveResult.Failure ) {
 					break;
 				}
 			}
@@ -951,7 +951,7 @@ public class BTSL0BehaveLibraryT11 : Behave.Runtime.Tree {
 				if ( AIFCanSeePlayer != null ) {
 					result = AIFCanSeePlayer( sender );
 				}
-				if ( result == BehaveResult.Running ) {
+				if ( result == BehaveResult.Failure ) {
 					break;
 				}
 			}
@@ -966,7 +966,7 @@ public class BTSL0BehaveLibraryT11 : Behave.Runtime.Tree {
 				if ( AIFCheckNearbyMobs != null ) {
 					result = AIFCheckNearbyMobs( sender );
 				}
-				if ( result == BehaveResult.Running ) {
+				if ( result == BehaveResult.Failure ) {
 					break;
 				}
 			}
@@ -981,7 +981,7 @@ public class BTSL0BehaveLibraryT11 : Behave.Runtime.Tree {
 				if ( AIFCleanUpDead != null ) {
 					result = AIFCleanUpDead( sender );
 				}
-				if ( result == BehaveResult.Running ) {
+				if ( result == BehaveResult.Failure ) {
 					break;
 				}
 			}
@@ -996,7 +996,7 @@ public class BTSL0BehaveLibraryT11 : Behave.Runtime.Tree {
 				if ( AIFClearBlackboard != null ) {
 					result = AIFClearBlackboard( sender );
 				}
-				if ( result == BehaveResult.Running ) {
+				if ( result == BehaveResult.Failure ) {
 					break;
 				}
 			}
@@ -1011,7 +1011,7 @@ public class BTSL0BehaveLibraryT11 : Behave.Runtime.Tree {
 				if ( AIFClearHits != null ) {
 					result = AIFClearHits( sender );
 				}
-				if ( result == BehaveResult.Running ) {
+				if ( result == BehaveResult.Failure ) {
 					break;
 				}
 			}
@@ -1026,7 +1026,7 @@ public class BTSL0BehaveLibraryT11 : Behave.Runtime.Tree {
 				if ( AIFClearPath != null ) {
 					result = AIFClearPath( sender );
 				}
-				if ( result == BehaveResult.Running ) {
+				if ( result == BehaveResult.Failure ) {
 					break;
 				}
 			}
@@ -1041,7 +1041,7 @@ public class BTSL0BehaveLibraryT11 : Behave.Runtime.Tree {
 				if ( AIFDeadManualMobs != null ) {
 					result = AIFDeadManualMobs( sender );
 				}
-				if ( result == BehaveResult.Running ) {
+				if ( result == BehaveResult.Failure ) {
 					break;
 				}
 			}
@@ -1056,7 +1056,7 @@ public class BTSL0BehaveLibraryT11 : Behave.Runtime.Tree {
 				if ( AIFDropMob != null ) {
 					result = AIFDropMob( sender );
 				}
-				if ( result == BehaveResult.Running ) {
+				if ( result == BehaveResult.Failure ) {
 					break;
 				}
 			}
@@ -1071,7 +1071,7 @@ public class BTSL0BehaveLibraryT11 : Behave.Runtime.Tree {
 				if ( AIFEnginePause != null ) {
 					result = AIFEnginePause( sender );
 				}
-				if ( result == BehaveResult.Running ) {
+				if ( result == BehaveResult.Failure ) {
 					break;
 				}
 			}
@@ -1086,7 +1086,7 @@ public class BTSL0BehaveLibraryT11 : Behave.Runtime.Tree {
 				if ( AIFFailure != null ) {
 					result = AIFFailure( sender );
 				}
-				if ( result == BehaveResult.Running ) {
+				if ( result == BehaveResult.Failure ) {
 					break;
 				}
 			}

@@ -274,7 +274,7 @@ public class BTSL0BehaveLibraryT30 : Tree {
 	}
 
 	/// <summary>
-	/// Dispatches a leaf action by id. With init true, the init forward runs first, and a Running
+	/// Dispatches a leaf action by id. With init true, the init forward runs first, and a Failure
 	/// result from it ends the call. Any other result from it is overwritten by the tick forward.
 	/// With no tick forward bound, the agent's own Tick is used.
 	/// </summary>
@@ -291,7 +291,7 @@ public class BTSL0BehaveLibraryT30 : Tree {
 			case 131:
 				if (init) {
 					if (AIFPersistShake != null) result = AIFPersistShake(sender);
-					if (result == BehaveResult.Running) break;
+					if (result == BehaveResult.Failure) break;
 				}
 				if (ATFPersistShake != null) { result = ATFPersistShake(sender); break; }
 				result = sender.ActiveAgent.Tick(sender);
@@ -300,7 +300,7 @@ public class BTSL0BehaveLibraryT30 : Tree {
 			case 133:
 				if (init) {
 					if (AIFPlayMobSound != null) result = AIFPlayMobSound(sender);
-					if (result == BehaveResult.Running) break;
+					if (result == BehaveResult.Failure) break;
 				}
 				if (ATFPlayMobSound != null) { result = ATFPlayMobSound(sender); break; }
 				result = sender.ActiveAgent.Tick(sender);
@@ -309,7 +309,7 @@ public class BTSL0BehaveLibraryT30 : Tree {
 			case 137:
 				if (init) {
 					if (AIFPortalManualMobs != null) result = AIFPortalManualMobs(sender);
-					if (result == BehaveResult.Running) break;
+					if (result == BehaveResult.Failure) break;
 				}
 				if (ATFPortalManualMobs != null) { result = ATFPortalManualMobs(sender); break; }
 				result = sender.ActiveAgent.Tick(sender);
@@ -318,7 +318,7 @@ public class BTSL0BehaveLibraryT30 : Tree {
 			case 139:
 				if (init) {
 					if (AIFPreFire != null) result = AIFPreFire(sender);
-					if (result == BehaveResult.Running) break;
+					if (result == BehaveResult.Failure) break;
 				}
 				if (ATFPreFire != null) { result = ATFPreFire(sender); break; }
 				result = sender.ActiveAgent.Tick(sender);
@@ -327,7 +327,7 @@ public class BTSL0BehaveLibraryT30 : Tree {
 			case 140:
 				if (init) {
 					if (AIFPutFieldBool != null) result = AIFPutFieldBool(sender);
-					if (result == BehaveResult.Running) break;
+					if (result == BehaveResult.Failure) break;
 				}
 				if (ATFPutFieldBool != null) { result = ATFPutFieldBool(sender); break; }
 				result = sender.ActiveAgent.Tick(sender);
@@ -336,7 +336,7 @@ public class BTSL0BehaveLibraryT30 : Tree {
 			case 141:
 				if (init) {
 					if (AIFPutFieldFloat != null) result = AIFPutFieldFloat(sender);
-					if (result == BehaveResult.Running) break;
+					if (result == BehaveResult.Failure) break;
 				}
 				if (ATFPutFieldFloat != null) { result = ATFPutFieldFloat(sender); break; }
 				result = sender.ActiveAgent.Tick(sender);
@@ -345,7 +345,7 @@ public class BTSL0BehaveLibraryT30 : Tree {
 			case 143:
 				if (init) {
 					if (AIFRandomWait != null) result = AIFRandomWait(sender);
-					if (result == BehaveResult.Running) break;
+					if (result == BehaveResult.Failure) break;
 				}
 				if (ATFRandomWait != null) { result = ATFRandomWait(sender); break; }
 				result = sender.ActiveAgent.Tick(sender);
@@ -354,7 +354,7 @@ public class BTSL0BehaveLibraryT30 : Tree {
 			case 144:
 				if (init) {
 					if (AIFReactorSound != null) result = AIFReactorSound(sender);
-					if (result == BehaveResult.Running) break;
+					if (result == BehaveResult.Failure) break;
 				}
 				if (ATFReactorSound != null) { result = ATFReactorSound(sender); break; }
 				result = sender.ActiveAgent.Tick(sender);
@@ -363,7 +363,7 @@ public class BTSL0BehaveLibraryT30 : Tree {
 			case 147:
 				if (init) {
 					if (AIFRollHull != null) result = AIFRollHull(sender);
-					if (result == BehaveResult.Running) break;
+					if (result == BehaveResult.Failure) break;
 				}
 				if (ATFRollHull != null) { result = ATFRollHull(sender); break; }
 				result = sender.ActiveAgent.Tick(sender);
@@ -372,7 +372,7 @@ public class BTSL0BehaveLibraryT30 : Tree {
 			case 148:
 				if (init) {
 					if (AIFRollWeapon != null) result = AIFRollWeapon(sender);
-					if (result == BehaveResult.Running) break;
+					if (result == BehaveResult.Failure) break;
 				}
 				if (ATFRollWeapon != null) { result = ATFRollWeapon(sender); break; }
 				result = sender.ActiveAgent.Tick(sender);
@@ -381,7 +381,7 @@ public class BTSL0BehaveLibraryT30 : Tree {
 			case 118:
 				if (init) {
 					if (AIFIncreaseFieldFloatBy != null) result = AIFIncreaseFieldFloatBy(sender);
-					if (result == BehaveResult.Running) break;
+					if (result == BehaveResult.Failure) break;
 				}
 				if (ATFIncreaseFieldFloatBy != null) { result = ATFIncreaseFieldFloatBy(sender); break; }
 				result = sender.ActiveAgent.Tick(sender);
@@ -390,7 +390,7 @@ public class BTSL0BehaveLibraryT30 : Tree {
 			case 120:
 				if (init) {
 					if (AIFInverseNormalizeHealthToField != null) result = AIFInverseNormalizeHealthToField(sender);
-					if (result == BehaveResult.Running) break;
+					if (result == BehaveResult.Failure) break;
 				}
 				if (ATFInverseNormalizeHealthToField != null) { result = ATFInverseNormalizeHealthToField(sender); break; }
 				result = sender.ActiveAgent.Tick(sender);
@@ -399,7 +399,7 @@ public class BTSL0BehaveLibraryT30 : Tree {
 			case 121:
 				if (init) {
 					if (AIFInvincible != null) result = AIFInvincible(sender);
-					if (result == BehaveResult.Running) break;
+					if (result == BehaveResult.Failure) break;
 				}
 				if (ATFInvincible != null) { result = ATFInvincible(sender); break; }
 				result = sender.ActiveAgent.Tick(sender);
@@ -408,7 +408,7 @@ public class BTSL0BehaveLibraryT30 : Tree {
 			case 122:
 				if (init) {
 					if (AIFIsDead != null) result = AIFIsDead(sender);
-					if (result == BehaveResult.Running) break;
+					if (result == BehaveResult.Failure) break;
 				}
 				if (ATFIsDead != null) { result = ATFIsDead(sender); break; }
 				result = sender.ActiveAgent.Tick(sender);
@@ -417,7 +417,7 @@ public class BTSL0BehaveLibraryT30 : Tree {
 			case 123:
 				if (init) {
 					if (AIFIsFieldBool != null) result = AIFIsFieldBool(sender);
-					if (result == BehaveResult.Running) break;
+					if (result == BehaveResult.Failure) break;
 				}
 				if (ATFIsFieldBool != null) { result = ATFIsFieldBool(sender); break; }
 				result = sender.ActiveAgent.Tick(sender);
@@ -426,7 +426,7 @@ public class BTSL0BehaveLibraryT30 : Tree {
 			case 162:
 				if (init) {
 					if (AIFSpawnManualMobs != null) result = AIFSpawnManualMobs(sender);
-					if (result == BehaveResult.Running) break;
+					if (result == BehaveResult.Failure) break;
 				}
 				if (ATFSpawnManualMobs != null) { result = ATFSpawnManualMobs(sender); break; }
 				result = sender.ActiveAgent.Tick(sender);
@@ -435,7 +435,7 @@ public class BTSL0BehaveLibraryT30 : Tree {
 			case 164:
 				if (init) {
 					if (AIFSplode != null) result = AIFSplode(sender);
-					if (result == BehaveResult.Running) break;
+					if (result == BehaveResult.Failure) break;
 				}
 				if (ATFSplode != null) { result = ATFSplode(sender); break; }
 				result = sender.ActiveAgent.Tick(sender);
@@ -444,7 +444,7 @@ public class BTSL0BehaveLibraryT30 : Tree {
 			case 167:
 				if (init) {
 					if (AIFStartShooting != null) result = AIFStartShooting(sender);
-					if (result == BehaveResult.Running) break;
+					if (result == BehaveResult.Failure) break;
 				}
 				if (ATFStartShooting != null) { result = ATFStartShooting(sender); break; }
 				result = sender.ActiveAgent.Tick(sender);
@@ -453,7 +453,7 @@ public class BTSL0BehaveLibraryT30 : Tree {
 			case 155:
 				if (init) {
 					if (AIFSetAlert != null) result = AIFSetAlert(sender);
-					if (result == BehaveResult.Running) break;
+					if (result == BehaveResult.Failure) break;
 				}
 				if (ATFSetAlert != null) { result = ATFSetAlert(sender); break; }
 				result = sender.ActiveAgent.Tick(sender);
@@ -462,7 +462,7 @@ public class BTSL0BehaveLibraryT30 : Tree {
 			case 173:
 				if (init) {
 					if (AIFSuccess != null) result = AIFSuccess(sender);
-					if (result == BehaveResult.Running) break;
+					if (result == BehaveResult.Failure) break;
 				}
 				if (ATFSuccess != null) { result = ATFSuccess(sender); break; }
 				result = sender.ActiveAgent.Tick(sender);
@@ -471,7 +471,7 @@ public class BTSL0BehaveLibraryT30 : Tree {
 			case 89:
 				if (init) {
 					if (AIFAnimateDead != null) result = AIFAnimateDead(sender);
-					if (result == BehaveResult.Running) break;
+					if (result == BehaveResult.Failure) break;
 				}
 				if (ATFAnimateDead != null) { result = ATFAnimateDead(sender); break; }
 				result = sender.ActiveAgent.Tick(sender);
@@ -480,7 +480,7 @@ public class BTSL0BehaveLibraryT30 : Tree {
 			case 93:
 				if (init) {
 					if (AIFCleanUpDead != null) result = AIFCleanUpDead(sender);
-					if (result == BehaveResult.Running) break;
+					if (result == BehaveResult.Failure) break;
 				}
 				if (ATFCleanUpDead != null) { result = ATFCleanUpDead(sender); break; }
 				result = sender.ActiveAgent.Tick(sender);
@@ -489,7 +489,7 @@ public class BTSL0BehaveLibraryT30 : Tree {
 			case 99:
 				if (init) {
 					if (AIFDeadManualMobs != null) result = AIFDeadManualMobs(sender);
-					if (result == BehaveResult.Running) break;
+					if (result == BehaveResult.Failure) break;
 				}
 				if (ATFDeadManualMobs != null) { result = ATFDeadManualMobs(sender); break; }
 				result = sender.ActiveAgent.Tick(sender);
@@ -498,7 +498,7 @@ public class BTSL0BehaveLibraryT30 : Tree {
 			case 105:
 				if (init) {
 					if (AIFEnginePause != null) result = AIFEnginePause(sender);
-					if (result == BehaveResult.Running) break;
+					if (result == BehaveResult.Failure) break;
 				}
 				if (ATFEnginePause != null) { result = ATFEnginePause(sender); break; }
 				result = sender.ActiveAgent.Tick(sender);
@@ -507,7 +507,7 @@ public class BTSL0BehaveLibraryT30 : Tree {
 			case 107:
 				if (init) {
 					if (AIFFieldFloatLessThan != null) result = AIFFieldFloatLessThan(sender);
-					if (result == BehaveResult.Running) break;
+					if (result == BehaveResult.Failure) break;
 				}
 				if (ATFFieldFloatLessThan != null) { result = ATFFieldFloatLessThan(sender); break; }
 				result = sender.ActiveAgent.Tick(sender);
@@ -516,7 +516,7 @@ public class BTSL0BehaveLibraryT30 : Tree {
 			case 184:
 				if (init) {
 					if (AIFToggleSounds != null) result = AIFToggleSounds(sender);
-					if (result == BehaveResult.Running) break;
+					if (result == BehaveResult.Failure) break;
 				}
 				if (ATFToggleSounds != null) { result = ATFToggleSounds(sender); break; }
 				result = sender.ActiveAgent.Tick(sender);
@@ -525,7 +525,7 @@ public class BTSL0BehaveLibraryT30 : Tree {
 			case 185:
 				if (init) {
 					if (AIFWait != null) result = AIFWait(sender);
-					if (result == BehaveResult.Running) break;
+					if (result == BehaveResult.Failure) break;
 				}
 				if (ATFWait != null) { result = ATFWait(sender); break; }
 				result = sender.ActiveAgent.Tick(sender);

@@ -416,7 +416,7 @@ public class BTSL0BehaveLibraryT6: Tree
 
 	/// <summary>
 	/// Dispatches an action id to its forward delegates. With init the init forward runs first and
-	/// a Running result skips the tick forward this call. Without a tick forward the agent's own
+	/// a Failure result skips the tick forward this call. Without a tick forward the agent's own
 	/// Tick is used. Unknown ids log an error and fail.
 	/// </summary>
 	public override BehaveResult TickAgent (int id, bool init, Tree sender, string stringParameter, float floatParameter)
@@ -434,7 +434,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFAlertFriends != null)
 					result = AIFAlertFriends(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFAlertFriends != null)
 				result = ATFAlertFriends(sender);
@@ -446,7 +446,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFAnimateDead != null)
 					result = AIFAnimateDead(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFAnimateDead != null)
 				result = ATFAnimateDead(sender);
@@ -458,7 +458,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFCanSeePlayer != null)
 					result = AIFCanSeePlayer(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFCanSeePlayer != null)
 				result = ATFCanSeePlayer(sender);
@@ -470,7 +470,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFCleanUpDead != null)
 					result = AIFCleanUpDead(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFCleanUpDead != null)
 				result = ATFCleanUpDead(sender);
@@ -482,7 +482,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFClearBlackboard != null)
 					result = AIFClearBlackboard(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFClearBlackboard != null)
 				result = ATFClearBlackboard(sender);
@@ -494,7 +494,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFClearHits != null)
 					result = AIFClearHits(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFClearHits != null)
 				result = ATFClearHits(sender);
@@ -506,7 +506,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFClearPath != null)
 					result = AIFClearPath(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFClearPath != null)
 				result = ATFClearPath(sender);
@@ -518,7 +518,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFCollidedForward != null)
 					result = AIFCollidedForward(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFCollidedForward != null)
 				result = ATFCollidedForward(sender);
@@ -530,7 +530,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFDeadManualMobs != null)
 					result = AIFDeadManualMobs(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFDeadManualMobs != null)
 				result = ATFDeadManualMobs(sender);
@@ -542,7 +542,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFEnginePause != null)
 					result = AIFEnginePause(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFEnginePause != null)
 				result = ATFEnginePause(sender);
@@ -554,7 +554,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFFailure != null)
 					result = AIFFailure(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFFailure != null)
 				result = ATFFailure(sender);
@@ -566,7 +566,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFHasCollidedPlayer != null)
 					result = AIFHasCollidedPlayer(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFHasCollidedPlayer != null)
 				result = ATFHasCollidedPlayer(sender);
@@ -578,7 +578,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFHasField != null)
 					result = AIFHasField(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFHasField != null)
 				result = ATFHasField(sender);
@@ -590,7 +590,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFHasPath != null)
 					result = AIFHasPath(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFHasPath != null)
 				result = ATFHasPath(sender);
@@ -602,7 +602,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFIsDead != null)
 					result = AIFIsDead(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFIsDead != null)
 				result = ATFIsDead(sender);
@@ -614,7 +614,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFIsFieldBool != null)
 					result = AIFIsFieldBool(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFIsFieldBool != null)
 				result = ATFIsFieldBool(sender);
@@ -626,7 +626,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFIsStunned != null)
 					result = AIFIsStunned(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFIsStunned != null)
 				result = ATFIsStunned(sender);
@@ -638,7 +638,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFNextPathTarget != null)
 					result = AIFNextPathTarget(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFNextPathTarget != null)
 				result = ATFNextPathTarget(sender);
@@ -650,7 +650,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFPathCompleted != null)
 					result = AIFPathCompleted(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFPathCompleted != null)
 				result = ATFPathCompleted(sender);
@@ -662,7 +662,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFPathToTarget != null)
 					result = AIFPathToTarget(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFPathToTarget != null)
 				result = ATFPathToTarget(sender);
@@ -674,7 +674,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFPersistShake != null)
 					result = AIFPersistShake(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFPersistShake != null)
 				result = ATFPersistShake(sender);
@@ -686,7 +686,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFPlayMobSound != null)
 					result = AIFPlayMobSound(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFPlayMobSound != null)
 				result = ATFPlayMobSound(sender);
@@ -698,7 +698,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFPollMobHit != null)
 					result = AIFPollMobHit(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFPollMobHit != null)
 				result = ATFPollMobHit(sender);
@@ -710,7 +710,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFPollPlayer != null)
 					result = AIFPollPlayer(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFPollPlayer != null)
 				result = ATFPollPlayer(sender);
@@ -722,7 +722,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFPollPlayerCone != null)
 					result = AIFPollPlayerCone(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFPollPlayerCone != null)
 				result = ATFPollPlayerCone(sender);
@@ -734,7 +734,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFPreFire != null)
 					result = AIFPreFire(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFPreFire != null)
 				result = ATFPreFire(sender);
@@ -746,7 +746,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFPutFieldBool != null)
 					result = AIFPutFieldBool(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFPutFieldBool != null)
 				result = ATFPutFieldBool(sender);
@@ -758,7 +758,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFRandomWait != null)
 					result = AIFRandomWait(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFRandomWait != null)
 				result = ATFRandomWait(sender);
@@ -770,7 +770,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFRemoveField != null)
 					result = AIFRemoveField(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFRemoveField != null)
 				result = ATFRemoveField(sender);
@@ -782,7 +782,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFRotateToTarget != null)
 					result = AIFRotateToTarget(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFRotateToTarget != null)
 				result = ATFRotateToTarget(sender);
@@ -794,7 +794,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFSetAlert != null)
 					result = AIFSetAlert(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFSetAlert != null)
 				result = ATFSetAlert(sender);
@@ -806,7 +806,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFSetTargetAsPlayer != null)
 					result = AIFSetTargetAsPlayer(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFSetTargetAsPlayer != null)
 				result = ATFSetTargetAsPlayer(sender);
@@ -818,7 +818,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFSetTargetAsRandomPathnode != null)
 					result = AIFSetTargetAsRandomPathnode(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFSetTargetAsRandomPathnode != null)
 				result = ATFSetTargetAsRandomPathnode(sender);
@@ -830,7 +830,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFShake != null)
 					result = AIFShake(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFShake != null)
 				result = ATFShake(sender);
@@ -842,7 +842,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFSplode != null)
 					result = AIFSplode(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFSplode != null)
 				result = ATFSplode(sender);
@@ -854,7 +854,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFStartBoosting != null)
 					result = AIFStartBoosting(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFStartBoosting != null)
 				result = ATFStartBoosting(sender);
@@ -866,7 +866,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFStartShooting != null)
 					result = AIFStartShooting(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFStartShooting != null)
 				result = ATFStartShooting(sender);
@@ -878,7 +878,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFStopBoosting != null)
 					result = AIFStopBoosting(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFStopBoosting != null)
 				result = ATFStopBoosting(sender);
@@ -890,7 +890,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFStopRotating != null)
 					result = AIFStopRotating(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFStopRotating != null)
 				result = ATFStopRotating(sender);
@@ -902,7 +902,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFStopShooting != null)
 					result = AIFStopShooting(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFStopShooting != null)
 				result = ATFStopShooting(sender);
@@ -914,7 +914,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFStopThrusting != null)
 					result = AIFStopThrusting(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFStopThrusting != null)
 				result = ATFStopThrusting(sender);
@@ -926,7 +926,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFSuccess != null)
 					result = AIFSuccess(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFSuccess != null)
 				result = ATFSuccess(sender);
@@ -938,7 +938,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFTargetDistanceGreaterThan != null)
 					result = AIFTargetDistanceGreaterThan(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFTargetDistanceGreaterThan != null)
 				result = ATFTargetDistanceGreaterThan(sender);
@@ -950,7 +950,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFTargetInAngle != null)
 					result = AIFTargetInAngle(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFTargetInAngle != null)
 				result = ATFTargetInAngle(sender);
@@ -962,7 +962,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFTargetVisible != null)
 					result = AIFTargetVisible(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFTargetVisible != null)
 				result = ATFTargetVisible(sender);
@@ -974,7 +974,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFThrustForward != null)
 					result = AIFThrustForward(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFThrustForward != null)
 				result = ATFThrustForward(sender);
@@ -986,7 +986,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFThrustToTarget != null)
 					result = AIFThrustToTarget(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFThrustToTarget != null)
 				result = ATFThrustToTarget(sender);
@@ -998,7 +998,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFToggleShields != null)
 					result = AIFToggleShields(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFToggleShields != null)
 				result = ATFToggleShields(sender);
@@ -1010,7 +1010,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFToggleSounds != null)
 					result = AIFToggleSounds(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFToggleSounds != null)
 				result = ATFToggleSounds(sender);
@@ -1022,7 +1022,7 @@ public class BTSL0BehaveLibraryT6: Tree
 			{
 				if(AIFWait != null)
 					result = AIFWait(sender);
-				if(result == BehaveResult.Running) break;
+				if(result == BehaveResult.Failure) break;
 			}
 			if(ATFWait != null)
 				result = ATFWait(sender);

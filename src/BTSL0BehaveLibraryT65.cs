@@ -310,14 +310,14 @@ init6=true;
 	
 	/// <summary>
 	/// Dispatches one leaf action to its forwards. On the first tick of a leaf (init true), the
-	/// init forward runs first; if it returns Success, the tick forward is skipped and Success is
+	/// init forward runs first; if it returns Failure, the tick forward is skipped and Failure is
 	/// returned. Otherwise the tick forward runs. With no tick forward, the call falls back to the
 	/// agent's own Tick. The string and float parameters are only visible to handlers through
 	/// ActiveStringParameter and ActiveFloatParameter during this call.
 	/// </summary>
 	public override BehaveResult TickAgent(int id, bool init, Tree sender, string stringParameter, float floatParameter)
 	{
-		BehaveResult result = BehaveResult.Failure;
+		BehaveResult result = BehaveResult.Success;
 
 		ActiveID = id;
 		TickInit = init;
@@ -327,150 +327,150 @@ init6=true;
 		switch (id)
 		{
 			case (int)ActionType.HasField:
-				// result starts as Failure, so a missing init forward, or an init forward that
-				// does not return Success, always falls through to the tick step.
+				// result starts as Success, so a missing init forward, or an init forward that
+				// does not return Failure, always falls through to the tick step.
 				if (init) if (AIFHasField != null) result = AIFHasField(sender);
-				if (result == BehaveResult.Success) break;
+				if (result == BehaveResult.Failure) break;
 				if (ATFHasField != null) result = ATFHasField(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case (int)ActionType.IsDead:
 				if (init) if (AIFIsDead != null) result = AIFIsDead(sender);
-				if (result == BehaveResult.Success) break;
+				if (result == BehaveResult.Failure) break;
 				if (ATFIsDead != null) result = ATFIsDead(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case (int)ActionType.IsFieldBool:
 				if (init) if (AIFIsFieldBool != null) result = AIFIsFieldBool(sender);
-				if (result == BehaveResult.Success) break;
+				if (result == BehaveResult.Failure) break;
 				if (ATFIsFieldBool != null) result = ATFIsFieldBool(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case (int)ActionType.PlayMobSound:
 				if (init) if (AIFPlayMobSound != null) result = AIFPlayMobSound(sender);
-				if (result == BehaveResult.Success) break;
+				if (result == BehaveResult.Failure) break;
 				if (ATFPlayMobSound != null) result = ATFPlayMobSound(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case (int)ActionType.PreFire:
 				if (init) if (AIFPreFire != null) result = AIFPreFire(sender);
-				if (result == BehaveResult.Success) break;
+				if (result == BehaveResult.Failure) break;
 				if (ATFPreFire != null) result = ATFPreFire(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case (int)ActionType.PutFieldBool:
 				if (init) if (AIFPutFieldBool != null) result = AIFPutFieldBool(sender);
-				if (result == BehaveResult.Success) break;
+				if (result == BehaveResult.Failure) break;
 				if (ATFPutFieldBool != null) result = ATFPutFieldBool(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case (int)ActionType.RotateToTarget:
 				if (init) if (AIFRotateToTarget != null) result = AIFRotateToTarget(sender);
-				if (result == BehaveResult.Success) break;
+				if (result == BehaveResult.Failure) break;
 				if (ATFRotateToTarget != null) result = ATFRotateToTarget(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case (int)ActionType.SetTargetAsPlayer:
 				if (init) if (AIFSetTargetAsPlayer != null) result = AIFSetTargetAsPlayer(sender);
-				if (result == BehaveResult.Success) break;
+				if (result == BehaveResult.Failure) break;
 				if (ATFSetTargetAsPlayer != null) result = ATFSetTargetAsPlayer(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case (int)ActionType.StartBoosting:
 				if (init) if (AIFStartBoosting != null) result = AIFStartBoosting(sender);
-				if (result == BehaveResult.Success) break;
+				if (result == BehaveResult.Failure) break;
 				if (ATFStartBoosting != null) result = ATFStartBoosting(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case (int)ActionType.StartShooting:
 				if (init) if (AIFStartShooting != null) result = AIFStartShooting(sender);
-				if (result == BehaveResult.Success) break;
+				if (result == BehaveResult.Failure) break;
 				if (ATFStartShooting != null) result = ATFStartShooting(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case (int)ActionType.StopBoosting:
 				if (init) if (AIFStopBoosting != null) result = AIFStopBoosting(sender);
-				if (result == BehaveResult.Success) break;
+				if (result == BehaveResult.Failure) break;
 				if (ATFStopBoosting != null) result = ATFStopBoosting(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case (int)ActionType.StopRotating:
 				if (init) if (AIFStopRotating != null) result = AIFStopRotating(sender);
-				if (result == BehaveResult.Success) break;
+				if (result == BehaveResult.Failure) break;
 				if (ATFStopRotating != null) result = ATFStopRotating(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case (int)ActionType.StopShooting:
 				if (init) if (AIFStopShooting != null) result = AIFStopShooting(sender);
-				if (result == BehaveResult.Success) break;
+				if (result == BehaveResult.Failure) break;
 				if (ATFStopShooting != null) result = ATFStopShooting(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case (int)ActionType.StopThrusting:
 				if (init) if (AIFStopThrusting != null) result = AIFStopThrusting(sender);
-				if (result == BehaveResult.Success) break;
+				if (result == BehaveResult.Failure) break;
 				if (ATFStopThrusting != null) result = ATFStopThrusting(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case (int)ActionType.Success:
 				if (init) if (AIFSuccess != null) result = AIFSuccess(sender);
-				if (result == BehaveResult.Success) break;
+				if (result == BehaveResult.Failure) break;
 				if (ATFSuccess != null) result = ATFSuccess(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case (int)ActionType.TargetDistanceGreaterThan:
 				if (init) if (AIFTargetDistanceGreaterThan != null) result = AIFTargetDistanceGreaterThan(sender);
-				if (result == BehaveResult.Success) break;
+				if (result == BehaveResult.Failure) break;
 				if (ATFTargetDistanceGreaterThan != null) result = ATFTargetDistanceGreaterThan(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case (int)ActionType.TargetInAngle:
 				if (init) if (AIFTargetInAngle != null) result = AIFTargetInAngle(sender);
-				if (result == BehaveResult.Success) break;
+				if (result == BehaveResult.Failure) break;
 				if (ATFTargetInAngle != null) result = ATFTargetInAngle(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case (int)ActionType.TargetVisible:
 				if (init) if (AIFTargetVisible != null) result = AIFTargetVisible(sender);
-				if (result == BehaveResult.Success) break;
+				if (result == BehaveResult.Failure) break;
 				if (ATFTargetVisible != null) result = ATFTargetVisible(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case (int)ActionType.ThrustAwayFromTarget:
 				if (init) if (AIFThrustAwayFromTarget != null) result = AIFThrustAwayFromTarget(sender);
-				if (result == BehaveResult.Success) break;
+				if (result == BehaveResult.Failure) break;
 				if (ATFThrustAwayFromTarget != null) result = ATFThrustAwayFromTarget(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case (int)ActionType.ThrustToTarget:
 				if (init) if (AIFThrustToTarget != null) result = AIFThrustToTarget(sender);
-				if (result == BehaveResult.Success) break;
+				if (result == BehaveResult.Failure) break;
 				if (ATFThrustToTarget != null) result = ATFThrustToTarget(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case (int)ActionType.ToggleShields:
 				if (init) if (AIFToggleShields != null) result = AIFToggleShields(sender);
-				if (result == BehaveResult.Success) break;
+				if (result == BehaveResult.Failure) break;
 				if (ATFToggleShields != null) result = ATFToggleShields(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case (int)ActionType.Wait:
 				if (init) if (AIFWait != null) result = AIFWait(sender);
-				if (result == BehaveResult.Success) break;
+				if (result == BehaveResult.Failure) break;
 				if (ATFWait != null) result = ATFWait(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case (int)ActionType.WeaponTargetInAngle:
 				if (init) if (AIFWeaponTargetInAngle != null) result = AIFWeaponTargetInAngle(sender);
-				if (result == BehaveResult.Success) break;
+				if (result == BehaveResult.Failure) break;
 				if (ATFWeaponTargetInAngle != null) result = ATFWeaponTargetInAngle(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
-			// An ID outside the supported actions is logged but reported as Success, so it never
-			// blocks a sequence.
+			// An ID outside the supported actions is logged and reported as Failure, so it fails
+			// only its own branch.
 			default:
 				Resources.LogError("Tree evaluation error: Invalid ID: " + id);
-				result = BehaveResult.Success;
+				result = BehaveResult.Failure;
 				break;
 		}
 		
@@ -1076,8 +1076,8 @@ init6=true;
 	}
 
 	/// <summary>
-	/// Configures and ticks the ref3 subtree. The first child of the Tick5 selector, with the
-	/// "shotted" fallback behind it.
+	/// Configures and ticks the ref3 subtree. The first child of the Tick5 sequence, with the
+	/// "shotted" put behind it.
 	/// </summary>
 	private BehaveResult Tick3(Tree sender)
 	{
@@ -1109,7 +1109,7 @@ init6=true;
 
 	/// <summary>
 	/// Leaf that puts the bool "shotted", with float parameter 1, through PUTFIELDBOOL. It is
-	/// reached only after ref3 fails.
+	/// reached only after ref3 succeeds.
 	/// </summary>
 	private BehaveResult Tick4(Tree sender)
 	{
@@ -1142,8 +1142,8 @@ init6=true;
 	}
 
 	/// <summary>
-	/// Selector of Tick3 then Tick4. If the ref3 subtree fails, the "shotted" bool put in Tick4
-	/// becomes the fallback. The selector fails only when both fail.
+	/// Sequence of Tick3 then Tick4. Only once the ref3 subtree succeeds is the "shotted" bool put in
+	/// Tick4. The sequence fails as soon as either fails.
 	/// </summary>
 	private BehaveResult Tick5(Tree sender)
 	{
@@ -1154,50 +1154,50 @@ init6=true;
 			case 0:
 				switch (Tick3(sender))
 				{
-					case BehaveResult.Failure:
+					case BehaveResult.Success:
 						idx5++;
 						if (idx5 >= 2)
 						{
 							Reset5(sender);
-							return BehaveResult.Failure;
+							return BehaveResult.Success;
 						}
 						else
 						{
 							// Re-enters with idx5 now 1, so Tick4 runs in the same tick as Tick3's
-							// failure.
+							// success.
 							return Tick5(sender);
 						}
-					case BehaveResult.Success:
+					case BehaveResult.Failure:
 						Reset5(sender);
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					default:
 						return BehaveResult.Running;
 				}
 			case 1:
 				switch (Tick4(sender))
 				{
-					case BehaveResult.Failure:
+					case BehaveResult.Success:
 						idx5++;
 						if (idx5 >= 2)
 						{
 							Reset5(sender);
-							return BehaveResult.Failure;
+							return BehaveResult.Success;
 						}
 						else
 						{
 							return Tick5(sender);
 						}
-					case BehaveResult.Success:
+					case BehaveResult.Failure:
 						Reset5(sender);
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					default:
 						return BehaveResult.Running;
 				}
-			// idx5 never exceeds 1 between resets. Any other value is answered with Failure after
+			// idx5 never exceeds 1 between resets. Any other value is answered with Success after
 			// a reset.
 			default:
 				Reset5(sender);
-				return BehaveResult.Failure;
+				return BehaveResult.Success;
 		}
 	}
 	
@@ -1215,7 +1215,7 @@ init6=true;
 	}
 
 	/// <summary>
-	/// Leaf that runs the SUCCESS action with no parameters. The sequence's overall outcome follows
+	/// Leaf that runs the SUCCESS action with no parameters. The selector's overall outcome follows
 	/// whatever this handler returns.
 	/// </summary>
 	private BehaveResult Tick6(Tree sender)
@@ -1247,9 +1247,9 @@ init6=true;
 	}
 
 	/// <summary>
-	/// Sequence of Tick5 then Tick6. Both must succeed for the sequence to succeed. A failure of
-	/// either child fails the sequence at once, and Tick6 is not tried. The sequence only counts as
-	/// having fired once the "shotted" selector has resolved.
+	/// Selector of Tick5 then Tick6. If the snipe sequence Tick5 fails, Tick6 runs as the fallback;
+	/// if Tick5 succeeds, the selector succeeds at once and Tick6 is not tried. The selector only
+	/// counts as having fired once the "shotted" sequence has resolved.
 	/// </summary>
 	private BehaveResult Tick7(Tree sender)
 	{
@@ -1260,15 +1260,15 @@ init6=true;
 			case 0:
 				switch (Tick5(sender))
 				{
-					case BehaveResult.Failure:
-						Reset7(sender);
-						return BehaveResult.Failure;
 					case BehaveResult.Success:
+						Reset7(sender);
+						return BehaveResult.Success;
+					case BehaveResult.Failure:
 						idx7++;
 						if (idx7 >= 2)
 						{
 							Reset7(sender);
-							return BehaveResult.Success;
+							return BehaveResult.Failure;
 						}
 						else
 						{
@@ -1282,15 +1282,15 @@ init6=true;
 			case 1:
 				switch (Tick6(sender))
 				{
-					case BehaveResult.Failure:
-						Reset7(sender);
-						return BehaveResult.Failure;
 					case BehaveResult.Success:
+						Reset7(sender);
+						return BehaveResult.Success;
+					case BehaveResult.Failure:
 						idx7++;
 						if (idx7 >= 2)
 						{
 							Reset7(sender);
-							return BehaveResult.Success;
+							return BehaveResult.Failure;
 						}
 						else
 						{
@@ -1300,10 +1300,10 @@ init6=true;
 						return BehaveResult.Running;
 				}
 			// Reaching here means idx7 went past both children without a reset. It is treated as a
-			// completed sequence, so it returns Success.
+			// failed selector, so it returns Failure.
 			default:
 				Reset7(sender);
-				return BehaveResult.Success;
+				return BehaveResult.Failure;
 		}
 	}
 	
@@ -1321,9 +1321,9 @@ init6=true;
 	}
 
 	/// <summary>
-	/// Root selector over Tick0, Tick1, Tick2 and Tick7, tried in that order. The first child to
-	/// succeed makes the whole tree succeed. A failing child moves idx8 on, and the next child is
-	/// tried in the same tick. After the fourth failure (idx8 reaches 4) the tree fails. While a
+	/// Root sequence over Tick0, Tick1, Tick2 and Tick7, run in that order. The first child to
+	/// fail makes the whole tree fail. A succeeding child moves idx8 on, and the next child is
+	/// tried in the same tick. After the fourth success (idx8 reaches 4) the tree succeeds. While a
 	/// child is Running, idx8 stays put, so the next tick resumes at that child instead of
 	/// restarting from Tick0.
 	/// </summary>
@@ -1336,12 +1336,12 @@ init6=true;
 			case 0:
 				switch (Tick0(sender))
 				{
-					case BehaveResult.Failure:
+					case BehaveResult.Success:
 						idx8++;
 						if (idx8 >= 4)
 						{
 							Reset8(sender);
-							return BehaveResult.Failure;
+							return BehaveResult.Success;
 						}
 						else
 						{
@@ -1349,69 +1349,69 @@ init6=true;
 							// stops it at 4, so one tick makes at most four nested calls.
 							return Tick8(sender);
 						}
-					case BehaveResult.Success:
+					case BehaveResult.Failure:
 						Reset8(sender);
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					default:
 						return BehaveResult.Running;
 				}
 			case 1:
 				switch (Tick1(sender))
 				{
-					case BehaveResult.Failure:
+					case BehaveResult.Success:
 						idx8++;
 						if (idx8 >= 4)
 						{
 							Reset8(sender);
-							return BehaveResult.Failure;
+							return BehaveResult.Success;
 						}
 						else
 						{
 							return Tick8(sender);
 						}
-					case BehaveResult.Success:
+					case BehaveResult.Failure:
 						Reset8(sender);
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					default:
 						return BehaveResult.Running;
 				}
 			case 2:
 				switch (Tick2(sender))
 				{
-					case BehaveResult.Failure:
+					case BehaveResult.Success:
 						idx8++;
 						if (idx8 >= 4)
 						{
 							Reset8(sender);
-							return BehaveResult.Failure;
+							return BehaveResult.Success;
 						}
 						else
 						{
 							return Tick8(sender);
 						}
-					case BehaveResult.Success:
+					case BehaveResult.Failure:
 						Reset8(sender);
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					default:
 						return BehaveResult.Running;
 				}
 			case 3:
 				switch (Tick7(sender))
 				{
-					case BehaveResult.Failure:
+					case BehaveResult.Success:
 						idx8++;
 						if (idx8 >= 4)
 						{
 							Reset8(sender);
-							return BehaveResult.Failure;
+							return BehaveResult.Success;
 						}
 						else
 						{
 							return Tick8(sender);
 						}
-					case BehaveResult.Success:
+					case BehaveResult.Failure:
 						Reset8(sender);
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					default:
 						return BehaveResult.Running;
 				}
@@ -1419,7 +1419,7 @@ init6=true;
 			// only guards against a stray value.
 			default:
 				Reset8(sender);
-				return BehaveResult.Failure;
+				return BehaveResult.Success;
 		}
 	}
 	

@@ -528,7 +528,7 @@ public class BTSL0BehaveLibraryT68 : Tree
 		// tree to the fallback instead of spawning again. Which result a set flag gives depends on
 		// IsPermBool's action.
 		BehaveResult result = sender.TickAgent(124, init0, sender, "spawnedSwarm", (float)0.0);
-		sender.LastTickedAction = LastTicked = 124;
+		sender.LastTickedAction = sender.LastTicked = 124;
 	
 		// The init flag stays false only while the action reports Running. This way the init
 		// forward fires once per run rather than on every resumed tick.
@@ -561,7 +561,7 @@ public class BTSL0BehaveLibraryT68 : Tree
 		SetActiveComponent(1); // AIPutPermBool
 	
 		BehaveResult result = sender.TickAgent(142, init1, sender, "spawnedSwarm", (float)1.0);
-		sender.LastTickedAction = LastTicked = 142;
+		sender.LastTickedAction = sender.LastTicked = 142;
 	
 		init1 = result!=BehaveResult.Running;
 		switch(result)
@@ -590,7 +590,7 @@ public class BTSL0BehaveLibraryT68 : Tree
 		SetActiveComponent(2); // AIPutFieldFloat
 	
 		BehaveResult result = sender.TickAgent(141, init2, sender, "spawned", (float)0.0);
-		sender.LastTickedAction = LastTicked = 141;
+		sender.LastTickedAction = sender.LastTicked = 141;
 	
 		init2 = result!=BehaveResult.Running;
 		switch(result)
@@ -619,7 +619,7 @@ public class BTSL0BehaveLibraryT68 : Tree
 		SetActiveComponent(3); // WaitFieldFloat
 	
 		BehaveResult result = sender.TickAgent(107, init3, sender, "spawned", c3p0);
-		sender.LastTickedAction = LastTicked = 107;
+		sender.LastTickedAction = sender.LastTicked = 107;
 	
 		init3 = result!=BehaveResult.Running;
 		switch(result)
@@ -650,7 +650,7 @@ public class BTSL0BehaveLibraryT68 : Tree
 		// 10 is passed as the float parameter of DropMobInRadius, alongside the follower name in
 		// c4p0.
 		BehaveResult result = sender.TickAgent(103, init4, sender, c4p0, (float)10.0);
-		sender.LastTickedAction = LastTicked = 103;
+		sender.LastTickedAction = sender.LastTicked = 103;
 	
 		init4 = result!=BehaveResult.Running;
 		switch(result)
@@ -679,7 +679,7 @@ public class BTSL0BehaveLibraryT68 : Tree
 		SetActiveComponent(5); // IncreaseFieldFloat
 	
 		BehaveResult result = sender.TickAgent(118, init5, sender, "spawned", (float)1.0);
-		sender.LastTickedAction = LastTicked = 118;
+		sender.LastTickedAction = sender.LastTicked = 118;
 	
 		init5 = result!=BehaveResult.Running;
 		switch(result)
@@ -805,7 +805,7 @@ public class BTSL0BehaveLibraryT68 : Tree
 	
 		// 40 is passed as the float parameter of GatherSwarm for the followers named in c8p0.
 		BehaveResult result = sender.TickAgent(110, init8, sender, c8p0, (float)40.0);
-		sender.LastTickedAction = LastTicked = 110;
+		sender.LastTickedAction = sender.LastTicked = 110;
 	
 		init8 = result!=BehaveResult.Running;
 		switch(result)
@@ -902,7 +902,7 @@ public class BTSL0BehaveLibraryT68 : Tree
 		SetActiveComponent(10); // Success
 	
 		BehaveResult result = sender.TickAgent(173, init10, sender, string.Empty, (float)0.0);
-		sender.LastTickedAction = LastTicked = 173;
+		sender.LastTickedAction = sender.LastTicked = 173;
 	
 		init10 = result!=BehaveResult.Running;
 		switch(result)

@@ -221,7 +221,7 @@ public class BTSL0BehaveLibraryT74 : Behave.Runtime.Tree
       case 122:
       {
         // The init forward runs only on the first tick of a node, meaning the tick after that node
-        // last ended or was reset. If the init forward returns Running, the tick forward is
+        // last ended or was reset. If the init forward returns Failure, the tick forward is
         // skipped this tick and init stays true for the next one.
         if (init)
         {
@@ -229,7 +229,7 @@ public class BTSL0BehaveLibraryT74 : Behave.Runtime.Tree
           {
             result = AIFIsDead(sender);
           }
-          if(result == BehaveResult.Running)
+          if(result == BehaveResult.Failure)
           {
             break;
           }
@@ -253,7 +253,7 @@ public class BTSL0BehaveLibraryT74 : Behave.Runtime.Tree
           {
             result = AIFPlayMobSound(sender);
           }
-          if(result == BehaveResult.Running)
+          if(result == BehaveResult.Failure)
           {
             break;
           }
@@ -276,7 +276,7 @@ public class BTSL0BehaveLibraryT74 : Behave.Runtime.Tree
           {
             result = AIFPreFire(sender);
           }
-          if(result == BehaveResult.Running)
+          if(result == BehaveResult.Failure)
           {
             break;
           }
@@ -299,7 +299,7 @@ public class BTSL0BehaveLibraryT74 : Behave.Runtime.Tree
           {
             result = AIFRotateToTarget(sender);
           }
-          if(result == BehaveResult.Running)
+          if(result == BehaveResult.Failure)
           {
             break;
           }
@@ -322,7 +322,7 @@ public class BTSL0BehaveLibraryT74 : Behave.Runtime.Tree
           {
             result = AIFSetTargetAsPlayer(sender);
           }
-          if(result == BehaveResult.Running)
+          if(result == BehaveResult.Failure)
           {
             break;
           }
@@ -345,7 +345,7 @@ public class BTSL0BehaveLibraryT74 : Behave.Runtime.Tree
           {
             result = AIFStopRotating(sender);
           }
-          if(result == BehaveResult.Running)
+          if(result == BehaveResult.Failure)
           {
             break;
           }
@@ -368,7 +368,7 @@ public class BTSL0BehaveLibraryT74 : Behave.Runtime.Tree
           {
             result = AIFStopThrusting(sender);
           }
-          if(result == BehaveResult.Running)
+          if(result == BehaveResult.Failure)
           {
             break;
           }
@@ -391,7 +391,7 @@ public class BTSL0BehaveLibraryT74 : Behave.Runtime.Tree
           {
             result = AIFTargetVisible(sender);
           }
-          if(result == BehaveResult.Running)
+          if(result == BehaveResult.Failure)
           {
             break;
           }
@@ -414,7 +414,7 @@ public class BTSL0BehaveLibraryT74 : Behave.Runtime.Tree
           {
             result = AIFWait(sender);
           }
-          if(result == BehaveResult.Running)
+          if(result == BehaveResult.Failure)
           {
             break;
           }

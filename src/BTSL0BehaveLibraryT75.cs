@@ -713,7 +713,7 @@ public partial class BTSL0BehaveLibraryT75 : Tree
         // initN stays false only while the action is Running. The next call therefore is not an
         // init tick and skips the init forward. Any finished result arms the init hook again.
         init0 = result != BehaveResult.Running;
-        sender.LastTickedAction = LastTicked = 140;
+        sender.LastTickedAction = sender.LastTicked = 140;
 
         switch (result)
         {
@@ -751,7 +751,7 @@ public partial class BTSL0BehaveLibraryT75 : Tree
 
         BehaveResult result = sender.TickAgent(123, init1, sender, "shieldOn", 1f);
         init1 = result != BehaveResult.Running;
-        sender.LastTickedAction = LastTicked = 123;
+        sender.LastTickedAction = sender.LastTicked = 123;
 
         switch (result)
         {
@@ -783,7 +783,7 @@ public partial class BTSL0BehaveLibraryT75 : Tree
 
         BehaveResult result = sender.TickAgent(123, init2, sender, "shieldCooldown", 0f);
         init2 = result != BehaveResult.Running;
-        sender.LastTickedAction = LastTicked = 123;
+        sender.LastTickedAction = sender.LastTicked = 123;
 
         switch (result)
         {
@@ -815,7 +815,7 @@ public partial class BTSL0BehaveLibraryT75 : Tree
 
         BehaveResult result = sender.TickAgent(146, init3, sender, "cooldownTimeout_wait_begin", 0f);
         init3 = result != BehaveResult.Running;
-        sender.LastTickedAction = LastTicked = 146;
+        sender.LastTickedAction = sender.LastTicked = 146;
 
         switch (result)
         {
@@ -849,7 +849,7 @@ public partial class BTSL0BehaveLibraryT75 : Tree
         // path. Tick12 and Tick23 pass 0f.
         BehaveResult result = sender.TickAgent(183, init4, sender, string.Empty, 1f);
         init4 = result != BehaveResult.Running;
-        sender.LastTickedAction = LastTicked = 183;
+        sender.LastTickedAction = sender.LastTicked = 183;
 
         switch (result)
         {
@@ -883,7 +883,7 @@ public partial class BTSL0BehaveLibraryT75 : Tree
         // tick's call.
         BehaveResult result = sender.TickAgent(185, init5, sender, "shieldTimeout", c5p0);
         init5 = result != BehaveResult.Running;
-        sender.LastTickedAction = LastTicked = 185;
+        sender.LastTickedAction = sender.LastTicked = 185;
 
         switch (result)
         {
@@ -915,7 +915,7 @@ public partial class BTSL0BehaveLibraryT75 : Tree
 
         BehaveResult result = sender.TickAgent(140, init6, sender, "shieldCooldown", 1f);
         init6 = result != BehaveResult.Running;
-        sender.LastTickedAction = LastTicked = 140;
+        sender.LastTickedAction = sender.LastTicked = 140;
 
         switch (result)
         {
@@ -1028,7 +1028,7 @@ public partial class BTSL0BehaveLibraryT75 : Tree
 
         BehaveResult result = sender.TickAgent(173, init8, sender, string.Empty, 0f);
         init8 = result != BehaveResult.Running;
-        sender.LastTickedAction = LastTicked = 173;
+        sender.LastTickedAction = sender.LastTicked = 173;
 
         switch (result)
         {
@@ -1225,7 +1225,7 @@ public partial class BTSL0BehaveLibraryT75 : Tree
 
         BehaveResult result = sender.TickAgent(123, init11, sender, "shieldCooldown", 1f);
         init11 = result != BehaveResult.Running;
-        sender.LastTickedAction = LastTicked = 123;
+        sender.LastTickedAction = sender.LastTicked = 123;
 
         switch (result)
         {
@@ -1257,7 +1257,7 @@ public partial class BTSL0BehaveLibraryT75 : Tree
 
         BehaveResult result = sender.TickAgent(183, init12, sender, string.Empty, 0f);
         init12 = result != BehaveResult.Running;
-        sender.LastTickedAction = LastTicked = 183;
+        sender.LastTickedAction = sender.LastTicked = 183;
 
         switch (result)
         {
@@ -1289,7 +1289,7 @@ public partial class BTSL0BehaveLibraryT75 : Tree
 
         BehaveResult result = sender.TickAgent(185, init13, sender, "cooldownTimeout", c13p0);
         init13 = result != BehaveResult.Running;
-        sender.LastTickedAction = LastTicked = 185;
+        sender.LastTickedAction = sender.LastTicked = 185;
 
         switch (result)
         {
@@ -1321,7 +1321,7 @@ public partial class BTSL0BehaveLibraryT75 : Tree
 
         BehaveResult result = sender.TickAgent(140, init14, sender, "shieldCooldown", 0f);
         init14 = result != BehaveResult.Running;
-        sender.LastTickedAction = LastTicked = 140;
+        sender.LastTickedAction = sender.LastTicked = 140;
 
         switch (result)
         {
@@ -1425,7 +1425,7 @@ public partial class BTSL0BehaveLibraryT75 : Tree
 
         BehaveResult result = sender.TickAgent(173, init16, sender, string.Empty, 0f);
         init16 = result != BehaveResult.Running;
-        sender.LastTickedAction = LastTicked = 173;
+        sender.LastTickedAction = sender.LastTicked = 173;
 
         switch (result)
         {
@@ -1739,7 +1739,7 @@ public partial class BTSL0BehaveLibraryT75 : Tree
 
         BehaveResult result = sender.TickAgent(123, init21, sender, "shieldOn", 0f);
         init21 = result != BehaveResult.Running;
-        sender.LastTickedAction = LastTicked = 123;
+        sender.LastTickedAction = sender.LastTicked = 123;
 
         switch (result)
         {
@@ -1771,7 +1771,7 @@ public partial class BTSL0BehaveLibraryT75 : Tree
 
         BehaveResult result = sender.TickAgent(146, init22, sender, "shieldTimeout_wait_begin", 0f);
         init22 = result != BehaveResult.Running;
-        sender.LastTickedAction = LastTicked = 146;
+        sender.LastTickedAction = sender.LastTicked = 146;
 
         switch (result)
         {
@@ -1803,7 +1803,7 @@ public partial class BTSL0BehaveLibraryT75 : Tree
 
         BehaveResult result = sender.TickAgent(183, init23, sender, string.Empty, 0f);
         init23 = result != BehaveResult.Running;
-        sender.LastTickedAction = LastTicked = 183;
+        sender.LastTickedAction = sender.LastTicked = 183;
 
         switch (result)
         {
@@ -1835,7 +1835,7 @@ public partial class BTSL0BehaveLibraryT75 : Tree
 
         BehaveResult result = sender.TickAgent(185, init24, sender, "cooldownTimeout", c24p0);
         init24 = result != BehaveResult.Running;
-        sender.LastTickedAction = LastTicked = 185;
+        sender.LastTickedAction = sender.LastTicked = 185;
 
         switch (result)
         {
@@ -1867,7 +1867,7 @@ public partial class BTSL0BehaveLibraryT75 : Tree
 
         BehaveResult result = sender.TickAgent(140, init25, sender, "shieldCooldown", 0f);
         init25 = result != BehaveResult.Running;
-        sender.LastTickedAction = LastTicked = 140;
+        sender.LastTickedAction = sender.LastTicked = 140;
 
         switch (result)
         {
@@ -1971,7 +1971,7 @@ public partial class BTSL0BehaveLibraryT75 : Tree
 
         BehaveResult result = sender.TickAgent(173, init27, sender, string.Empty, 0f);
         init27 = result != BehaveResult.Running;
-        sender.LastTickedAction = LastTicked = 173;
+        sender.LastTickedAction = sender.LastTicked = 173;
 
         switch (result)
         {
