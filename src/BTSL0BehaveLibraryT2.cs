@@ -356,329 +356,329 @@ public class BTSL0BehaveLibraryT2 : Behave.Runtime.Tree {
 					if (AIFAlertFriends != null) result = AIFAlertFriends(sender);
 					if (result == BehaveResult.Failure) break;
 				}
-				if (ATFAlertFriends != null) result = ATFAlertFriends(sender); else result = sender.ActiveAgent.Tick((Behave.Runtime.Tree)sender);
+				if (ATFAlertFriends != null) result = ATFAlertFriends(sender); else result = sender.ActiveAgent.Tick(sender);
 				break;
 		case 89:
 				if (init) {
 					if (AIFAnimateDead != null) result = AIFAnimateDead(sender);
 					if (result == BehaveResult.Failure) break;
 				}
-				if (ATFAnimateDead != null) result = ATFAnimateDead(sender); else result = sender.ActiveAgent.Tick((Behave.Runtime.Tree)sender);
+				if (ATFAnimateDead != null) result = ATFAnimateDead(sender); else result = sender.ActiveAgent.Tick(sender);
 				break;
 		case 90:
 				if (init) {
 					if (AIFCanSeePlayer != null) result = AIFCanSeePlayer(sender);
 					if (result == BehaveResult.Failure) break;
 				}
-				if (ATFCanSeePlayer != null) result = ATFCanSeePlayer(sender); else result = sender.ActiveAgent.Tick((Behave.Runtime.Tree)sender);
+				if (ATFCanSeePlayer != null) result = ATFCanSeePlayer(sender); else result = sender.ActiveAgent.Tick(sender);
 				break;
 		case 93:
 				if (init) {
 					if (AIFCleanUpDead != null) result = AIFCleanUpDead(sender);
 					if (result == BehaveResult.Failure) break;
 				}
-				if (ATFCleanUpDead != null) result = ATFCleanUpDead(sender); else result = sender.ActiveAgent.Tick((Behave.Runtime.Tree)sender);
+				if (ATFCleanUpDead != null) result = ATFCleanUpDead(sender); else result = sender.ActiveAgent.Tick(sender);
 				break;
 		case 94:
 				if (init) {
 					if (AIFClearBlackboard != null) result = AIFClearBlackboard(sender);
 					if (result == BehaveResult.Failure) break;
 				}
-				if (ATFClearBlackboard != null) result = ATFClearBlackboard(sender); else result = sender.ActiveAgent.Tick((Behave.Runtime.Tree)sender);
+				if (ATFClearBlackboard != null) result = ATFClearBlackboard(sender); else result = sender.ActiveAgent.Tick(sender);
 				break;
 		case 95:
 				if (init) {
 					if (AIFClearHits != null) result = AIFClearHits(sender);
 					if (result == BehaveResult.Failure) break;
 				}
-				if (ATFClearHits != null) result = ATFClearHits(sender); else result = sender.ActiveAgent.Tick((Behave.Runtime.Tree)sender);
+				if (ATFClearHits != null) result = ATFClearHits(sender); else result = sender.ActiveAgent.Tick(sender);
 				break;
 		case 96:
 				if (init) {
 					if (AIFClearPath != null) result = AIFClearPath(sender);
 					if (result == BehaveResult.Failure) break;
 				}
-				if (ATFClearPath != null) result = ATFClearPath(sender); else result = sender.ActiveAgent.Tick((Behave.Runtime.Tree)sender);
+				if (ATFClearPath != null) result = ATFClearPath(sender); else result = sender.ActiveAgent.Tick(sender);
 				break;
 		case 99:
 				if (init) {
 					if (AIFDeadManualMobs != null) result = AIFDeadManualMobs(sender);
 					if (result == BehaveResult.Failure) break;
 				}
-				if (ATFDeadManualMobs != null) result = ATFDeadManualMobs(sender); else result = sender.ActiveAgent.Tick((Behave.Runtime.Tree)sender);
+				if (ATFDeadManualMobs != null) result = ATFDeadManualMobs(sender); else result = sender.ActiveAgent.Tick(sender);
 				break;
 		case 105:
 				if (init) {
 					if (AIFEnginePause != null) result = AIFEnginePause(sender);
 					if (result == BehaveResult.Failure) break;
 				}
-				if (ATFEnginePause != null) result = ATFEnginePause(sender); else result = sender.ActiveAgent.Tick((Behave.Runtime.Tree)sender);
+				if (ATFEnginePause != null) result = ATFEnginePause(sender); else result = sender.ActiveAgent.Tick(sender);
 				break;
 		case 106:
 				if (init) {
 					if (AIFFailure != null) result = AIFFailure(sender);
 					if (result == BehaveResult.Failure) break;
 				}
-				if (ATFFailure != null) result = ATFFailure(sender); else result = sender.ActiveAgent.Tick((Behave.Runtime.Tree)sender);
+				if (ATFFailure != null) result = ATFFailure(sender); else result = sender.ActiveAgent.Tick(sender);
 				break;
 		case 116:
 				if (init) {
 					if (AIFHasField != null) result = AIFHasField(sender);
 					if (result == BehaveResult.Failure) break;
 				}
-				if (ATFHasField != null) result = ATFHasField(sender); else result = sender.ActiveAgent.Tick((Behave.Runtime.Tree)sender);
+				if (ATFHasField != null) result = ATFHasField(sender); else result = sender.ActiveAgent.Tick(sender);
 				break;
 		case 117:
 				if (init) {
 					if (AIFHasPath != null) result = AIFHasPath(sender);
 					if (result == BehaveResult.Failure) break;
 				}
-				if (ATFHasPath != null) result = ATFHasPath(sender); else result = sender.ActiveAgent.Tick((Behave.Runtime.Tree)sender);
+				if (ATFHasPath != null) result = ATFHasPath(sender); else result = sender.ActiveAgent.Tick(sender);
 				break;
 		case 119:
 				if (init) {
 					if (AIFIntervalSwitch != null) result = AIFIntervalSwitch(sender);
 					if (result == BehaveResult.Failure) break;
 				}
-				if (ATFIntervalSwitch != null) result = ATFIntervalSwitch(sender); else result = sender.ActiveAgent.Tick((Behave.Runtime.Tree)sender);
+				if (ATFIntervalSwitch != null) result = ATFIntervalSwitch(sender); else result = sender.ActiveAgent.Tick(sender);
 				break;
 		case 122:
 				if (init) {
 					if (AIFIsDead != null) result = AIFIsDead(sender);
 					if (result == BehaveResult.Failure) break;
 				}
-				if (ATFIsDead != null) result = ATFIsDead(sender); else result = sender.ActiveAgent.Tick((Behave.Runtime.Tree)sender);
+				if (ATFIsDead != null) result = ATFIsDead(sender); else result = sender.ActiveAgent.Tick(sender);
 				break;
 		case 123:
 				if (init) {
 					if (AIFIsFieldBool != null) result = AIFIsFieldBool(sender);
 					if (result == BehaveResult.Failure) break;
 				}
-				if (ATFIsFieldBool != null) result = ATFIsFieldBool(sender); else result = sender.ActiveAgent.Tick((Behave.Runtime.Tree)sender);
+				if (ATFIsFieldBool != null) result = ATFIsFieldBool(sender); else result = sender.ActiveAgent.Tick(sender);
 				break;
 		case 126:
 				if (init) {
 					if (AIFIsStunned != null) result = AIFIsStunned(sender);
 					if (result == BehaveResult.Failure) break;
 				}
-				if (ATFIsStunned != null) result = ATFIsStunned(sender); else result = sender.ActiveAgent.Tick((Behave.Runtime.Tree)sender);
+				if (ATFIsStunned != null) result = ATFIsStunned(sender); else result = sender.ActiveAgent.Tick(sender);
 				break;
 		case 128:
 				if (init) {
 					if (AIFNextPathTarget != null) result = AIFNextPathTarget(sender);
 					if (result == BehaveResult.Failure) break;
 				}
-				if (ATFNextPathTarget != null) result = ATFNextPathTarget(sender); else result = sender.ActiveAgent.Tick((Behave.Runtime.Tree)sender);
+				if (ATFNextPathTarget != null) result = ATFNextPathTarget(sender); else result = sender.ActiveAgent.Tick(sender);
 				break;
 		case 129:
 				if (init) {
 					if (AIFPathCompleted != null) result = AIFPathCompleted(sender);
 					if (result == BehaveResult.Failure) break;
 				}
-				if (ATFPathCompleted != null) result = ATFPathCompleted(sender); else result = sender.ActiveAgent.Tick((Behave.Runtime.Tree)sender);
+				if (ATFPathCompleted != null) result = ATFPathCompleted(sender); else result = sender.ActiveAgent.Tick(sender);
 				break;
 		case 130:
 				if (init) {
 					if (AIFPathToTarget != null) result = AIFPathToTarget(sender);
 					if (result == BehaveResult.Failure) break;
 				}
-				if (ATFPathToTarget != null) result = ATFPathToTarget(sender); else result = sender.ActiveAgent.Tick((Behave.Runtime.Tree)sender);
+				if (ATFPathToTarget != null) result = ATFPathToTarget(sender); else result = sender.ActiveAgent.Tick(sender);
 				break;
 		case 131:
 				if (init) {
 					if (AIFPersistShake != null) result = AIFPersistShake(sender);
 					if (result == BehaveResult.Failure) break;
 				}
-				if (ATFPersistShake != null) result = ATFPersistShake(sender); else result = sender.ActiveAgent.Tick((Behave.Runtime.Tree)sender);
+				if (ATFPersistShake != null) result = ATFPersistShake(sender); else result = sender.ActiveAgent.Tick(sender);
 				break;
 		case 133:
 				if (init) {
 					if (AIFPlayMobSound != null) result = AIFPlayMobSound(sender);
 					if (result == BehaveResult.Failure) break;
 				}
-				if (ATFPlayMobSound != null) result = ATFPlayMobSound(sender); else result = sender.ActiveAgent.Tick((Behave.Runtime.Tree)sender);
+				if (ATFPlayMobSound != null) result = ATFPlayMobSound(sender); else result = sender.ActiveAgent.Tick(sender);
 				break;
 		case 134:
 				if (init) {
 					if (AIFPollMobHit != null) result = AIFPollMobHit(sender);
 					if (result == BehaveResult.Failure) break;
 				}
-				if (ATFPollMobHit != null) result = ATFPollMobHit(sender); else result = sender.ActiveAgent.Tick((Behave.Runtime.Tree)sender);
+				if (ATFPollMobHit != null) result = ATFPollMobHit(sender); else result = sender.ActiveAgent.Tick(sender);
 				break;
 		case 135:
 				if (init) {
 					if (AIFPollPlayer != null) result = AIFPollPlayer(sender);
 					if (result == BehaveResult.Failure) break;
 				}
-				if (ATFPollPlayer != null) result = ATFPollPlayer(sender); else result = sender.ActiveAgent.Tick((Behave.Runtime.Tree)sender);
+				if (ATFPollPlayer != null) result = ATFPollPlayer(sender); else result = sender.ActiveAgent.Tick(sender);
 				break;
 		case 136:
 				if (init) {
 					if (AIFPollPlayerCone != null) result = AIFPollPlayerCone(sender);
 					if (result == BehaveResult.Failure) break;
 				}
-				if (ATFPollPlayerCone != null) result = ATFPollPlayerCone(sender); else result = sender.ActiveAgent.Tick((Behave.Runtime.Tree)sender);
+				if (ATFPollPlayerCone != null) result = ATFPollPlayerCone(sender); else result = sender.ActiveAgent.Tick(sender);
 				break;
 		case 140:
 				if (init) {
 					if (AIFPutFieldBool != null) result = AIFPutFieldBool(sender);
 					if (result == BehaveResult.Failure) break;
 				}
-				if (ATFPutFieldBool != null) result = ATFPutFieldBool(sender); else result = sender.ActiveAgent.Tick((Behave.Runtime.Tree)sender);
+				if (ATFPutFieldBool != null) result = ATFPutFieldBool(sender); else result = sender.ActiveAgent.Tick(sender);
 				break;
 		case 143:
 				if (init) {
 					if (AIFRandomWait != null) result = AIFRandomWait(sender);
 					if (result == BehaveResult.Failure) break;
 				}
-				if (ATFRandomWait != null) result = ATFRandomWait(sender); else result = sender.ActiveAgent.Tick((Behave.Runtime.Tree)sender);
+				if (ATFRandomWait != null) result = ATFRandomWait(sender); else result = sender.ActiveAgent.Tick(sender);
 				break;
 		case 146:
 				if (init) {
 					if (AIFRemoveField != null) result = AIFRemoveField(sender);
 					if (result == BehaveResult.Failure) break;
 				}
-				if (ATFRemoveField != null) result = ATFRemoveField(sender); else result = sender.ActiveAgent.Tick((Behave.Runtime.Tree)sender);
+				if (ATFRemoveField != null) result = ATFRemoveField(sender); else result = sender.ActiveAgent.Tick(sender);
 				break;
 		case 152:
 				if (init) {
 					if (AIFRotateToTarget != null) result = AIFRotateToTarget(sender);
 					if (result == BehaveResult.Failure) break;
 				}
-				if (ATFRotateToTarget != null) result = ATFRotateToTarget(sender); else result = sender.ActiveAgent.Tick((Behave.Runtime.Tree)sender);
+				if (ATFRotateToTarget != null) result = ATFRotateToTarget(sender); else result = sender.ActiveAgent.Tick(sender);
 				break;
 		case 155:
 				if (init) {
 					if (AIFSetAlert != null) result = AIFSetAlert(sender);
 					if (result == BehaveResult.Failure) break;
 				}
-				if (ATFSetAlert != null) result = ATFSetAlert(sender); else result = sender.ActiveAgent.Tick((Behave.Runtime.Tree)sender);
+				if (ATFSetAlert != null) result = ATFSetAlert(sender); else result = sender.ActiveAgent.Tick(sender);
 				break;
 		case 156:
 				if (init) {
 					if (AIFSetTargetAsPlayer != null) result = AIFSetTargetAsPlayer(sender);
 					if (result == BehaveResult.Failure) break;
 				}
-				if (ATFSetTargetAsPlayer != null) result = ATFSetTargetAsPlayer(sender); else result = sender.ActiveAgent.Tick((Behave.Runtime.Tree)sender);
+				if (ATFSetTargetAsPlayer != null) result = ATFSetTargetAsPlayer(sender); else result = sender.ActiveAgent.Tick(sender);
 				break;
 		case 158:
 				if (init) {
 					if (AIFSetTargetAsRandomPathnode != null) result = AIFSetTargetAsRandomPathnode(sender);
 					if (result == BehaveResult.Failure) break;
 				}
-				if (ATFSetTargetAsRandomPathnode != null) result = ATFSetTargetAsRandomPathnode(sender); else result = sender.ActiveAgent.Tick((Behave.Runtime.Tree)sender);
+				if (ATFSetTargetAsRandomPathnode != null) result = ATFSetTargetAsRandomPathnode(sender); else result = sender.ActiveAgent.Tick(sender);
 				break;
 		case 164:
 				if (init) {
 					if (AIFSplode != null) result = AIFSplode(sender);
 					if (result == BehaveResult.Failure) break;
 				}
-				if (ATFSplode != null) result = ATFSplode(sender); else result = sender.ActiveAgent.Tick((Behave.Runtime.Tree)sender);
+				if (ATFSplode != null) result = ATFSplode(sender); else result = sender.ActiveAgent.Tick(sender);
 				break;
 		case 165:
 				if (init) {
 					if (AIFStartBoosting != null) result = AIFStartBoosting(sender);
 					if (result == BehaveResult.Failure) break;
 				}
-				if (ATFStartBoosting != null) result = ATFStartBoosting(sender); else result = sender.ActiveAgent.Tick((Behave.Runtime.Tree)sender);
+				if (ATFStartBoosting != null) result = ATFStartBoosting(sender); else result = sender.ActiveAgent.Tick(sender);
 				break;
 		case 167:
 				if (init) {
 					if (AIFStartShooting != null) result = AIFStartShooting(sender);
 					if (result == BehaveResult.Failure) break;
 				}
-				if (ATFStartShooting != null) result = ATFStartShooting(sender); else result = sender.ActiveAgent.Tick((Behave.Runtime.Tree)sender);
+				if (ATFStartShooting != null) result = ATFStartShooting(sender); else result = sender.ActiveAgent.Tick(sender);
 				break;
 		case 168:
 				if (init) {
 					if (AIFStopBoosting != null) result = AIFStopBoosting(sender);
 					if (result == BehaveResult.Failure) break;
 				}
-				if (ATFStopBoosting != null) result = ATFStopBoosting(sender); else result = sender.ActiveAgent.Tick((Behave.Runtime.Tree)sender);
+				if (ATFStopBoosting != null) result = ATFStopBoosting(sender); else result = sender.ActiveAgent.Tick(sender);
 				break;
 		case 170:
 				if (init) {
 					if (AIFStopRotating != null) result = AIFStopRotating(sender);
 					if (result == BehaveResult.Failure) break;
 				}
-				if (ATFStopRotating != null) result = ATFStopRotating(sender); else result = sender.ActiveAgent.Tick((Behave.Runtime.Tree)sender);
+				if (ATFStopRotating != null) result = ATFStopRotating(sender); else result = sender.ActiveAgent.Tick(sender);
 				break;
 		case 171:
 				if (init) {
 					if (AIFStopShooting != null) result = AIFStopShooting(sender);
 					if (result == BehaveResult.Failure) break;
 				}
-				if (ATFStopShooting != null) result = ATFStopShooting(sender); else result = sender.ActiveAgent.Tick((Behave.Runtime.Tree)sender);
+				if (ATFStopShooting != null) result = ATFStopShooting(sender); else result = sender.ActiveAgent.Tick(sender);
 				break;
 		case 172:
 				if (init) {
 					if (AIFStopThrusting != null) result = AIFStopThrusting(sender);
 					if (result == BehaveResult.Failure) break;
 				}
-				if (ATFStopThrusting != null) result = ATFStopThrusting(sender); else result = sender.ActiveAgent.Tick((Behave.Runtime.Tree)sender);
+				if (ATFStopThrusting != null) result = ATFStopThrusting(sender); else result = sender.ActiveAgent.Tick(sender);
 				break;
 		case 173:
 				if (init) {
 					if (AIFSuccess != null) result = AIFSuccess(sender);
 					if (result == BehaveResult.Failure) break;
 				}
-				if (ATFSuccess != null) result = ATFSuccess(sender); else result = sender.ActiveAgent.Tick((Behave.Runtime.Tree)sender);
+				if (ATFSuccess != null) result = ATFSuccess(sender); else result = sender.ActiveAgent.Tick(sender);
 				break;
 		case 176:
 				if (init) {
 					if (AIFTargetDistanceGreaterThan != null) result = AIFTargetDistanceGreaterThan(sender);
 					if (result == BehaveResult.Failure) break;
 				}
-				if (ATFTargetDistanceGreaterThan != null) result = ATFTargetDistanceGreaterThan(sender); else result = sender.ActiveAgent.Tick((Behave.Runtime.Tree)sender);
+				if (ATFTargetDistanceGreaterThan != null) result = ATFTargetDistanceGreaterThan(sender); else result = sender.ActiveAgent.Tick(sender);
 				break;
 		case 177:
 				if (init) {
 					if (AIFTargetInAngle != null) result = AIFTargetInAngle(sender);
 					if (result == BehaveResult.Failure) break;
 				}
-				if (ATFTargetInAngle != null) result = ATFTargetInAngle(sender); else result = sender.ActiveAgent.Tick((Behave.Runtime.Tree)sender);
+				if (ATFTargetInAngle != null) result = ATFTargetInAngle(sender); else result = sender.ActiveAgent.Tick(sender);
 				break;
 		case 179:
 				if (init) {
 					if (AIFTargetVisible != null) result = AIFTargetVisible(sender);
 					if (result == BehaveResult.Failure) break;
 				}
-				if (ATFTargetVisible != null) result = ATFTargetVisible(sender); else result = sender.ActiveAgent.Tick((Behave.Runtime.Tree)sender);
+				if (ATFTargetVisible != null) result = ATFTargetVisible(sender); else result = sender.ActiveAgent.Tick(sender);
 				break;
 		case 182:
 				if (init) {
 					if (AIFThrustToTarget != null) result = AIFThrustToTarget(sender);
 					if (result == BehaveResult.Failure) break;
 				}
-				if (ATFThrustToTarget != null) result = ATFThrustToTarget(sender); else result = sender.ActiveAgent.Tick((Behave.Runtime.Tree)sender);
+				if (ATFThrustToTarget != null) result = ATFThrustToTarget(sender); else result = sender.ActiveAgent.Tick(sender);
 				break;
 		case 183:
 				if (init) {
 					if (AIFToggleShields != null) result = AIFToggleShields(sender);
 					if (result == BehaveResult.Failure) break;
 				}
-				if (ATFToggleShields != null) result = ATFToggleShields(sender); else result = sender.ActiveAgent.Tick((Behave.Runtime.Tree)sender);
+				if (ATFToggleShields != null) result = ATFToggleShields(sender); else result = sender.ActiveAgent.Tick(sender);
 				break;
 		case 184:
 				if (init) {
 					if (AIFToggleSounds != null) result = AIFToggleSounds(sender);
 					if (result == BehaveResult.Failure) break;
 				}
-				if (ATFToggleSounds != null) result = ATFToggleSounds(sender); else result = sender.ActiveAgent.Tick((Behave.Runtime.Tree)sender);
+				if (ATFToggleSounds != null) result = ATFToggleSounds(sender); else result = sender.ActiveAgent.Tick(sender);
 				break;
 		case 185:
 				if (init) {
 					if (AIFWait != null) result = AIFWait(sender);
 					if (result == BehaveResult.Failure) break;
 				}
-				if (ATFWait != null) result = ATFWait(sender); else result = sender.ActiveAgent.Tick((Behave.Runtime.Tree)sender);
+				if (ATFWait != null) result = ATFWait(sender); else result = sender.ActiveAgent.Tick(sender);
 				break;
 		case 187:
 				if (init) {
 					if (AIFWeaponTargetInAngle != null) result = AIFWeaponTargetInAngle(sender);
 					if (result == BehaveResult.Failure) break;
 				}
-				if (ATFWeaponTargetInAngle != null) result = ATFWeaponTargetInAngle(sender); else result = sender.ActiveAgent.Tick((Behave.Runtime.Tree)sender);
+				if (ATFWeaponTargetInAngle != null) result = ATFWeaponTargetInAngle(sender); else result = sender.ActiveAgent.Tick(sender);
 				break;
 		// An id with no case here is not in SupportedActions. It logs an error and fails instead
 		// of throwing.
@@ -707,191 +707,191 @@ public class BTSL0BehaveLibraryT2 : Behave.Runtime.Tree {
 		switch (id) {
 		case 88:
 				if (ARFAlertFriends != null) ARFAlertFriends(sender);
-				else sender.ActiveAgent.Reset((Behave.Runtime.Tree)sender);
+				else sender.ActiveAgent.Reset(sender);
 				break;
 		case 89:
 				if (ARFAnimateDead != null) ARFAnimateDead(sender);
-				else sender.ActiveAgent.Reset((Behave.Runtime.Tree)sender);
+				else sender.ActiveAgent.Reset(sender);
 				break;
 		case 90:
 				if (ARFCanSeePlayer != null) ARFCanSeePlayer(sender);
-				else sender.ActiveAgent.Reset((Behave.Runtime.Tree)sender);
+				else sender.ActiveAgent.Reset(sender);
 				break;
 		case 93:
 				if (ARFCleanUpDead != null) ARFCleanUpDead(sender);
-				else sender.ActiveAgent.Reset((Behave.Runtime.Tree)sender);
+				else sender.ActiveAgent.Reset(sender);
 				break;
 		case 94:
 				if (ARFClearBlackboard != null) ARFClearBlackboard(sender);
-				else sender.ActiveAgent.Reset((Behave.Runtime.Tree)sender);
+				else sender.ActiveAgent.Reset(sender);
 				break;
 		case 95:
 				if (ARFClearHits != null) ARFClearHits(sender);
-				else sender.ActiveAgent.Reset((Behave.Runtime.Tree)sender);
+				else sender.ActiveAgent.Reset(sender);
 				break;
 		case 96:
 				if (ARFClearPath != null) ARFClearPath(sender);
-				else sender.ActiveAgent.Reset((Behave.Runtime.Tree)sender);
+				else sender.ActiveAgent.Reset(sender);
 				break;
 		case 99:
 				if (ARFDeadManualMobs != null) ARFDeadManualMobs(sender);
-				else sender.ActiveAgent.Reset((Behave.Runtime.Tree)sender);
+				else sender.ActiveAgent.Reset(sender);
 				break;
 		case 105:
 				if (ARFEnginePause != null) ARFEnginePause(sender);
-				else sender.ActiveAgent.Reset((Behave.Runtime.Tree)sender);
+				else sender.ActiveAgent.Reset(sender);
 				break;
 		case 106:
 				if (ARFFailure != null) ARFFailure(sender);
-				else sender.ActiveAgent.Reset((Behave.Runtime.Tree)sender);
+				else sender.ActiveAgent.Reset(sender);
 				break;
 		case 116:
 				if (ARFHasField != null) ARFHasField(sender);
-				else sender.ActiveAgent.Reset((Behave.Runtime.Tree)sender);
+				else sender.ActiveAgent.Reset(sender);
 				break;
 		case 117:
 				if (ARFHasPath != null) ARFHasPath(sender);
-				else sender.ActiveAgent.Reset((Behave.Runtime.Tree)sender);
+				else sender.ActiveAgent.Reset(sender);
 				break;
 		case 119:
 				if (ARFIntervalSwitch != null) ARFIntervalSwitch(sender);
-				else sender.ActiveAgent.Reset((Behave.Runtime.Tree)sender);
+				else sender.ActiveAgent.Reset(sender);
 				break;
 		case 122:
 				if (ARFIsDead != null) ARFIsDead(sender);
-				else sender.ActiveAgent.Reset((Behave.Runtime.Tree)sender);
+				else sender.ActiveAgent.Reset(sender);
 				break;
 		case 123:
 				if (ARFIsFieldBool != null) ARFIsFieldBool(sender);
-				else sender.ActiveAgent.Reset((Behave.Runtime.Tree)sender);
+				else sender.ActiveAgent.Reset(sender);
 				break;
 		case 126:
 				if (ARFIsStunned != null) ARFIsStunned(sender);
-				else sender.ActiveAgent.Reset((Behave.Runtime.Tree)sender);
+				else sender.ActiveAgent.Reset(sender);
 				break;
 		case 128:
 				if (ARFNextPathTarget != null) ARFNextPathTarget(sender);
-				else sender.ActiveAgent.Reset((Behave.Runtime.Tree)sender);
+				else sender.ActiveAgent.Reset(sender);
 				break;
 		case 129:
 				if (ARFPathCompleted != null) ARFPathCompleted(sender);
-				else sender.ActiveAgent.Reset((Behave.Runtime.Tree)sender);
+				else sender.ActiveAgent.Reset(sender);
 				break;
 		case 130:
 				if (ARFPathToTarget != null) ARFPathToTarget(sender);
-				else sender.ActiveAgent.Reset((Behave.Runtime.Tree)sender);
+				else sender.ActiveAgent.Reset(sender);
 				break;
 		case 131:
 				if (ARFPersistShake != null) ARFPersistShake(sender);
-				else sender.ActiveAgent.Reset((Behave.Runtime.Tree)sender);
+				else sender.ActiveAgent.Reset(sender);
 				break;
 		case 133:
 				if (ARFPlayMobSound != null) ARFPlayMobSound(sender);
-				else sender.ActiveAgent.Reset((Behave.Runtime.Tree)sender);
+				else sender.ActiveAgent.Reset(sender);
 				break;
 		case 134:
 				if (ARFPollMobHit != null) ARFPollMobHit(sender);
-				else sender.ActiveAgent.Reset((Behave.Runtime.Tree)sender);
+				else sender.ActiveAgent.Reset(sender);
 				break;
 		case 135:
 				if (ARFPollPlayer != null) ARFPollPlayer(sender);
-				else sender.ActiveAgent.Reset((Behave.Runtime.Tree)sender);
+				else sender.ActiveAgent.Reset(sender);
 				break;
 		case 136:
 				if (ARFPollPlayerCone != null) ARFPollPlayerCone(sender);
-				else sender.ActiveAgent.Reset((Behave.Runtime.Tree)sender);
+				else sender.ActiveAgent.Reset(sender);
 				break;
 		case 140:
 				if (ARFPutFieldBool != null) ARFPutFieldBool(sender);
-				else sender.ActiveAgent.Reset((Behave.Runtime.Tree)sender);
+				else sender.ActiveAgent.Reset(sender);
 				break;
 		case 143:
 				if (ARFRandomWait != null) ARFRandomWait(sender);
-				else sender.ActiveAgent.Reset((Behave.Runtime.Tree)sender);
+				else sender.ActiveAgent.Reset(sender);
 				break;
 		case 146:
 				if (ARFRemoveField != null) ARFRemoveField(sender);
-				else sender.ActiveAgent.Reset((Behave.Runtime.Tree)sender);
+				else sender.ActiveAgent.Reset(sender);
 				break;
 		case 152:
 				if (ARFRotateToTarget != null) ARFRotateToTarget(sender);
-				else sender.ActiveAgent.Reset((Behave.Runtime.Tree)sender);
+				else sender.ActiveAgent.Reset(sender);
 				break;
 		case 155:
 				if (ARFSetAlert != null) ARFSetAlert(sender);
-				else sender.ActiveAgent.Reset((Behave.Runtime.Tree)sender);
+				else sender.ActiveAgent.Reset(sender);
 				break;
 		case 156:
 				if (ARFSetTargetAsPlayer != null) ARFSetTargetAsPlayer(sender);
-				else sender.ActiveAgent.Reset((Behave.Runtime.Tree)sender);
+				else sender.ActiveAgent.Reset(sender);
 				break;
 		case 158:
 				if (ARFSetTargetAsRandomPathnode != null) ARFSetTargetAsRandomPathnode(sender);
-				else sender.ActiveAgent.Reset((Behave.Runtime.Tree)sender);
+				else sender.ActiveAgent.Reset(sender);
 				break;
 		case 164:
 				if (ARFSplode != null) ARFSplode(sender);
-				else sender.ActiveAgent.Reset((Behave.Runtime.Tree)sender);
+				else sender.ActiveAgent.Reset(sender);
 				break;
 		case 165:
 				if (ARFStartBoosting != null) ARFStartBoosting(sender);
-				else sender.ActiveAgent.Reset((Behave.Runtime.Tree)sender);
+				else sender.ActiveAgent.Reset(sender);
 				break;
 		case 167:
 				if (ARFStartShooting != null) ARFStartShooting(sender);
-				else sender.ActiveAgent.Reset((Behave.Runtime.Tree)sender);
+				else sender.ActiveAgent.Reset(sender);
 				break;
 		case 168:
 				if (ARFStopBoosting != null) ARFStopBoosting(sender);
-				else sender.ActiveAgent.Reset((Behave.Runtime.Tree)sender);
+				else sender.ActiveAgent.Reset(sender);
 				break;
 		case 170:
 				if (ARFStopRotating != null) ARFStopRotating(sender);
-				else sender.ActiveAgent.Reset((Behave.Runtime.Tree)sender);
+				else sender.ActiveAgent.Reset(sender);
 				break;
 		case 171:
 				if (ARFStopShooting != null) ARFStopShooting(sender);
-				else sender.ActiveAgent.Reset((Behave.Runtime.Tree)sender);
+				else sender.ActiveAgent.Reset(sender);
 				break;
 		case 172:
 				if (ARFStopThrusting != null) ARFStopThrusting(sender);
-				else sender.ActiveAgent.Reset((Behave.Runtime.Tree)sender);
+				else sender.ActiveAgent.Reset(sender);
 				break;
 		case 173:
 				if (ARFSuccess != null) ARFSuccess(sender);
-				else sender.ActiveAgent.Reset((Behave.Runtime.Tree)sender);
+				else sender.ActiveAgent.Reset(sender);
 				break;
 		case 176:
 				if (ARFTargetDistanceGreaterThan != null) ARFTargetDistanceGreaterThan(sender);
-				else sender.ActiveAgent.Reset((Behave.Runtime.Tree)sender);
+				else sender.ActiveAgent.Reset(sender);
 				break;
 		case 177:
 				if (ARFTargetInAngle != null) ARFTargetInAngle(sender);
-				else sender.ActiveAgent.Reset((Behave.Runtime.Tree)sender);
+				else sender.ActiveAgent.Reset(sender);
 				break;
 		case 179:
 				if (ARFTargetVisible != null) ARFTargetVisible(sender);
-				else sender.ActiveAgent.Reset((Behave.Runtime.Tree)sender);
+				else sender.ActiveAgent.Reset(sender);
 				break;
 		case 182:
 				if (ARFThrustToTarget != null) ARFThrustToTarget(sender);
-				else sender.ActiveAgent.Reset((Behave.Runtime.Tree)sender);
+				else sender.ActiveAgent.Reset(sender);
 				break;
 		case 183:
 				if (ARFToggleShields != null) ARFToggleShields(sender);
-				else sender.ActiveAgent.Reset((Behave.Runtime.Tree)sender);
+				else sender.ActiveAgent.Reset(sender);
 				break;
 		case 184:
 				if (ARFToggleSounds != null) ARFToggleSounds(sender);
-				else sender.ActiveAgent.Reset((Behave.Runtime.Tree)sender);
+				else sender.ActiveAgent.Reset(sender);
 				break;
 		case 185:
 				if (ARFWait != null) ARFWait(sender);
-				else sender.ActiveAgent.Reset((Behave.Runtime.Tree)sender);
+				else sender.ActiveAgent.Reset(sender);
 				break;
 		case 187:
 				if (ARFWeaponTargetInAngle != null) ARFWeaponTargetInAngle(sender);
-				else sender.ActiveAgent.Reset((Behave.Runtime.Tree)sender);
+				else sender.ActiveAgent.Reset(sender);
 				break;
 		}
 		ActiveID = 188;

@@ -298,8 +298,7 @@ bool rst22;
 void SetActiveComponent(int id)
 {
 ActiveComponent = id;
-var actc = id;
-switch(actc)
+switch(id)
 {
 case 0:
 ActiveReferenceTree = ref0;
@@ -340,7 +339,7 @@ break;
 		ActiveAgent = agent;
 		ActiveData = data;
 		LastTickTime = Behave.Runtime.Resources.Time;
-		var actr = Tick22(sender);
+		var result = Tick22(sender);
 		// The agent and data are cleared before any deferred reset. Reset then sets them again
 		// from its own arguments.
 		ActiveData = null;
@@ -352,7 +351,7 @@ break;
 		{
 			Reset(agent, sender, data);
 		}
-		return actr;
+		return result;
 	}
 	/// <summary>
 	/// Calling Reset during a tick (for example from an action handler) only sets ResetRequest, and
@@ -372,9 +371,7 @@ break;
 		ActiveData = null;
 		ActiveAgent = null;
 		// Restores the same IDs the constructor sets. Keep both places in sync.
-		var actId = 188;
-		LastTickedAction = actId;
-		LastTicked = actId;
+		LastTickedAction = LastTicked = 188;
 		LastTickedDecorator = 189;
 		ActiveContext = 85;
 	}
@@ -2547,14 +2544,13 @@ ref0.c11p0 = 0F;
 	{
 		rst5 = true;
 		SetActiveComponent(5);
-		var itr = sender.TickAgent(123, init5, sender, "alerted", 1F);
+		var result = sender.TickAgent(123, init5, sender, "alerted", 1F);
 		sender.LastTickedAction = 123;
 		sender.LastTicked = 123;
 		// The init flag stays false while the action reports Running. The init handler therefore
 		// runs once per run, not once per tick.
-		init5 = itr != Behave.Runtime.BehaveResult.Running;
-		var res = itr;
-		switch(res)
+		init5 = result != Behave.Runtime.BehaveResult.Running;
+		switch(result)
 		{
 		case Behave.Runtime.BehaveResult.Success:
 		Reset5(sender);
@@ -2586,12 +2582,11 @@ ref0.c11p0 = 0F;
 	{
 		rst6 = true;
 		SetActiveComponent(6);
-		var itr = sender.TickAgent(123, init6, sender, "playerVisible", 1F);
+		var result = sender.TickAgent(123, init6, sender, "playerVisible", 1F);
 		sender.LastTickedAction = 123;
 		sender.LastTicked = 123;
-		init6 = itr != Behave.Runtime.BehaveResult.Running;
-		var res = itr;
-		switch(res)
+		init6 = result != Behave.Runtime.BehaveResult.Running;
+		switch(result)
 		{
 		case Behave.Runtime.BehaveResult.Success:
 		Reset6(sender);
@@ -2621,12 +2616,11 @@ ref0.c11p0 = 0F;
 		rst7 = true;
 		SetActiveComponent(7);
 		sender.ActiveContext = 83;
-		var itr = sender.TickAgent(96, init7, sender, "path", 0F);
+		var result = sender.TickAgent(96, init7, sender, "path", 0F);
 		sender.LastTickedAction = 96;
 		sender.LastTicked = 96;
-		init7 = itr != Behave.Runtime.BehaveResult.Running;
-		var res = itr;
-		switch(res)
+		init7 = result != Behave.Runtime.BehaveResult.Running;
+		switch(result)
 		{
 		case Behave.Runtime.BehaveResult.Success:
 		Reset7(sender);
@@ -2680,31 +2674,29 @@ ref0.c11p0 = 0F;
 	{
 		rst9 = true;
 		SetActiveComponent(9);
-		Behave.Runtime.BehaveResult r9;
+		Behave.Runtime.BehaveResult result;
 		switch(idx9)
 		{
 		case 0:
-		r9 = Tick6(sender);
+		result = Tick6(sender);
 		break;
 		case 1:
-		r9 = Tick7(sender);
+		result = Tick7(sender);
 		break;
 		case 2:
-		r9 = Tick8(sender);
+		result = Tick8(sender);
 		break;
 		default:
 		Reset9(sender);
 		return Behave.Runtime.BehaveResult.Success;
 		}
-		int r9i;
-		switch(r9)
+		switch(result)
 		{
 		case Behave.Runtime.BehaveResult.Success:
 		{
 		// idx9 is moved forward before the recursive call, so the call starts at the next child.
 		// If that child returns Running, idx9 stays on it and the next tick resumes there.
-		idx9 = r9i = idx9 + 1;
-		if(r9i >= 3)
+		if(++idx9 >= 3)
 		{
 		Reset9(sender);
 		return Behave.Runtime.BehaveResult.Success;
@@ -2723,7 +2715,7 @@ ref0.c11p0 = 0F;
 		}
 		}
 		// Reached only if the index checks above all miss. With three children this cannot happen
-		// once r9i is below 3.
+		// once idx9 is below 3.
 		return Behave.Runtime.BehaveResult.Running;
 		case Behave.Runtime.BehaveResult.Failure:
 		Reset9(sender);
@@ -2751,12 +2743,11 @@ ref0.c11p0 = 0F;
 	{
 		rst10 = true;
 		SetActiveComponent(10);
-		var itr = sender.TickAgent(123, init10, sender, "playerVisible", 0F);
+		var result = sender.TickAgent(123, init10, sender, "playerVisible", 0F);
 		sender.LastTickedAction = 123;
 		sender.LastTicked = 123;
-		init10 = itr != Behave.Runtime.BehaveResult.Running;
-		var res = itr;
-		switch(res)
+		init10 = result != Behave.Runtime.BehaveResult.Running;
+		switch(result)
 		{
 		case Behave.Runtime.BehaveResult.Success:
 		Reset10(sender);
@@ -2784,12 +2775,11 @@ ref0.c11p0 = 0F;
 	{
 		rst11 = true;
 		SetActiveComponent(11);
-		var itr = sender.TickAgent(171, init11, sender, "", 0F);
+		var result = sender.TickAgent(171, init11, sender, "", 0F);
 		sender.LastTickedAction = 171;
 		sender.LastTicked = 171;
-		init11 = itr != Behave.Runtime.BehaveResult.Running;
-		var res = itr;
-		switch(res)
+		init11 = result != Behave.Runtime.BehaveResult.Running;
+		switch(result)
 		{
 		case Behave.Runtime.BehaveResult.Success:
 		Reset11(sender);
@@ -2817,12 +2807,11 @@ ref0.c11p0 = 0F;
 	{
 		rst12 = true;
 		SetActiveComponent(12);
-		var itr = sender.TickAgent(168, init12, sender, "boosting", 0F);
+		var result = sender.TickAgent(168, init12, sender, "boosting", 0F);
 		sender.LastTickedAction = 168;
 		sender.LastTicked = 168;
-		init12 = itr != Behave.Runtime.BehaveResult.Running;
-		var res = itr;
-		switch(res)
+		init12 = result != Behave.Runtime.BehaveResult.Running;
+		switch(result)
 		{
 		case Behave.Runtime.BehaveResult.Success:
 		Reset12(sender);
@@ -2876,32 +2865,30 @@ ref0.c11p0 = 0F;
 	{
 		rst14 = true;
 		SetActiveComponent(14);
-		Behave.Runtime.BehaveResult r14;
+		Behave.Runtime.BehaveResult result;
 		switch(idx14)
 		{
 		case 0:
-		r14 = Tick10(sender);
+		result = Tick10(sender);
 		break;
 		case 1:
-		r14 = Tick11(sender);
+		result = Tick11(sender);
 		break;
 		case 2:
-		r14 = Tick12(sender);
+		result = Tick12(sender);
 		break;
 		case 3:
-		r14 = Tick13(sender);
+		result = Tick13(sender);
 		break;
 		default:
 		Reset14(sender);
 		return Behave.Runtime.BehaveResult.Success;
 		}
-		int r14i;
-		switch(r14)
+		switch(result)
 		{
 		case Behave.Runtime.BehaveResult.Success:
 		{
-		idx14 = r14i = idx14 + 1;
-		if(r14i >= 4)
+		if(++idx14 >= 4)
 		{
 		Reset14(sender);
 		return Behave.Runtime.BehaveResult.Success;
@@ -2947,28 +2934,26 @@ ref0.c11p0 = 0F;
 	{
 		rst15 = true;
 		SetActiveComponent(15);
-		Behave.Runtime.BehaveResult r15;
+		Behave.Runtime.BehaveResult result;
 		switch(idx15)
 		{
 		case 0:
-		r15 = Tick9(sender);
+		result = Tick9(sender);
 		break;
 		case 1:
-		r15 = Tick14(sender);
+		result = Tick14(sender);
 		break;
 		default:
 		Reset15(sender);
 		return Behave.Runtime.BehaveResult.Failure;
 		}
-		int r15i;
-		switch(r15)
+		switch(result)
 		{
 		// A selector advances on Failure, the reverse of a sequence. Running keeps idx15 on the
 		// current child.
 		case Behave.Runtime.BehaveResult.Failure:
 		{
-		idx15 = r15i = idx15 + 1;
-		if(r15i >= 2)
+		if(++idx15 >= 2)
 		{
 		Reset15(sender);
 		return Behave.Runtime.BehaveResult.Failure;
@@ -3005,26 +2990,24 @@ ref0.c11p0 = 0F;
 	{
 		rst16 = true;
 		SetActiveComponent(16);
-		Behave.Runtime.BehaveResult r16;
+		Behave.Runtime.BehaveResult result;
 		switch(idx16)
 		{
 		case 0:
-		r16 = Tick5(sender);
+		result = Tick5(sender);
 		break;
 		case 1:
-		r16 = Tick15(sender);
+		result = Tick15(sender);
 		break;
 		default:
 		Reset16(sender);
 		return Behave.Runtime.BehaveResult.Success;
 		}
-		int r16i;
-		switch(r16)
+		switch(result)
 		{
 		case Behave.Runtime.BehaveResult.Success:
 		{
-		idx16 = r16i = idx16 + 1;
-		if(r16i >= 2)
+		if(++idx16 >= 2)
 		{
 		Reset16(sender);
 		return Behave.Runtime.BehaveResult.Success;
@@ -3061,12 +3044,11 @@ ref0.c11p0 = 0F;
 	{
 		rst17 = true;
 		SetActiveComponent(17);
-		var itr = sender.TickAgent(123, init17, sender, "alerted", 0F);
+		var result = sender.TickAgent(123, init17, sender, "alerted", 0F);
 		sender.LastTickedAction = 123;
 		sender.LastTicked = 123;
-		init17 = itr != Behave.Runtime.BehaveResult.Running;
-		var res = itr;
-		switch(res)
+		init17 = result != Behave.Runtime.BehaveResult.Running;
+		switch(result)
 		{
 		case Behave.Runtime.BehaveResult.Success:
 		Reset17(sender);
@@ -3123,26 +3105,24 @@ ref0.c11p0 = 0F;
 	{
 		rst19 = true;
 		SetActiveComponent(19);
-		Behave.Runtime.BehaveResult r19;
+		Behave.Runtime.BehaveResult result;
 		switch(idx19)
 		{
 		case 0:
-		r19 = Tick17(sender);
+		result = Tick17(sender);
 		break;
 		case 1:
-		r19 = Tick18(sender);
+		result = Tick18(sender);
 		break;
 		default:
 		Reset19(sender);
 		return Behave.Runtime.BehaveResult.Success;
 		}
-		int r19i;
-		switch(r19)
+		switch(result)
 		{
 		case Behave.Runtime.BehaveResult.Success:
 		{
-		idx19 = r19i = idx19 + 1;
-		if(r19i >= 2)
+		if(++idx19 >= 2)
 		{
 		Reset19(sender);
 		return Behave.Runtime.BehaveResult.Success;
@@ -3181,26 +3161,24 @@ ref0.c11p0 = 0F;
 	{
 		rst20 = true;
 		SetActiveComponent(20);
-		Behave.Runtime.BehaveResult r20;
+		Behave.Runtime.BehaveResult result;
 		switch(idx20)
 		{
 		case 0:
-		r20 = Tick16(sender);
+		result = Tick16(sender);
 		break;
 		case 1:
-		r20 = Tick19(sender);
+		result = Tick19(sender);
 		break;
 		default:
 		Reset20(sender);
 		return Behave.Runtime.BehaveResult.Failure;
 		}
-		int r20i;
-		switch(r20)
+		switch(result)
 		{
 		case Behave.Runtime.BehaveResult.Failure:
 		{
-		idx20 = r20i = idx20 + 1;
-		if(r20i >= 2)
+		if(++idx20 >= 2)
 		{
 		Reset20(sender);
 		return Behave.Runtime.BehaveResult.Failure;
@@ -3238,32 +3216,30 @@ ref0.c11p0 = 0F;
 	{
 		rst21 = true;
 		SetActiveComponent(21);
-		Behave.Runtime.BehaveResult r21;
+		Behave.Runtime.BehaveResult result;
 		switch(idx21)
 		{
 		case 0:
-		r21 = Tick2(sender);
+		result = Tick2(sender);
 		break;
 		case 1:
-		r21 = Tick3(sender);
+		result = Tick3(sender);
 		break;
 		case 2:
-		r21 = Tick4(sender);
+		result = Tick4(sender);
 		break;
 		case 3:
-		r21 = Tick20(sender);
+		result = Tick20(sender);
 		break;
 		default:
 		Reset21(sender);
 		return Behave.Runtime.BehaveResult.Success;
 		}
-		int r21i;
-		switch(r21)
+		switch(result)
 		{
 		case Behave.Runtime.BehaveResult.Success:
 		{
-		idx21 = r21i = idx21 + 1;
-		if(r21i >= 4)
+		if(++idx21 >= 4)
 		{
 		Reset21(sender);
 		return Behave.Runtime.BehaveResult.Success;
@@ -3310,31 +3286,29 @@ ref0.c11p0 = 0F;
 	{
 		rst22 = true;
 		SetActiveComponent(22);
-		Behave.Runtime.BehaveResult r22;
+		Behave.Runtime.BehaveResult result;
 		switch(idx22)
 		{
 		case 0:
-		r22 = Tick0(sender);
+		result = Tick0(sender);
 		break;
 		case 1:
-		r22 = Tick1(sender);
+		result = Tick1(sender);
 		break;
 		case 2:
-		r22 = Tick21(sender);
+		result = Tick21(sender);
 		break;
 		default:
 		Reset22(sender);
 		return Behave.Runtime.BehaveResult.Failure;
 		}
-		int r22i;
-		switch(r22)
+		switch(result)
 		{
 		// If all three branches fail in the same tick, the root resets and reports Failure. The
 		// next tick starts again at ref0.
 		case Behave.Runtime.BehaveResult.Failure:
 		{
-		idx22 = r22i = idx22 + 1;
-		if(r22i >= 3)
+		if(++idx22 >= 3)
 		{
 		Reset22(sender);
 		return Behave.Runtime.BehaveResult.Failure;

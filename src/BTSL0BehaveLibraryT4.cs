@@ -931,7 +931,7 @@ public class BTSL0BehaveLibraryT4 : Tree
 		ActiveData = data;
 		
 		// Resetting the root cascades through every component whose reset flag is set.
-		Reset25(sender as Behave.Runtime.Tree);
+		Reset25(sender);
 		
 		ActiveData = null;
 		ActiveAgent = null;

@@ -214,13 +214,10 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 		Behave.Runtime.Core.Init();
 		ActiveCollection = collection;
 		ActiveContext = 85;
-		int dm;
-		base.LastTickedAction = (dm = 188);
-		LastTicked = (ActiveID = dm);
+		base.LastTickedAction = LastTicked = ActiveID = 188;
 		base.LastTickedDecorator = 189;
 		ActiveComponent = -1;
-		bool dk;
-		TickInit = (TickActive = (dk = false));
+		TickInit = TickActive = false;
 		Init(agent);
 		if (reflectAgent)
 			ReflectForwards(agent);
@@ -396,7 +393,7 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 		// A reset requested during the tick runs here, after TickActive is false again. Otherwise
 		// Reset would only record the request once more.
 		if (ResetRequest)
-			Reset(agent, sender as Behave.Runtime.Tree, data as object);
+			Reset(agent, sender, data);
 		return result;
 	}
 
@@ -420,11 +417,9 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 		Reset40(sender);
 		ActiveData = null;
 		ActiveAgent = null;
-		int dm;
 		// The tracking fields go back to the same values the constructor sets: 188 for the last
 		// action, 189 for the decorator and 85 for the context.
-		base.LastTickedAction = (dm = 188);
-		LastTicked = dm;
+		base.LastTickedAction = LastTicked = 188;
 		base.LastTickedDecorator = 189;
 		ActiveContext = 85;
 	}
@@ -2358,7 +2353,7 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 		ref0.c8p1 = "waitForDead,0";
 		ref0.c13p0 = 0f;
 		ref0.c11p0 = 0f;
-		switch (ref0.Tick(sender.ActiveAgent, sender as Behave.Runtime.Tree, sender.ActiveData as object))
+		switch (ref0.Tick(sender.ActiveAgent, sender, sender.ActiveData))
 		{
 			// A finished subtree is reset at once, so the next tick of this node starts it from
 			// its first child rather than from its stored position.
@@ -2378,7 +2373,7 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 	{
 		if (!rst0)
 			return;
-		ref0.Reset(sender.ActiveAgent, sender as Behave.Runtime.Tree, sender.ActiveData as object);
+		ref0.Reset(sender.ActiveAgent, sender, sender.ActiveData);
 		// rst0 is cleared only after the subtree reset has finished, so a second Reset0 call does
 		// nothing.
 		rst0 = false;
@@ -2388,7 +2383,7 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 	{
 		rst1 = true;
 		SetActiveComponent(1);
-		switch (ref1.Tick(sender.ActiveAgent, sender as Behave.Runtime.Tree, sender.ActiveData as object))
+		switch (ref1.Tick(sender.ActiveAgent, sender, sender.ActiveData))
 		{
 			case Behave.Runtime.BehaveResult.Success:
 				Reset1(sender);
@@ -2404,7 +2399,7 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 	{
 		if (!rst1)
 			return;
-		ref1.Reset(sender.ActiveAgent, sender as Behave.Runtime.Tree, sender.ActiveData as object);
+		ref1.Reset(sender.ActiveAgent, sender, sender.ActiveData);
 		rst1 = false;
 	}
 
@@ -2412,7 +2407,7 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 	{
 		rst2 = true;
 		SetActiveComponent(2);
-		switch (ref2.Tick(sender.ActiveAgent, sender as Behave.Runtime.Tree, sender.ActiveData as object))
+		switch (ref2.Tick(sender.ActiveAgent, sender, sender.ActiveData))
 		{
 			case Behave.Runtime.BehaveResult.Success:
 				Reset2(sender);
@@ -2428,7 +2423,7 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 	{
 		if (!rst2)
 			return;
-		ref2.Reset(sender.ActiveAgent, sender as Behave.Runtime.Tree, sender.ActiveData as object);
+		ref2.Reset(sender.ActiveAgent, sender, sender.ActiveData);
 		rst2 = false;
 	}
 
@@ -2441,7 +2436,7 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 		rst3 = true;
 		SetActiveComponent(3);
 		ref3.c2p0 = "120.0";
-		switch (ref3.Tick(sender.ActiveAgent, sender as Behave.Runtime.Tree, sender.ActiveData as object))
+		switch (ref3.Tick(sender.ActiveAgent, sender, sender.ActiveData))
 		{
 			case Behave.Runtime.BehaveResult.Success:
 				Reset3(sender);
@@ -2457,7 +2452,7 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 	{
 		if (!rst3)
 			return;
-		ref3.Reset(sender.ActiveAgent, sender as Behave.Runtime.Tree, sender.ActiveData as object);
+		ref3.Reset(sender.ActiveAgent, sender, sender.ActiveData);
 		rst3 = false;
 	}
 
@@ -2465,7 +2460,7 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 	{
 		rst4 = true;
 		SetActiveComponent(4);
-		switch (ref4.Tick(sender.ActiveAgent, sender as Behave.Runtime.Tree, sender.ActiveData as object))
+		switch (ref4.Tick(sender.ActiveAgent, sender, sender.ActiveData))
 		{
 			case Behave.Runtime.BehaveResult.Success:
 				Reset4(sender);
@@ -2481,7 +2476,7 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 	{
 		if (!rst4)
 			return;
-		ref4.Reset(sender.ActiveAgent, sender as Behave.Runtime.Tree, sender.ActiveData as object);
+		ref4.Reset(sender.ActiveAgent, sender, sender.ActiveData);
 		rst4 = false;
 	}
 
@@ -2493,18 +2488,15 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 	{
 		rst5 = true;
 		SetActiveComponent(5);
-		Behave.Runtime.BehaveResult __result = sender.TickAgent(123, init5, sender, "alerted", 1f);
-		Behave.Runtime.Tree s = sender;
+		Behave.Runtime.BehaveResult result = sender.TickAgent(123, init5, sender, "alerted", 1f);
 		// LastTickedAction and LastTicked are recorded on the sender after every leaf tick, so the
 		// sender tree can report which action ran last.
-		int dm;
-		s.LastTickedAction = dm = 123;
-		s.LastTicked = dm;
+		sender.LastTickedAction = sender.LastTicked = 123;
 		// init5 stays false while the action is Running, so the init forward runs only on the
 		// first tick of each run. Any final result sets init5 back to true, so the next tick
 		// starts the action again.
-		init5 = __result != Behave.Runtime.BehaveResult.Running;
-		switch (__result)
+		init5 = result != Behave.Runtime.BehaveResult.Running;
+		switch (result)
 		{
 			case Behave.Runtime.BehaveResult.Success:
 				Reset5(sender);
@@ -2533,13 +2525,10 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 	{
 		rst6 = true;
 		SetActiveComponent(6);
-		Behave.Runtime.BehaveResult __result = sender.TickAgent(123, init6, sender, "shotted", 0f);
-		Behave.Runtime.Tree s = sender;
-		int dm;
-		s.LastTickedAction = dm = 123;
-		s.LastTicked = dm;
-		init6 = __result != Behave.Runtime.BehaveResult.Running;
-		switch (__result)
+		Behave.Runtime.BehaveResult result = sender.TickAgent(123, init6, sender, "shotted", 0f);
+		sender.LastTickedAction = sender.LastTicked = 123;
+		init6 = result != Behave.Runtime.BehaveResult.Running;
+		switch (result)
 		{
 			case Behave.Runtime.BehaveResult.Success:
 				Reset6(sender);
@@ -2569,13 +2558,10 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 		rst7 = true;
 		SetActiveComponent(7);
 		sender.ActiveContext = 82;
-		Behave.Runtime.BehaveResult __result = sender.TickAgent(96, init7, sender, "coverPath", 0f);
-		Behave.Runtime.Tree s = sender;
-		int dm;
-		s.LastTickedAction = dm = 96;
-		s.LastTicked = dm;
-		init7 = __result != Behave.Runtime.BehaveResult.Running;
-		switch (__result)
+		Behave.Runtime.BehaveResult result = sender.TickAgent(96, init7, sender, "coverPath", 0f);
+		sender.LastTickedAction = sender.LastTicked = 96;
+		init7 = result != Behave.Runtime.BehaveResult.Running;
+		switch (result)
 		{
 			case Behave.Runtime.BehaveResult.Success:
 				Reset7(sender);
@@ -2600,13 +2586,10 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 	{
 		rst8 = true;
 		SetActiveComponent(8);
-		Behave.Runtime.BehaveResult __result = sender.TickAgent(146, init8, sender, "findCoverTimeout_wait_begin", (float)0.0);
-		Behave.Runtime.Tree s = sender;
-		int dm;
-		s.LastTickedAction = dm = 146;
-		s.LastTicked = dm;
-		init8 = __result != Behave.Runtime.BehaveResult.Running;
-		switch (__result)
+		Behave.Runtime.BehaveResult result = sender.TickAgent(146, init8, sender, "findCoverTimeout_wait_begin", (float)0.0);
+		sender.LastTickedAction = sender.LastTicked = 146;
+		init8 = result != Behave.Runtime.BehaveResult.Running;
+		switch (result)
 		{
 			case Behave.Runtime.BehaveResult.Success:
 				Reset8(sender);
@@ -2631,13 +2614,10 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 	{
 		rst9 = true;
 		SetActiveComponent(9);
-		Behave.Runtime.BehaveResult __result = sender.TickAgent(123, init9, sender, "playerVisible", 1f);
-		Behave.Runtime.Tree s = sender;
-		int dm;
-		s.LastTickedAction = dm = 123;
-		s.LastTicked = dm;
-		init9 = __result != Behave.Runtime.BehaveResult.Running;
-		switch (__result)
+		Behave.Runtime.BehaveResult result = sender.TickAgent(123, init9, sender, "playerVisible", 1f);
+		sender.LastTickedAction = sender.LastTicked = 123;
+		init9 = result != Behave.Runtime.BehaveResult.Running;
+		switch (result)
 		{
 			case Behave.Runtime.BehaveResult.Success:
 				Reset9(sender);
@@ -2662,7 +2642,7 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 	{
 		rst10 = true;
 		SetActiveComponent(10);
-		switch (ref10.Tick(sender.ActiveAgent, sender as Behave.Runtime.Tree, sender.ActiveData as object))
+		switch (ref10.Tick(sender.ActiveAgent, sender, sender.ActiveData))
 		{
 			case Behave.Runtime.BehaveResult.Success:
 				Reset10(sender);
@@ -2678,7 +2658,7 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 	{
 		if (!rst10)
 			return;
-		ref10.Reset(sender.ActiveAgent, sender as Behave.Runtime.Tree, sender.ActiveData as object);
+		ref10.Reset(sender.ActiveAgent, sender, sender.ActiveData);
 		rst10 = false;
 	}
 
@@ -2689,29 +2669,29 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 	{
 		rst11 = true;
 		SetActiveComponent(11);
-		Behave.Runtime.BehaveResult b;
+		Behave.Runtime.BehaveResult result;
 		switch (idx11)
 		{
 			case 0:
-				b = Tick9(sender);
+				result = Tick9(sender);
 				break;
 			case 1:
-				b = Tick10(sender);
+				result = Tick10(sender);
 				break;
 			default:
 				Reset11(sender);
 				return Behave.Runtime.BehaveResult.Success;
 		}
-		int a;
-		switch (b)
+		int index;
+		switch (result)
 		{
 			case Behave.Runtime.BehaveResult.Success:
-				if ((idx11 = (a = idx11) + 1) >= 2)
+				if ((idx11 = (index = idx11) + 1) >= 2)
 				{
 					Reset11(sender);
 					return Behave.Runtime.BehaveResult.Success;
 				}
-				switch (a)
+				switch (index)
 				{
 					case 0:
 						return Tick11(sender);
@@ -2740,13 +2720,10 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 	{
 		rst12 = true;
 		SetActiveComponent(12);
-		Behave.Runtime.BehaveResult __result = sender.TickAgent(123, init12, sender, "playerVisible", 0f);
-		Behave.Runtime.Tree s = sender;
-		int dm;
-		s.LastTickedAction = dm = 123;
-		s.LastTicked = dm;
-		init12 = __result != Behave.Runtime.BehaveResult.Running;
-		switch (__result)
+		Behave.Runtime.BehaveResult result = sender.TickAgent(123, init12, sender, "playerVisible", 0f);
+		sender.LastTickedAction = sender.LastTicked = 123;
+		init12 = result != Behave.Runtime.BehaveResult.Running;
+		switch (result)
 		{
 			case Behave.Runtime.BehaveResult.Success:
 				Reset12(sender);
@@ -2771,7 +2748,7 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 	{
 		rst13 = true;
 		SetActiveComponent(13);
-		switch (ref13.Tick(sender.ActiveAgent, sender as Behave.Runtime.Tree, sender.ActiveData as object))
+		switch (ref13.Tick(sender.ActiveAgent, sender, sender.ActiveData))
 		{
 			case Behave.Runtime.BehaveResult.Success:
 				Reset13(sender);
@@ -2787,7 +2764,7 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 	{
 		if (!rst13)
 			return;
-		ref13.Reset(sender.ActiveAgent, sender as Behave.Runtime.Tree, sender.ActiveData as object);
+		ref13.Reset(sender.ActiveAgent, sender, sender.ActiveData);
 		rst13 = false;
 	}
 
@@ -2795,13 +2772,10 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 	{
 		rst14 = true;
 		SetActiveComponent(14);
-		Behave.Runtime.BehaveResult __result = sender.TickAgent(156, init14, sender, "player", 0f);
-		Behave.Runtime.Tree s = sender;
-		int dm;
-		s.LastTickedAction = dm = 156;
-		s.LastTicked = dm;
-		init14 = __result != Behave.Runtime.BehaveResult.Running;
-		switch (__result)
+		Behave.Runtime.BehaveResult result = sender.TickAgent(156, init14, sender, "player", 0f);
+		sender.LastTickedAction = sender.LastTicked = 156;
+		init14 = result != Behave.Runtime.BehaveResult.Running;
+		switch (result)
 		{
 			case Behave.Runtime.BehaveResult.Success:
 				Reset14(sender);
@@ -2826,13 +2800,10 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 	{
 		rst15 = true;
 		SetActiveComponent(15);
-		Behave.Runtime.BehaveResult __result = sender.TickAgent(152, init15, sender, "player", 60f);
-		Behave.Runtime.Tree s = sender;
-		int dm;
-		s.LastTickedAction = dm = 152;
-		s.LastTicked = dm;
-		init15 = __result != Behave.Runtime.BehaveResult.Running;
-		switch (__result)
+		Behave.Runtime.BehaveResult result = sender.TickAgent(152, init15, sender, "player", 60f);
+		sender.LastTickedAction = sender.LastTicked = 152;
+		init15 = result != Behave.Runtime.BehaveResult.Running;
+		switch (result)
 		{
 			case Behave.Runtime.BehaveResult.Success:
 				Reset15(sender);
@@ -2857,13 +2828,10 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 	{
 		rst16 = true;
 		SetActiveComponent(16);
-		Behave.Runtime.BehaveResult __result = sender.TickAgent(183, init16, sender, string.Empty, 0f);
-		Behave.Runtime.Tree s = sender;
-		int dm;
-		s.LastTickedAction = dm = 183;
-		s.LastTicked = dm;
-		init16 = __result != Behave.Runtime.BehaveResult.Running;
-		switch (__result)
+		Behave.Runtime.BehaveResult result = sender.TickAgent(183, init16, sender, string.Empty, 0f);
+		sender.LastTickedAction = sender.LastTicked = 183;
+		init16 = result != Behave.Runtime.BehaveResult.Running;
+		switch (result)
 		{
 			case Behave.Runtime.BehaveResult.Success:
 				Reset16(sender);
@@ -2893,40 +2861,40 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 	{
 		rst17 = true;
 		SetActiveComponent(17);
-		Behave.Runtime.BehaveResult b;
+		Behave.Runtime.BehaveResult result;
 		switch (idx17)
 		{
 			case 0:
-				b = Tick12(sender);
+				result = Tick12(sender);
 				break;
 			case 1:
-				b = Tick13(sender);
+				result = Tick13(sender);
 				break;
 			case 2:
-				b = Tick14(sender);
+				result = Tick14(sender);
 				break;
 			case 3:
-				b = Tick15(sender);
+				result = Tick15(sender);
 				break;
 			case 4:
-				b = Tick16(sender);
+				result = Tick16(sender);
 				break;
 			default:
 				Reset17(sender);
 				return Behave.Runtime.BehaveResult.Success;
 		}
-		int a;
-		switch (b)
+		int index;
+		switch (result)
 		{
 			case Behave.Runtime.BehaveResult.Success:
-				if ((idx17 = (a = idx17) + 1) >= 5)
+				if ((idx17 = (index = idx17) + 1) >= 5)
 				{
 					Reset17(sender);
 					return Behave.Runtime.BehaveResult.Success;
 				}
-				// There is no case for a == 3. When Tick15 (rotate) succeeds, the method returns
+				// There is no case for index == 3. When Tick15 (rotate) succeeds, the method returns
 				// Running, and Tick16 runs on the next tick instead of the same one.
-				switch (a)
+				switch (index)
 				{
 					case 0:
 						return Tick17(sender);
@@ -2967,29 +2935,29 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 	{
 		rst18 = true;
 		SetActiveComponent(18);
-		Behave.Runtime.BehaveResult b;
+		Behave.Runtime.BehaveResult result;
 		switch (idx18)
 		{
 			case 0:
-				b = Tick11(sender);
+				result = Tick11(sender);
 				break;
 			case 1:
-				b = Tick17(sender);
+				result = Tick17(sender);
 				break;
 			default:
 				Reset18(sender);
 				return Behave.Runtime.BehaveResult.Failure;
 		}
-		int a;
-		switch (b)
+		int index;
+		switch (result)
 		{
 			case Behave.Runtime.BehaveResult.Failure:
-				if ((idx18 = (a = idx18) + 1) >= 2)
+				if ((idx18 = (index = idx18) + 1) >= 2)
 				{
 					Reset18(sender);
 					return Behave.Runtime.BehaveResult.Failure;
 				}
-				switch (a)
+				switch (index)
 				{
 					case 0:
 						return Tick18(sender);
@@ -3023,35 +2991,35 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 	{
 		rst19 = true;
 		SetActiveComponent(19);
-		Behave.Runtime.BehaveResult b;
+		Behave.Runtime.BehaveResult result;
 		switch (idx19)
 		{
 			case 0:
-				b = Tick6(sender);
+				result = Tick6(sender);
 				break;
 			case 1:
-				b = Tick7(sender);
+				result = Tick7(sender);
 				break;
 			case 2:
-				b = Tick8(sender);
+				result = Tick8(sender);
 				break;
 			case 3:
-				b = Tick18(sender);
+				result = Tick18(sender);
 				break;
 			default:
 				Reset19(sender);
 				return Behave.Runtime.BehaveResult.Success;
 		}
-		int a;
-		switch (b)
+		int index;
+		switch (result)
 		{
 			case Behave.Runtime.BehaveResult.Success:
-				if ((idx19 = (a = idx19) + 1) >= 4)
+				if ((idx19 = (index = idx19) + 1) >= 4)
 				{
 					Reset19(sender);
 					return Behave.Runtime.BehaveResult.Success;
 				}
-				switch (a)
+				switch (index)
 				{
 					case 0:
 						return Tick19(sender);
@@ -3086,13 +3054,10 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 	{
 		rst20 = true;
 		SetActiveComponent(20);
-		Behave.Runtime.BehaveResult __result = sender.TickAgent(123, init20, sender, "shotted", 1f);
-		Behave.Runtime.Tree s = sender;
-		int dm;
-		s.LastTickedAction = dm = 123;
-		s.LastTicked = dm;
-		init20 = __result != Behave.Runtime.BehaveResult.Running;
-		switch (__result)
+		Behave.Runtime.BehaveResult result = sender.TickAgent(123, init20, sender, "shotted", 1f);
+		sender.LastTickedAction = sender.LastTicked = 123;
+		init20 = result != Behave.Runtime.BehaveResult.Running;
+		switch (result)
 		{
 			case Behave.Runtime.BehaveResult.Success:
 				Reset20(sender);
@@ -3117,13 +3082,10 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 	{
 		rst21 = true;
 		SetActiveComponent(21);
-		Behave.Runtime.BehaveResult __result = sender.TickAgent(123, init21, sender, "playerVisible", 1f);
-		Behave.Runtime.Tree s = sender;
-		int dm;
-		s.LastTickedAction = dm = 123;
-		s.LastTicked = dm;
-		init21 = __result != Behave.Runtime.BehaveResult.Running;
-		switch (__result)
+		Behave.Runtime.BehaveResult result = sender.TickAgent(123, init21, sender, "playerVisible", 1f);
+		sender.LastTickedAction = sender.LastTicked = 123;
+		init21 = result != Behave.Runtime.BehaveResult.Running;
+		switch (result)
 		{
 			case Behave.Runtime.BehaveResult.Success:
 				Reset21(sender);
@@ -3148,13 +3110,10 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 	{
 		rst22 = true;
 		SetActiveComponent(22);
-		Behave.Runtime.BehaveResult __result = sender.TickAgent(183, init22, sender, string.Empty, 1f);
-		Behave.Runtime.Tree s = sender;
-		int dm;
-		s.LastTickedAction = dm = 183;
-		s.LastTicked = dm;
-		init22 = __result != Behave.Runtime.BehaveResult.Running;
-		switch (__result)
+		Behave.Runtime.BehaveResult result = sender.TickAgent(183, init22, sender, string.Empty, 1f);
+		sender.LastTickedAction = sender.LastTicked = 183;
+		init22 = result != Behave.Runtime.BehaveResult.Running;
+		switch (result)
 		{
 			case Behave.Runtime.BehaveResult.Success:
 				Reset22(sender);
@@ -3179,7 +3138,7 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 	{
 		rst23 = true;
 		SetActiveComponent(23);
-		switch (ref23.Tick(sender.ActiveAgent, sender as Behave.Runtime.Tree, sender.ActiveData as object))
+		switch (ref23.Tick(sender.ActiveAgent, sender, sender.ActiveData))
 		{
 			case Behave.Runtime.BehaveResult.Success:
 				Reset23(sender);
@@ -3195,7 +3154,7 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 	{
 		if (!rst23)
 			return;
-		ref23.Reset(sender.ActiveAgent, sender as Behave.Runtime.Tree, sender.ActiveData as object);
+		ref23.Reset(sender.ActiveAgent, sender, sender.ActiveData);
 		rst23 = false;
 	}
 
@@ -3203,13 +3162,10 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 	{
 		rst24 = true;
 		SetActiveComponent(24);
-		Behave.Runtime.BehaveResult __result = sender.TickAgent(185, init24, sender, "findCoverTimeout", 5f);
-		Behave.Runtime.Tree s = sender;
-		int dm;
-		s.LastTickedAction = dm = 185;
-		s.LastTicked = dm;
-		init24 = __result != Behave.Runtime.BehaveResult.Running;
-		switch (__result)
+		Behave.Runtime.BehaveResult result = sender.TickAgent(185, init24, sender, "findCoverTimeout", 5f);
+		sender.LastTickedAction = sender.LastTicked = 185;
+		init24 = result != Behave.Runtime.BehaveResult.Running;
+		switch (result)
 		{
 			case Behave.Runtime.BehaveResult.Success:
 				Reset24(sender);
@@ -3234,13 +3190,10 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 	{
 		rst25 = true;
 		SetActiveComponent(25);
-		Behave.Runtime.BehaveResult __result = sender.TickAgent(140, init25, sender, "shotted", 0f);
-		Behave.Runtime.Tree s = sender;
-		int dm;
-		s.LastTickedAction = dm = 140;
-		s.LastTicked = dm;
-		init25 = __result != Behave.Runtime.BehaveResult.Running;
-		switch (__result)
+		Behave.Runtime.BehaveResult result = sender.TickAgent(140, init25, sender, "shotted", 0f);
+		sender.LastTickedAction = sender.LastTicked = 140;
+		init25 = result != Behave.Runtime.BehaveResult.Running;
+		switch (result)
 		{
 			case Behave.Runtime.BehaveResult.Success:
 				Reset25(sender);
@@ -3269,29 +3222,29 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 	{
 		rst26 = true;
 		SetActiveComponent(26);
-		Behave.Runtime.BehaveResult b;
+		Behave.Runtime.BehaveResult result;
 		switch (idx26)
 		{
 			case 0:
-				b = Tick24(sender);
+				result = Tick24(sender);
 				break;
 			case 1:
-				b = Tick25(sender);
+				result = Tick25(sender);
 				break;
 			default:
 				Reset26(sender);
 				return Behave.Runtime.BehaveResult.Success;
 		}
-		int a;
-		switch (b)
+		int index;
+		switch (result)
 		{
 			case Behave.Runtime.BehaveResult.Success:
-				if ((idx26 = (a = idx26) + 1) >= 2)
+				if ((idx26 = (index = idx26) + 1) >= 2)
 				{
 					Reset26(sender);
 					return Behave.Runtime.BehaveResult.Success;
 				}
-				switch (a)
+				switch (index)
 				{
 					case 0:
 						return Tick26(sender);
@@ -3320,13 +3273,10 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 	{
 		rst27 = true;
 		SetActiveComponent(27);
-		Behave.Runtime.BehaveResult __result = sender.TickAgent(173, init27, sender, string.Empty, 0f);
-		Behave.Runtime.Tree s = sender;
-		int dm;
-		s.LastTickedAction = dm = 173;
-		s.LastTicked = dm;
-		init27 = __result != Behave.Runtime.BehaveResult.Running;
-		switch (__result)
+		Behave.Runtime.BehaveResult result = sender.TickAgent(173, init27, sender, string.Empty, 0f);
+		sender.LastTickedAction = sender.LastTicked = 173;
+		init27 = result != Behave.Runtime.BehaveResult.Running;
+		switch (result)
 		{
 			case Behave.Runtime.BehaveResult.Success:
 				Reset27(sender);
@@ -3355,29 +3305,29 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 	{
 		rst28 = true;
 		SetActiveComponent(28);
-		Behave.Runtime.BehaveResult b;
+		Behave.Runtime.BehaveResult result;
 		switch (idx28)
 		{
 			case 0:
-				b = Tick26(sender);
+				result = Tick26(sender);
 				break;
 			case 1:
-				b = Tick27(sender);
+				result = Tick27(sender);
 				break;
 			default:
 				Reset28(sender);
 				return Behave.Runtime.BehaveResult.Failure;
 		}
-		int a;
-		switch (b)
+		int index;
+		switch (result)
 		{
 			case Behave.Runtime.BehaveResult.Failure:
-				if ((idx28 = (a = idx28) + 1) >= 2)
+				if ((idx28 = (index = idx28) + 1) >= 2)
 				{
 					Reset28(sender);
 					return Behave.Runtime.BehaveResult.Failure;
 				}
-				switch (a)
+				switch (index)
 				{
 					case 0:
 						return Tick28(sender);
@@ -3410,35 +3360,35 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 	{
 		rst29 = true;
 		SetActiveComponent(29);
-		Behave.Runtime.BehaveResult b;
+		Behave.Runtime.BehaveResult result;
 		switch (idx29)
 		{
 			case 0:
-				b = Tick21(sender);
+				result = Tick21(sender);
 				break;
 			case 1:
-				b = Tick22(sender);
+				result = Tick22(sender);
 				break;
 			case 2:
-				b = Tick23(sender);
+				result = Tick23(sender);
 				break;
 			case 3:
-				b = Tick28(sender);
+				result = Tick28(sender);
 				break;
 			default:
 				Reset29(sender);
 				return Behave.Runtime.BehaveResult.Success;
 		}
-		int a;
-		switch (b)
+		int index;
+		switch (result)
 		{
 			case Behave.Runtime.BehaveResult.Success:
-				if ((idx29 = (a = idx29) + 1) >= 4)
+				if ((idx29 = (index = idx29) + 1) >= 4)
 				{
 					Reset29(sender);
 					return Behave.Runtime.BehaveResult.Success;
 				}
-				switch (a)
+				switch (index)
 				{
 					case 0:
 						return Tick29(sender);
@@ -3473,13 +3423,10 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 	{
 		rst30 = true;
 		SetActiveComponent(30);
-		Behave.Runtime.BehaveResult __result = sender.TickAgent(140, init30, sender, "shotted", 0f);
-		Behave.Runtime.Tree s = sender;
-		int dm;
-		s.LastTickedAction = dm = 140;
-		s.LastTicked = dm;
-		init30 = __result != Behave.Runtime.BehaveResult.Running;
-		switch (__result)
+		Behave.Runtime.BehaveResult result = sender.TickAgent(140, init30, sender, "shotted", 0f);
+		sender.LastTickedAction = sender.LastTicked = 140;
+		init30 = result != Behave.Runtime.BehaveResult.Running;
+		switch (result)
 		{
 			case Behave.Runtime.BehaveResult.Success:
 				Reset30(sender);
@@ -3508,29 +3455,29 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 	{
 		rst31 = true;
 		SetActiveComponent(31);
-		Behave.Runtime.BehaveResult b;
+		Behave.Runtime.BehaveResult result;
 		switch (idx31)
 		{
 			case 0:
-				b = Tick29(sender);
+				result = Tick29(sender);
 				break;
 			case 1:
-				b = Tick30(sender);
+				result = Tick30(sender);
 				break;
 			default:
 				Reset31(sender);
 				return Behave.Runtime.BehaveResult.Failure;
 		}
-		int a;
-		switch (b)
+		int index;
+		switch (result)
 		{
 			case Behave.Runtime.BehaveResult.Failure:
-				if ((idx31 = (a = idx31) + 1) >= 2)
+				if ((idx31 = (index = idx31) + 1) >= 2)
 				{
 					Reset31(sender);
 					return Behave.Runtime.BehaveResult.Failure;
 				}
-				switch (a)
+				switch (index)
 				{
 					case 0:
 						return Tick31(sender);
@@ -3562,29 +3509,29 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 	{
 		rst32 = true;
 		SetActiveComponent(32);
-		Behave.Runtime.BehaveResult b;
+		Behave.Runtime.BehaveResult result;
 		switch (idx32)
 		{
 			case 0:
-				b = Tick20(sender);
+				result = Tick20(sender);
 				break;
 			case 1:
-				b = Tick31(sender);
+				result = Tick31(sender);
 				break;
 			default:
 				Reset32(sender);
 				return Behave.Runtime.BehaveResult.Success;
 		}
-		int a;
-		switch (b)
+		int index;
+		switch (result)
 		{
 			case Behave.Runtime.BehaveResult.Success:
-				if ((idx32 = (a = idx32) + 1) >= 2)
+				if ((idx32 = (index = idx32) + 1) >= 2)
 				{
 					Reset32(sender);
 					return Behave.Runtime.BehaveResult.Success;
 				}
-				switch (a)
+				switch (index)
 				{
 					case 0:
 						return Tick32(sender);
@@ -3617,29 +3564,29 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 	{
 		rst33 = true;
 		SetActiveComponent(33);
-		Behave.Runtime.BehaveResult b;
+		Behave.Runtime.BehaveResult result;
 		switch (idx33)
 		{
 			case 0:
-				b = Tick19(sender);
+				result = Tick19(sender);
 				break;
 			case 1:
-				b = Tick32(sender);
+				result = Tick32(sender);
 				break;
 			default:
 				Reset33(sender);
 				return Behave.Runtime.BehaveResult.Failure;
 		}
-		int a;
-		switch (b)
+		int index;
+		switch (result)
 		{
 			case Behave.Runtime.BehaveResult.Failure:
-				if ((idx33 = (a = idx33) + 1) >= 2)
+				if ((idx33 = (index = idx33) + 1) >= 2)
 				{
 					Reset33(sender);
 					return Behave.Runtime.BehaveResult.Failure;
 				}
-				switch (a)
+				switch (index)
 				{
 					case 0:
 						return Tick33(sender);
@@ -3672,29 +3619,29 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 	{
 		rst34 = true;
 		SetActiveComponent(34);
-		Behave.Runtime.BehaveResult b;
+		Behave.Runtime.BehaveResult result;
 		switch (idx34)
 		{
 			case 0:
-				b = Tick5(sender);
+				result = Tick5(sender);
 				break;
 			case 1:
-				b = Tick33(sender);
+				result = Tick33(sender);
 				break;
 			default:
 				Reset34(sender);
 				return Behave.Runtime.BehaveResult.Success;
 		}
-		int a;
-		switch (b)
+		int index;
+		switch (result)
 		{
 			case Behave.Runtime.BehaveResult.Success:
-				if ((idx34 = (a = idx34) + 1) >= 2)
+				if ((idx34 = (index = idx34) + 1) >= 2)
 				{
 					Reset34(sender);
 					return Behave.Runtime.BehaveResult.Success;
 				}
-				switch (a)
+				switch (index)
 				{
 					case 0:
 						return Tick34(sender);
@@ -3723,13 +3670,10 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 	{
 		rst35 = true;
 		SetActiveComponent(35);
-		Behave.Runtime.BehaveResult __result = sender.TickAgent(123, init35, sender, "alerted", 0f);
-		Behave.Runtime.Tree s = sender;
-		int dm;
-		s.LastTickedAction = dm = 123;
-		s.LastTicked = dm;
-		init35 = __result != Behave.Runtime.BehaveResult.Running;
-		switch (__result)
+		Behave.Runtime.BehaveResult result = sender.TickAgent(123, init35, sender, "alerted", 0f);
+		sender.LastTickedAction = sender.LastTicked = 123;
+		init35 = result != Behave.Runtime.BehaveResult.Running;
+		switch (result)
 		{
 			case Behave.Runtime.BehaveResult.Success:
 				Reset35(sender);
@@ -3756,7 +3700,7 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 		SetActiveComponent(36);
 		// This parameter is set again before every tick, for the same reason as in Tick3.
 		ref36.c1p0 = 100f;
-		switch (ref36.Tick(sender.ActiveAgent, sender as Behave.Runtime.Tree, sender.ActiveData as object))
+		switch (ref36.Tick(sender.ActiveAgent, sender, sender.ActiveData))
 		{
 			case Behave.Runtime.BehaveResult.Success:
 				Reset36(sender);
@@ -3772,7 +3716,7 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 	{
 		if (!rst36)
 			return;
-		ref36.Reset(sender.ActiveAgent, sender as Behave.Runtime.Tree, sender.ActiveData as object);
+		ref36.Reset(sender.ActiveAgent, sender, sender.ActiveData);
 		rst36 = false;
 	}
 
@@ -3784,29 +3728,29 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 	{
 		rst37 = true;
 		SetActiveComponent(37);
-		Behave.Runtime.BehaveResult b;
+		Behave.Runtime.BehaveResult result;
 		switch (idx37)
 		{
 			case 0:
-				b = Tick35(sender);
+				result = Tick35(sender);
 				break;
 			case 1:
-				b = Tick36(sender);
+				result = Tick36(sender);
 				break;
 			default:
 				Reset37(sender);
 				return Behave.Runtime.BehaveResult.Success;
 		}
-		int a;
-		switch (b)
+		int index;
+		switch (result)
 		{
 			case Behave.Runtime.BehaveResult.Success:
-				if ((idx37 = (a = idx37) + 1) >= 2)
+				if ((idx37 = (index = idx37) + 1) >= 2)
 				{
 					Reset37(sender);
 					return Behave.Runtime.BehaveResult.Success;
 				}
-				switch (a)
+				switch (index)
 				{
 					case 0:
 						return Tick37(sender);
@@ -3839,29 +3783,29 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 	{
 		rst38 = true;
 		SetActiveComponent(38);
-		Behave.Runtime.BehaveResult b;
+		Behave.Runtime.BehaveResult result;
 		switch (idx38)
 		{
 			case 0:
-				b = Tick34(sender);
+				result = Tick34(sender);
 				break;
 			case 1:
-				b = Tick37(sender);
+				result = Tick37(sender);
 				break;
 			default:
 				Reset38(sender);
 				return Behave.Runtime.BehaveResult.Failure;
 		}
-		int a;
-		switch (b)
+		int index;
+		switch (result)
 		{
 			case Behave.Runtime.BehaveResult.Failure:
-				if ((idx38 = (a = idx38) + 1) >= 2)
+				if ((idx38 = (index = idx38) + 1) >= 2)
 				{
 					Reset38(sender);
 					return Behave.Runtime.BehaveResult.Failure;
 				}
-				switch (a)
+				switch (index)
 				{
 					case 0:
 						return Tick38(sender);
@@ -3894,38 +3838,38 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 	{
 		rst39 = true;
 		SetActiveComponent(39);
-		Behave.Runtime.BehaveResult b;
+		Behave.Runtime.BehaveResult result;
 		switch (idx39)
 		{
 			case 0:
-				b = Tick2(sender);
+				result = Tick2(sender);
 				break;
 			case 1:
-				b = Tick3(sender);
+				result = Tick3(sender);
 				break;
 			case 2:
-				b = Tick4(sender);
+				result = Tick4(sender);
 				break;
 			case 3:
-				b = Tick38(sender);
+				result = Tick38(sender);
 				break;
 			default:
 				Reset39(sender);
 				return Behave.Runtime.BehaveResult.Success;
 		}
-		int a;
-		switch (b)
+		int index;
+		switch (result)
 		{
 			case Behave.Runtime.BehaveResult.Success:
 				// There are four children, so success of child 3 leaves idx39 at 4 and the
 				// sequence completes. For children 0 to 2, the recursive call starts the next
 				// child within the same tick.
-				if ((idx39 = (a = idx39) + 1) >= 4)
+				if ((idx39 = (index = idx39) + 1) >= 4)
 				{
 					Reset39(sender);
 					return Behave.Runtime.BehaveResult.Success;
 				}
-				switch (a)
+				switch (index)
 				{
 					case 0:
 						return Tick39(sender);
@@ -3966,35 +3910,35 @@ public class BTSL0BehaveLibraryT5 : Behave.Runtime.Tree
 	{
 		rst40 = true;
 		SetActiveComponent(40);
-		Behave.Runtime.BehaveResult b;
+		Behave.Runtime.BehaveResult result;
 		switch (idx40)
 		{
 			case 0:
-				b = Tick0(sender);
+				result = Tick0(sender);
 				break;
 			case 1:
-				b = Tick1(sender);
+				result = Tick1(sender);
 				break;
 			case 2:
-				b = Tick39(sender);
+				result = Tick39(sender);
 				break;
 			default:
 				Reset40(sender);
 				return Behave.Runtime.BehaveResult.Failure;
 		}
-		int a;
-		switch (b)
+		int index;
+		switch (result)
 		{
 			case Behave.Runtime.BehaveResult.Failure:
-				// a holds the index of the child that just failed and idx40 moves past it. When
+				// index holds the position of the child that just failed and idx40 moves past it. When
 				// idx40 reaches 3 the selector resets and fails. Otherwise the recursive Tick40
 				// runs the next child within the same tick.
-				if ((idx40 = (a = idx40) + 1) >= 3)
+				if ((idx40 = (index = idx40) + 1) >= 3)
 				{
 					Reset40(sender);
 					return Behave.Runtime.BehaveResult.Failure;
 				}
-				switch (a)
+				switch (index)
 				{
 					case 0:
 						return Tick40(sender);
