@@ -30,13 +30,13 @@ public class BTSL0BehaveLibraryT10 : Behave.Runtime.Tree
 		ActiveContext = 85;
 		// 188 is the idle value for ActiveID and the last-ticked markers; TickAgent and ResetAgent
 		// set ActiveID back to 188 when they finish, and Reset restores the markers to it.
-		int learn = (LastTickedAction = LastTicked = ActiveID = 188);
+		LastTickedAction = LastTicked = ActiveID = 188;
 		// 189 is the idle value for LastTickedDecorator, and Reset restores it.
 		LastTickedDecorator = 189;
         ActiveComponent = -1;
 		// Both flags start false, so a Reset called before the first Tick runs at once instead of
 		// being deferred.
-		bool learn2 = (TickInit = TickActive = false);
+		TickInit = TickActive = false;
 		Init(agent);
 		// Reflection binds forwards only when asked; the two-argument constructor always asks,
 		// while callers of this constructor can pass false and register hooks through the
@@ -211,9 +211,7 @@ public class BTSL0BehaveLibraryT10 : Behave.Runtime.Tree
         Reset11(sender);
 		ActiveData = null;
 		ActiveAgent = null;
-		int learn;
-		LastTickedAction = learn = 188;
-		LastTicked = learn;
+		LastTickedAction = LastTicked = 188;
 		LastTickedDecorator = 189;
 		ActiveContext = 85;
 	}

@@ -153,15 +153,10 @@ public class BTSL0BehaveLibraryT12 : Tree
 		Core.Init();
 		ActiveCollection = collection;
 		ActiveContext = 85;
-		int by = 188;
-		LastTickedAction = by;
-		LastTicked = by;
-		ActiveID = by;
+		LastTickedAction = LastTicked = ActiveID = 188;
 		LastTickedDecorator = 189;
 		ActiveComponent = -1;
-		bool bz = false;
-		TickInit = bz;
-		TickActive = bz;
+		TickInit = TickActive = false;
 		Init(agent);
 
 		if(reflectAgent)
@@ -324,9 +319,7 @@ public class BTSL0BehaveLibraryT12 : Tree
 		ActiveAgent = null;
 		// Restores the same idle values the constructor sets, so a reset tree looks freshly built
 		// to the runtime.
-		int by = 188;
-		LastTickedAction = by;
-		LastTicked = by;
+		LastTickedAction = LastTicked = 188;
 		LastTickedDecorator = 189;
 		ActiveContext = 85;
 	}
@@ -1930,8 +1923,7 @@ public class BTSL0BehaveLibraryT12 : Tree
 		SetActiveComponent(3);
 		BehaveResult result = sender.TickAgent(141, init3, sender, "rollSpeed", 100);
 		// Records the last action ticked on the sender, as every action leaf below does.
-		int taComp = sender.LastTickedAction = 141;
-		sender.LastTicked = taComp;
+		sender.LastTickedAction = sender.LastTicked = 141;
 		// init3 stays false only while the action reports Running. Any finished result makes the
 		// next call an init call again.
 		init3 = result != BehaveResult.Running;
@@ -1978,8 +1970,7 @@ public class BTSL0BehaveLibraryT12 : Tree
 		rst4 = true;
 		SetActiveComponent(4);
 		BehaveResult result = sender.TickAgent(147, init4, sender, "rollSpeed", 1);
-		int taComp = sender.LastTickedAction = 147;
-		sender.LastTicked = taComp;
+		sender.LastTickedAction = sender.LastTicked = 147;
 		init4 = result != BehaveResult.Running;
 
 		switch(result)
@@ -2016,8 +2007,7 @@ public class BTSL0BehaveLibraryT12 : Tree
 		rst5 = true;
 		SetActiveComponent(5);
 		BehaveResult result = sender.TickAgent(147, init5, sender, "rollSpeed", 2);
-		int taComp = sender.LastTickedAction = 147;
-		sender.LastTicked = taComp;
+		sender.LastTickedAction = sender.LastTicked = 147;
 		init5 = result != BehaveResult.Running;
 
 		switch(result)
@@ -2058,8 +2048,7 @@ public class BTSL0BehaveLibraryT12 : Tree
 		rst6 = true;
 		SetActiveComponent(6);
 		BehaveResult result = sender.TickAgent(156, init6, sender, "player", 0);
-		int taComp = sender.LastTickedAction = 156;
-		sender.LastTicked = taComp;
+		sender.LastTickedAction = sender.LastTicked = 156;
 		init6 = result != BehaveResult.Running;
 
 		switch(result)
@@ -2099,8 +2088,7 @@ public class BTSL0BehaveLibraryT12 : Tree
 		rst7 = true;
 		SetActiveComponent(7);
 		BehaveResult result = sender.TickAgent(179, init7, sender, "player", 0);
-		int taComp = sender.LastTickedAction = 179;
-		sender.LastTicked = taComp;
+		sender.LastTickedAction = sender.LastTicked = 179;
 		init7 = result != BehaveResult.Running;
 
 		switch(result)
@@ -2141,8 +2129,7 @@ public class BTSL0BehaveLibraryT12 : Tree
 		rst8 = true;
 		SetActiveComponent(8);
 		BehaveResult result = sender.TickAgent(176, init8, sender, "player", 35);
-		int taComp = sender.LastTickedAction = 176;
-		sender.LastTicked = taComp;
+		sender.LastTickedAction = sender.LastTicked = 176;
 		init8 = result != BehaveResult.Running;
 
 		switch(result)
@@ -2302,8 +2289,7 @@ public class BTSL0BehaveLibraryT12 : Tree
 		rst11 = true;
 		SetActiveComponent(11);
 		BehaveResult result = sender.TickAgent(172, init11, sender, string.Empty, 0);
-		int taComp = sender.LastTickedAction = 172;
-		sender.LastTicked = taComp;
+		sender.LastTickedAction = sender.LastTicked = 172;
 		init11 = result != BehaveResult.Running;
 
 		switch(result)
@@ -2411,8 +2397,7 @@ public class BTSL0BehaveLibraryT12 : Tree
 		rst13 = true;
 		SetActiveComponent(13);
 		BehaveResult result = sender.TickAgent(176, init13, sender, "player", 15);
-		int taComp = sender.LastTickedAction = 176;
-		sender.LastTicked = taComp;
+		sender.LastTickedAction = sender.LastTicked = 176;
 		init13 = result != BehaveResult.Running;
 
 		switch(result)
@@ -2489,8 +2474,7 @@ public class BTSL0BehaveLibraryT12 : Tree
 		rst15 = true;
 		SetActiveComponent(15);
 		BehaveResult result = sender.TickAgent(174, init15, sender, string.Empty, 0);
-		int taComp = sender.LastTickedAction = 174;
-		sender.LastTicked = taComp;
+		sender.LastTickedAction = sender.LastTicked = 174;
 		init15 = result != BehaveResult.Running;
 
 		switch(result)
@@ -2610,8 +2594,7 @@ public class BTSL0BehaveLibraryT12 : Tree
 		rst17 = true;
 		SetActiveComponent(17);
 		BehaveResult result = sender.TickAgent(173, init17, sender, string.Empty, 0);
-		int taComp = sender.LastTickedAction = 173;
-		sender.LastTicked = taComp;
+		sender.LastTickedAction = sender.LastTicked = 173;
 		init17 = result != BehaveResult.Running;
 
 		switch(result)

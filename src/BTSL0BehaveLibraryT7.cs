@@ -297,15 +297,10 @@ using Behave.Runtime;
             //TickTree activate
             base.ActiveCollection = collection;
             base.ActiveContext = 85;
-            int initAction = 188;
-            base.LastTickedAction = initAction;
-            base.LastTicked = initAction;
-            base.ActiveID = initAction;
+            base.LastTickedAction = base.LastTicked = base.ActiveID = 188;
             base.LastTickedDecorator = 189;
             ActiveComponent = -1;
-            bool boolAction = false;
-            base.TickInit = boolAction;
-            base.TickActive = boolAction;
+            base.TickInit = base.TickActive = false;
             //Init
             base.Init(agent);
             if (reflectAgent) {
@@ -482,11 +477,7 @@ using Behave.Runtime;
                 base.ActiveData = null;
                 base.ActiveAgent = null;
                 //Set tree's individual parameters back to initialized values
-				int initAction = 188;
-
-				base.LastTickedAction = initAction;
-
-				base.LastTicked = initAction;
+				base.LastTickedAction = base.LastTicked = 188;
 
 				base.LastTickedDecorator = 189;
 

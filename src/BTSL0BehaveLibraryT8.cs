@@ -2150,13 +2150,10 @@ public class BTSL0BehaveLibraryT8 : Tree {
         BehaveResult treeResult = sender.TickAgent(123, init5, sender, "alerted", 1f);
         // Useful to store last ticked in previous function
         // AND in this one
-        Tree lastAgent = sender;
         // The action ID is stored into both the sender's LastTickedAction and its LastTicked, and
         // it has to match the ID passed to TickAgent just above. If the two IDs drift apart,
         // anything that reads the last-ticked fields will report the wrong action.
-        const int t = 123;
-        sender.LastTickedAction = t;
-        lastAgent.LastTicked = t;
+        sender.LastTickedAction = sender.LastTicked = 123;
         // init5 stays false only while the action reports Running. That way the init forward for
         // ID 123 runs on the first tick of a new evaluation, and is skipped on the ticks that
         // resume a running one.
@@ -2188,10 +2185,7 @@ public class BTSL0BehaveLibraryT8 : Tree {
         BehaveResult treeResult = sender.TickAgent(123, init6, sender, "playerVisible", 1f);
         // Useful to store last ticked in previous function
         // AND in this one
-        Tree lastAgent = sender;
-        const int t = 123;
-        sender.LastTickedAction = t;
-        lastAgent.LastTicked = t;
+        sender.LastTickedAction = sender.LastTicked = 123;
         init6 = treeResult != BehaveResult.Running;
         switch (treeResult) {
             case BehaveResult.Success :
@@ -2219,10 +2213,7 @@ public class BTSL0BehaveLibraryT8 : Tree {
         BehaveResult treeResult = sender.TickAgent(183, init7, sender, String.Empty, 1f);
         // Useful to store last ticked in previous function
         // AND in this one
-        Tree lastAgent = sender;
-        const int t = 183;
-        sender.LastTickedAction = t;
-        lastAgent.LastTicked = t;
+        sender.LastTickedAction = sender.LastTicked = 183;
         init7 = treeResult != BehaveResult.Running;
         switch (treeResult) {
             case BehaveResult.Success :
@@ -2253,10 +2244,7 @@ public class BTSL0BehaveLibraryT8 : Tree {
         BehaveResult treeResult = sender.TickAgent(96, init8, sender, "path", 0f);
         // Useful to store last ticked in previous function
         // AND in this one
-        Tree lastAgent = sender;
-        const int t = 96;
-        sender.LastTickedAction = t;
-        lastAgent.LastTicked = t;
+        sender.LastTickedAction = sender.LastTicked = 96;
         init8 = treeResult != BehaveResult.Running;
         switch (treeResult) {
             case BehaveResult.Success :
@@ -2375,10 +2363,7 @@ public class BTSL0BehaveLibraryT8 : Tree {
         BehaveResult treeResult = sender.TickAgent(123, init11, sender, "playerVisible", 0f);
         // Useful to store last ticked in previous function
         // AND in this one
-        Tree lastAgent = sender;
-        const int t = 123;
-        sender.LastTickedAction = t;
-        lastAgent.LastTicked = t;
+        sender.LastTickedAction = sender.LastTicked = 123;
         init11 = treeResult != BehaveResult.Running;
         switch (treeResult) {
             case BehaveResult.Success :
@@ -2405,10 +2390,7 @@ public class BTSL0BehaveLibraryT8 : Tree {
         BehaveResult treeResult = sender.TickAgent(183, init12, sender, String.Empty, 0f);
         // Useful to store last ticked in previous function
         // AND in this one
-        Tree lastAgent = sender;
-        const int t = 183;
-        sender.LastTickedAction = t;
-        lastAgent.LastTicked = t;
+        sender.LastTickedAction = sender.LastTicked = 183;
         init12 = treeResult != BehaveResult.Running;
         switch (treeResult) {
             case BehaveResult.Success :
@@ -2435,10 +2417,7 @@ public class BTSL0BehaveLibraryT8 : Tree {
         BehaveResult treeResult = sender.TickAgent(171, init13, sender, String.Empty, 0f);
         // Useful to store last ticked in previous function
         // AND in this one
-        Tree lastAgent = sender;
-        const int t = 171;
-        sender.LastTickedAction = t;
-        lastAgent.LastTicked = t;
+        sender.LastTickedAction = sender.LastTicked = 171;
         init13 = treeResult != BehaveResult.Running;
         switch (treeResult) {
             case BehaveResult.Success :
@@ -2467,10 +2446,7 @@ public class BTSL0BehaveLibraryT8 : Tree {
         BehaveResult treeResult = sender.TickAgent(168, init14, sender, "boosting", 0f);
         // Useful to store last ticked in previous function
         // AND in this one
-        Tree lastAgent = sender;
-        const int t = 168;
-        sender.LastTickedAction = t;
-        lastAgent.LastTicked = t;
+        sender.LastTickedAction = sender.LastTicked = 168;
         init14 = treeResult != BehaveResult.Running;
         switch (treeResult) {
             case BehaveResult.Success :
@@ -2694,11 +2670,8 @@ public class BTSL0BehaveLibraryT8 : Tree {
         BehaveResult treeResult = sender.TickAgent(123, init19, sender, "alerted", 0f);
         // Useful to store last ticked in previous function
         // AND in this one
-        Tree lastAgent = sender;
-        const int t = 123;
         // Both sender fields record the same action. See the note on Tick5.
-        sender.LastTickedAction = t;
-        lastAgent.LastTicked = t;
+        sender.LastTickedAction = sender.LastTicked = 123;
         init19 = treeResult != BehaveResult.Running;
         switch (treeResult) {
             case BehaveResult.Success :

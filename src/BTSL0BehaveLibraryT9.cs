@@ -195,16 +195,10 @@ public class BTSL0BehaveLibraryT9 : global::Behave.Runtime.Tree {
         global::Behave.Runtime.Core.Init();
         ActiveCollection = collection;
         ActiveContext = 85;
-        int lastID = 188;
-        LastTickedAction = lastID;
-        int activeID = lastID;
-        LastTicked = activeID;
-        ActiveID = activeID;
+        LastTickedAction = LastTicked = ActiveID = 188;
         LastTickedDecorator = 189;
         ActiveComponent = -1;
-        bool inactive = false;
-        TickInit = inactive;
-        TickActive = inactive;
+        TickInit = TickActive = false;
         Init(agent);
         // Only when reflectAgent is true are the agent's "...Action" methods bound by name.
         // Otherwise every action falls back to the agent's generic Tick/Reset in TickAgent and
@@ -252,8 +246,7 @@ public class BTSL0BehaveLibraryT9 : global::Behave.Runtime.Tree {
     /// </summary>
     void SetActiveComponent(int id) {
         ActiveComponent = id;
-        int _ = id;
-        switch (_) {
+        switch (id) {
         case 0: ActiveReferenceTree = ref0; break;
         case 1: ActiveReferenceTree = ref1; break;
         case 2: ActiveReferenceTree = ref2; break;
@@ -275,7 +268,7 @@ public class BTSL0BehaveLibraryT9 : global::Behave.Runtime.Tree {
         ActiveAgent = agent;
         ActiveData = data;
         LastTickTime = global::Behave.Runtime.Resources.Time;
-        global::Behave.Runtime.BehaveResult _ = Tick34(sender);
+        global::Behave.Runtime.BehaveResult result = Tick34(sender);
         // Agent and data are cleared before the deferred reset runs. Reset installs its own
         // values, so nothing from the finished tick leaks into it.
         ActiveData = null;
@@ -284,7 +277,7 @@ public class BTSL0BehaveLibraryT9 : global::Behave.Runtime.Tree {
         // The tick's result is still returned after a deferred reset. The caller sees how this
         // tick ended, even though the tree is already back at its start.
         if (ResetRequest) Reset(agent, sender, data);
-        return _;
+        return result;
     }
     /// <summary>
     /// A reset during a tick only sets ResetRequest, and Tick carries it out afterwards. Resetting
@@ -303,9 +296,7 @@ public class BTSL0BehaveLibraryT9 : global::Behave.Runtime.Tree {
         ActiveAgent = null;
         // Restores the same marker IDs as the constructor: 188 for "no action" and 189 for "no
         // decorator". They sit just above the highest real action ID, 187.
-        int _ = 188;;
-        LastTickedAction = _;
-        LastTicked = _;
+        LastTickedAction = LastTicked = 188;
         LastTickedDecorator = 189;
         ActiveContext = 85;
     }
@@ -1495,16 +1486,13 @@ public class BTSL0BehaveLibraryT9 : global::Behave.Runtime.Tree {
     global::Behave.Runtime.BehaveResult Tick5 (global::Behave.Runtime.Tree sender) {
         rst5 = true;
         SetActiveComponent(5);
-        global::Behave.Runtime.BehaveResult _;
-            _ = sender.TickAgent(123, init5, sender, "isMining", 0f);
-            Behave.Runtime.Tree __ = sender;
-            int ___ = 123;
-            sender.LastTickedAction = ___;
-            __.LastTicked = ___;
+        global::Behave.Runtime.BehaveResult result;
+            result = sender.TickAgent(123, init5, sender, "isMining", 0f);
+            sender.LastTickedAction = sender.LastTicked = 123;
             // init5 becomes true again once the action finishes, so the next visit starts a new
             // check rather than continuing an old one.
-            init5 = _ != global::Behave.Runtime.BehaveResult.Running;
-        switch(_) {
+            init5 = result != global::Behave.Runtime.BehaveResult.Running;
+        switch(result) {
             case global::Behave.Runtime.BehaveResult.Success: Reset5(sender); return global::Behave.Runtime.BehaveResult.Success;
             case global::Behave.Runtime.BehaveResult.Failure: Reset5(sender); return global::Behave.Runtime.BehaveResult.Failure;
             default: return global::Behave.Runtime.BehaveResult.Running;
@@ -1523,14 +1511,11 @@ public class BTSL0BehaveLibraryT9 : global::Behave.Runtime.Tree {
     global::Behave.Runtime.BehaveResult Tick6 (global::Behave.Runtime.Tree sender) {
         rst6 = true;
         SetActiveComponent(6);
-        global::Behave.Runtime.BehaveResult _;
-            _ = sender.TickAgent(183, init6, sender, string.Empty, 1f);
-            Behave.Runtime.Tree __ = sender;
-            int ___ = 183;
-            sender.LastTickedAction = ___;
-            __.LastTicked = ___;
-            init6 = _ != global::Behave.Runtime.BehaveResult.Running;
-        switch(_) {
+        global::Behave.Runtime.BehaveResult result;
+            result = sender.TickAgent(183, init6, sender, string.Empty, 1f);
+            sender.LastTickedAction = sender.LastTicked = 183;
+            init6 = result != global::Behave.Runtime.BehaveResult.Running;
+        switch(result) {
             case global::Behave.Runtime.BehaveResult.Success: Reset6(sender); return global::Behave.Runtime.BehaveResult.Success;
             case global::Behave.Runtime.BehaveResult.Failure: Reset6(sender); return global::Behave.Runtime.BehaveResult.Failure;
             default: return global::Behave.Runtime.BehaveResult.Running;
@@ -1549,14 +1534,11 @@ public class BTSL0BehaveLibraryT9 : global::Behave.Runtime.Tree {
     global::Behave.Runtime.BehaveResult Tick7 (global::Behave.Runtime.Tree sender) {
         rst7 = true;
         SetActiveComponent(7);
-        global::Behave.Runtime.BehaveResult _;
-            _ = sender.TickAgent(185, init7, sender, "wanderWait", 8f);
-            Behave.Runtime.Tree __ = sender;
-            int ___ = 185;
-            sender.LastTickedAction = ___;
-            __.LastTicked = ___;
-            init7 = _ != global::Behave.Runtime.BehaveResult.Running;
-        switch(_) {
+        global::Behave.Runtime.BehaveResult result;
+            result = sender.TickAgent(185, init7, sender, "wanderWait", 8f);
+            sender.LastTickedAction = sender.LastTicked = 185;
+            init7 = result != global::Behave.Runtime.BehaveResult.Running;
+        switch(result) {
             case global::Behave.Runtime.BehaveResult.Success: Reset7(sender); return global::Behave.Runtime.BehaveResult.Success;
             case global::Behave.Runtime.BehaveResult.Failure: Reset7(sender); return global::Behave.Runtime.BehaveResult.Failure;
             default: return global::Behave.Runtime.BehaveResult.Running;
@@ -1575,14 +1557,11 @@ public class BTSL0BehaveLibraryT9 : global::Behave.Runtime.Tree {
     global::Behave.Runtime.BehaveResult Tick8 (global::Behave.Runtime.Tree sender) {
         rst8 = true;
         SetActiveComponent(8);
-        global::Behave.Runtime.BehaveResult _;
-            _ = sender.TickAgent(140, init8, sender, "isMining", 1f);
-            Behave.Runtime.Tree __ = sender;
-            int ___ = 140;
-            sender.LastTickedAction = ___;
-            __.LastTicked = ___;
-            init8 = _ != global::Behave.Runtime.BehaveResult.Running;
-        switch(_) {
+        global::Behave.Runtime.BehaveResult result;
+            result = sender.TickAgent(140, init8, sender, "isMining", 1f);
+            sender.LastTickedAction = sender.LastTicked = 140;
+            init8 = result != global::Behave.Runtime.BehaveResult.Running;
+        switch(result) {
             case global::Behave.Runtime.BehaveResult.Success: Reset8(sender); return global::Behave.Runtime.BehaveResult.Success;
             case global::Behave.Runtime.BehaveResult.Failure: Reset8(sender); return global::Behave.Runtime.BehaveResult.Failure;
             default: return global::Behave.Runtime.BehaveResult.Running;
@@ -1600,13 +1579,13 @@ public class BTSL0BehaveLibraryT9 : global::Behave.Runtime.Tree {
     global::Behave.Runtime.BehaveResult Tick9 (global::Behave.Runtime.Tree sender) {
         rst9 = true;
         SetActiveComponent(9);
-        global::Behave.Runtime.BehaveResult _;
+        global::Behave.Runtime.BehaveResult result;
         switch (idx9) {
-        case 0: _ = Tick7(sender); break;
-        case 1: _ = Tick8(sender); break;
+        case 0: result = Tick7(sender); break;
+        case 1: result = Tick8(sender); break;
         default: Reset9(sender); return global::Behave.Runtime.BehaveResult.Success;
         }
-        switch (_) {
+        switch (result) {
         case global::Behave.Runtime.BehaveResult.Success:
             // When a child succeeds, the sequence moves to the next child in the same frame.
             // Recursion depth is bounded by the two children.
@@ -1648,13 +1627,13 @@ public class BTSL0BehaveLibraryT9 : global::Behave.Runtime.Tree {
     global::Behave.Runtime.BehaveResult Tick11 (global::Behave.Runtime.Tree sender) {
         rst11 = true;
         SetActiveComponent(11);
-        global::Behave.Runtime.BehaveResult _;
+        global::Behave.Runtime.BehaveResult result;
         switch (idx11) {
-        case 0: _ = Tick9(sender); break;
-        case 1: _ = Tick10(sender); break;
+        case 0: result = Tick9(sender); break;
+        case 1: result = Tick10(sender); break;
         default: Reset11(sender); return global::Behave.Runtime.BehaveResult.Failure;
         }
-        switch (_) {
+        switch (result) {
         case global::Behave.Runtime.BehaveResult.Failure:
             // On failure it tries the next option in the same frame. After the last option fails,
             // the selector fails.
@@ -1678,14 +1657,14 @@ public class BTSL0BehaveLibraryT9 : global::Behave.Runtime.Tree {
     global::Behave.Runtime.BehaveResult Tick12 (global::Behave.Runtime.Tree sender) {
         rst12 = true;
         SetActiveComponent(12);
-        global::Behave.Runtime.BehaveResult _;
+        global::Behave.Runtime.BehaveResult result;
         switch (idx12) {
-        case 0: _ = Tick5(sender); break;
-        case 1: _ = Tick6(sender); break;
-        case 2: _ = Tick11(sender); break;
+        case 0: result = Tick5(sender); break;
+        case 1: result = Tick6(sender); break;
+        case 2: result = Tick11(sender); break;
         default: Reset12(sender); return global::Behave.Runtime.BehaveResult.Success;
         }
-        switch (_) {
+        switch (result) {
         case global::Behave.Runtime.BehaveResult.Success:
             if (++idx12 >= 3) { Reset12(sender); return global::Behave.Runtime.BehaveResult.Success; }
             return Tick12(sender);
@@ -1707,14 +1686,11 @@ public class BTSL0BehaveLibraryT9 : global::Behave.Runtime.Tree {
     global::Behave.Runtime.BehaveResult Tick13 (global::Behave.Runtime.Tree sender) {
         rst13 = true;
         SetActiveComponent(13);
-        global::Behave.Runtime.BehaveResult _;
-            _ = sender.TickAgent(123, init13, sender, "isMining", 1f);
-            Behave.Runtime.Tree __ = sender;
-            int ___ = 123;
-            sender.LastTickedAction = ___;
-            __.LastTicked = ___;
-            init13 = _ != global::Behave.Runtime.BehaveResult.Running;
-        switch(_) {
+        global::Behave.Runtime.BehaveResult result;
+            result = sender.TickAgent(123, init13, sender, "isMining", 1f);
+            sender.LastTickedAction = sender.LastTicked = 123;
+            init13 = result != global::Behave.Runtime.BehaveResult.Running;
+        switch(result) {
             case global::Behave.Runtime.BehaveResult.Success: Reset13(sender); return global::Behave.Runtime.BehaveResult.Success;
             case global::Behave.Runtime.BehaveResult.Failure: Reset13(sender); return global::Behave.Runtime.BehaveResult.Failure;
             default: return global::Behave.Runtime.BehaveResult.Running;
@@ -1733,14 +1709,11 @@ public class BTSL0BehaveLibraryT9 : global::Behave.Runtime.Tree {
     global::Behave.Runtime.BehaveResult Tick14 (global::Behave.Runtime.Tree sender) {
         rst14 = true;
         SetActiveComponent(14);
-        global::Behave.Runtime.BehaveResult _;
-            _ = sender.TickAgent(116, init14, sender, "wallTarget", 0f);
-            Behave.Runtime.Tree __ = sender;
-            int ___ = 116;
-            sender.LastTickedAction = ___;
-            __.LastTicked = ___;
-            init14 = _ != global::Behave.Runtime.BehaveResult.Running;
-        switch(_) {
+        global::Behave.Runtime.BehaveResult result;
+            result = sender.TickAgent(116, init14, sender, "wallTarget", 0f);
+            sender.LastTickedAction = sender.LastTicked = 116;
+            init14 = result != global::Behave.Runtime.BehaveResult.Running;
+        switch(result) {
             // Success and Failure are swapped on purpose. With a target already present, the
             // sequence fails and Tick30 moves on to the mining sequence.
             case global::Behave.Runtime.BehaveResult.Success: Reset14(sender); return global::Behave.Runtime.BehaveResult.Failure;
@@ -1761,14 +1734,11 @@ public class BTSL0BehaveLibraryT9 : global::Behave.Runtime.Tree {
     global::Behave.Runtime.BehaveResult Tick15 (global::Behave.Runtime.Tree sender) {
         rst15 = true;
         SetActiveComponent(15);
-        global::Behave.Runtime.BehaveResult _;
-            _ = sender.TickAgent(183, init15, sender, string.Empty, 0f);
-            Behave.Runtime.Tree __ = sender;
-            int ___ = 183;
-            sender.LastTickedAction = ___;
-            __.LastTicked = ___;
-            init15 = _ != global::Behave.Runtime.BehaveResult.Running;
-        switch(_) {
+        global::Behave.Runtime.BehaveResult result;
+            result = sender.TickAgent(183, init15, sender, string.Empty, 0f);
+            sender.LastTickedAction = sender.LastTicked = 183;
+            init15 = result != global::Behave.Runtime.BehaveResult.Running;
+        switch(result) {
             case global::Behave.Runtime.BehaveResult.Success: Reset15(sender); return global::Behave.Runtime.BehaveResult.Success;
             case global::Behave.Runtime.BehaveResult.Failure: Reset15(sender); return global::Behave.Runtime.BehaveResult.Failure;
             default: return global::Behave.Runtime.BehaveResult.Running;
@@ -1787,14 +1757,11 @@ public class BTSL0BehaveLibraryT9 : global::Behave.Runtime.Tree {
     global::Behave.Runtime.BehaveResult Tick16 (global::Behave.Runtime.Tree sender) {
         rst16 = true;
         SetActiveComponent(16);
-        global::Behave.Runtime.BehaveResult _;
-            _ = sender.TickAgent(114, init16, sender, "wall", 200f);
-            Behave.Runtime.Tree __ = sender;
-            int ___ = 114;
-            sender.LastTickedAction = ___;
-            __.LastTicked = ___;
-            init16 = _ != global::Behave.Runtime.BehaveResult.Running;
-        switch(_) {
+        global::Behave.Runtime.BehaveResult result;
+            result = sender.TickAgent(114, init16, sender, "wall", 200f);
+            sender.LastTickedAction = sender.LastTicked = 114;
+            init16 = result != global::Behave.Runtime.BehaveResult.Running;
+        switch(result) {
             case global::Behave.Runtime.BehaveResult.Success: Reset16(sender); return global::Behave.Runtime.BehaveResult.Success;
             case global::Behave.Runtime.BehaveResult.Failure: Reset16(sender); return global::Behave.Runtime.BehaveResult.Failure;
             default: return global::Behave.Runtime.BehaveResult.Running;
@@ -1813,14 +1780,11 @@ public class BTSL0BehaveLibraryT9 : global::Behave.Runtime.Tree {
     global::Behave.Runtime.BehaveResult Tick17 (global::Behave.Runtime.Tree sender) {
         rst17 = true;
         SetActiveComponent(17);
-        global::Behave.Runtime.BehaveResult _;
-            _ = sender.TickAgent(186, init17, sender, "wall,wallTarget", 0f);
-            Behave.Runtime.Tree __ = sender;
-            int ___ = 186;
-            sender.LastTickedAction = ___;
-            __.LastTicked = ___;
-            init17 = _ != global::Behave.Runtime.BehaveResult.Running;
-        switch(_) {
+        global::Behave.Runtime.BehaveResult result;
+            result = sender.TickAgent(186, init17, sender, "wall,wallTarget", 0f);
+            sender.LastTickedAction = sender.LastTicked = 186;
+            init17 = result != global::Behave.Runtime.BehaveResult.Running;
+        switch(result) {
             case global::Behave.Runtime.BehaveResult.Success: Reset17(sender); return global::Behave.Runtime.BehaveResult.Success;
             case global::Behave.Runtime.BehaveResult.Failure: Reset17(sender); return global::Behave.Runtime.BehaveResult.Failure;
             default: return global::Behave.Runtime.BehaveResult.Running;
@@ -1839,15 +1803,15 @@ public class BTSL0BehaveLibraryT9 : global::Behave.Runtime.Tree {
     global::Behave.Runtime.BehaveResult Tick18 (global::Behave.Runtime.Tree sender) {
         rst18 = true;
         SetActiveComponent(18);
-        global::Behave.Runtime.BehaveResult _;
+        global::Behave.Runtime.BehaveResult result;
         switch (idx18) {
-        case 0: _ = Tick14(sender); break;
-        case 1: _ = Tick15(sender); break;
-        case 2: _ = Tick16(sender); break;
-        case 3: _ = Tick17(sender); break;
+        case 0: result = Tick14(sender); break;
+        case 1: result = Tick15(sender); break;
+        case 2: result = Tick16(sender); break;
+        case 3: result = Tick17(sender); break;
         default: Reset18(sender); return global::Behave.Runtime.BehaveResult.Success;
         }
-        switch (_) {
+        switch (result) {
         case global::Behave.Runtime.BehaveResult.Success:
             if (++idx18 >= 4) { Reset18(sender); return global::Behave.Runtime.BehaveResult.Success; }
             // After the wall search succeeds, the sequence yields one Running frame before copying
@@ -1875,14 +1839,11 @@ public class BTSL0BehaveLibraryT9 : global::Behave.Runtime.Tree {
     global::Behave.Runtime.BehaveResult Tick19 (global::Behave.Runtime.Tree sender) {
         rst19 = true;
         SetActiveComponent(19);
-        global::Behave.Runtime.BehaveResult _;
-            _ = sender.TickAgent(116, init19, sender, "wallTarget", 0f);
-            Behave.Runtime.Tree __ = sender;
-            int ___ = 116;
-            sender.LastTickedAction = ___;
-            __.LastTicked = ___;
-            init19 = _ != global::Behave.Runtime.BehaveResult.Running;
-        switch(_) {
+        global::Behave.Runtime.BehaveResult result;
+            result = sender.TickAgent(116, init19, sender, "wallTarget", 0f);
+            sender.LastTickedAction = sender.LastTicked = 116;
+            init19 = result != global::Behave.Runtime.BehaveResult.Running;
+        switch(result) {
             case global::Behave.Runtime.BehaveResult.Success: Reset19(sender); return global::Behave.Runtime.BehaveResult.Success;
             case global::Behave.Runtime.BehaveResult.Failure: Reset19(sender); return global::Behave.Runtime.BehaveResult.Failure;
             default: return global::Behave.Runtime.BehaveResult.Running;
@@ -1949,14 +1910,11 @@ public class BTSL0BehaveLibraryT9 : global::Behave.Runtime.Tree {
     global::Behave.Runtime.BehaveResult Tick22 (global::Behave.Runtime.Tree sender) {
         rst22 = true;
         SetActiveComponent(22);
-        global::Behave.Runtime.BehaveResult _;
-            _ = sender.TickAgent(185, init22, sender, "miningWait", 8f);
-            Behave.Runtime.Tree __ = sender;
-            int ___ = 185;
-            sender.LastTickedAction = ___;
-            __.LastTicked = ___;
-            init22 = _ != global::Behave.Runtime.BehaveResult.Running;
-        switch(_) {
+        global::Behave.Runtime.BehaveResult result;
+            result = sender.TickAgent(185, init22, sender, "miningWait", 8f);
+            sender.LastTickedAction = sender.LastTicked = 185;
+            init22 = result != global::Behave.Runtime.BehaveResult.Running;
+        switch(result) {
             case global::Behave.Runtime.BehaveResult.Success: Reset22(sender); return global::Behave.Runtime.BehaveResult.Success;
             case global::Behave.Runtime.BehaveResult.Failure: Reset22(sender); return global::Behave.Runtime.BehaveResult.Failure;
             default: return global::Behave.Runtime.BehaveResult.Running;
@@ -1974,14 +1932,11 @@ public class BTSL0BehaveLibraryT9 : global::Behave.Runtime.Tree {
     global::Behave.Runtime.BehaveResult Tick23 (global::Behave.Runtime.Tree sender) {
         rst23 = true;
         SetActiveComponent(23);
-        global::Behave.Runtime.BehaveResult _;
-            _ = sender.TickAgent(171, init23, sender, string.Empty, 0f);
-            Behave.Runtime.Tree __ = sender;
-            int ___ = 171;
-            sender.LastTickedAction = ___;
-            __.LastTicked = ___;
-            init23 = _ != global::Behave.Runtime.BehaveResult.Running;
-        switch(_) {
+        global::Behave.Runtime.BehaveResult result;
+            result = sender.TickAgent(171, init23, sender, string.Empty, 0f);
+            sender.LastTickedAction = sender.LastTicked = 171;
+            init23 = result != global::Behave.Runtime.BehaveResult.Running;
+        switch(result) {
             case global::Behave.Runtime.BehaveResult.Success: Reset23(sender); return global::Behave.Runtime.BehaveResult.Success;
             case global::Behave.Runtime.BehaveResult.Failure: Reset23(sender); return global::Behave.Runtime.BehaveResult.Failure;
             default: return global::Behave.Runtime.BehaveResult.Running;
@@ -1999,14 +1954,11 @@ public class BTSL0BehaveLibraryT9 : global::Behave.Runtime.Tree {
     global::Behave.Runtime.BehaveResult Tick24 (global::Behave.Runtime.Tree sender) {
         rst24 = true;
         SetActiveComponent(24);
-        global::Behave.Runtime.BehaveResult _;
-            _ = sender.TickAgent(146, init24, sender, "wallTarget", 0f);
-            Behave.Runtime.Tree __ = sender;
-            int ___ = 146;
-            sender.LastTickedAction = ___;
-            __.LastTicked = ___;
-            init24 = _ != global::Behave.Runtime.BehaveResult.Running;
-        switch(_) {
+        global::Behave.Runtime.BehaveResult result;
+            result = sender.TickAgent(146, init24, sender, "wallTarget", 0f);
+            sender.LastTickedAction = sender.LastTicked = 146;
+            init24 = result != global::Behave.Runtime.BehaveResult.Running;
+        switch(result) {
             case global::Behave.Runtime.BehaveResult.Success: Reset24(sender); return global::Behave.Runtime.BehaveResult.Success;
             case global::Behave.Runtime.BehaveResult.Failure: Reset24(sender); return global::Behave.Runtime.BehaveResult.Failure;
             default: return global::Behave.Runtime.BehaveResult.Running;
@@ -2024,14 +1976,11 @@ public class BTSL0BehaveLibraryT9 : global::Behave.Runtime.Tree {
     global::Behave.Runtime.BehaveResult Tick25 (global::Behave.Runtime.Tree sender) {
         rst25 = true;
         SetActiveComponent(25);
-        global::Behave.Runtime.BehaveResult _;
-            _ = sender.TickAgent(140, init25, sender, "isMining", 0f);
-            Behave.Runtime.Tree __ = sender;
-            int ___ = 140;
-            sender.LastTickedAction = ___;
-            __.LastTicked = ___;
-            init25 = _ != global::Behave.Runtime.BehaveResult.Running;
-        switch(_) {
+        global::Behave.Runtime.BehaveResult result;
+            result = sender.TickAgent(140, init25, sender, "isMining", 0f);
+            sender.LastTickedAction = sender.LastTicked = 140;
+            init25 = result != global::Behave.Runtime.BehaveResult.Running;
+        switch(result) {
             case global::Behave.Runtime.BehaveResult.Success: Reset25(sender); return global::Behave.Runtime.BehaveResult.Success;
             case global::Behave.Runtime.BehaveResult.Failure: Reset25(sender); return global::Behave.Runtime.BehaveResult.Failure;
             default: return global::Behave.Runtime.BehaveResult.Running;
@@ -2051,15 +2000,15 @@ public class BTSL0BehaveLibraryT9 : global::Behave.Runtime.Tree {
     global::Behave.Runtime.BehaveResult Tick26 (global::Behave.Runtime.Tree sender) {
         rst26 = true;
         SetActiveComponent(26);
-        global::Behave.Runtime.BehaveResult _;
+        global::Behave.Runtime.BehaveResult result;
         switch (idx26) {
-        case 0: _ = Tick22(sender); break;
-        case 1: _ = Tick23(sender); break;
-        case 2: _ = Tick24(sender); break;
-        case 3: _ = Tick25(sender); break;
+        case 0: result = Tick22(sender); break;
+        case 1: result = Tick23(sender); break;
+        case 2: result = Tick24(sender); break;
+        case 3: result = Tick25(sender); break;
         default: Reset26(sender); return global::Behave.Runtime.BehaveResult.Success;
         }
-        switch (_) {
+        switch (result) {
         case global::Behave.Runtime.BehaveResult.Success:
             if (++idx26 >= 4) { Reset26(sender); return global::Behave.Runtime.BehaveResult.Success; }
             return Tick26(sender);
@@ -2082,14 +2031,11 @@ public class BTSL0BehaveLibraryT9 : global::Behave.Runtime.Tree {
     global::Behave.Runtime.BehaveResult Tick27 (global::Behave.Runtime.Tree sender) {
         rst27 = true;
         SetActiveComponent(27);
-        global::Behave.Runtime.BehaveResult _;
-            _ = sender.TickAgent(173, init27, sender, string.Empty, 0f);
-            Behave.Runtime.Tree __ = sender;
-            int ___ = 173;
-            sender.LastTickedAction = ___;
-            __.LastTicked = ___;
-            init27 = _ != global::Behave.Runtime.BehaveResult.Running;
-        switch(_) {
+        global::Behave.Runtime.BehaveResult result;
+            result = sender.TickAgent(173, init27, sender, string.Empty, 0f);
+            sender.LastTickedAction = sender.LastTicked = 173;
+            init27 = result != global::Behave.Runtime.BehaveResult.Running;
+        switch(result) {
             case global::Behave.Runtime.BehaveResult.Success: Reset27(sender); return global::Behave.Runtime.BehaveResult.Success;
             case global::Behave.Runtime.BehaveResult.Failure: Reset27(sender); return global::Behave.Runtime.BehaveResult.Failure;
             default: return global::Behave.Runtime.BehaveResult.Running;
@@ -2108,13 +2054,13 @@ public class BTSL0BehaveLibraryT9 : global::Behave.Runtime.Tree {
     global::Behave.Runtime.BehaveResult Tick28 (global::Behave.Runtime.Tree sender) {
         rst28 = true;
         SetActiveComponent(28);
-        global::Behave.Runtime.BehaveResult _;
+        global::Behave.Runtime.BehaveResult result;
         switch (idx28) {
-        case 0: _ = Tick26(sender); break;
-        case 1: _ = Tick27(sender); break;
+        case 0: result = Tick26(sender); break;
+        case 1: result = Tick27(sender); break;
         default: Reset28(sender); return global::Behave.Runtime.BehaveResult.Failure;
         }
-        switch (_) {
+        switch (result) {
         case global::Behave.Runtime.BehaveResult.Failure:
             if (++idx28 >= 2) { Reset28(sender); return global::Behave.Runtime.BehaveResult.Failure; }
             return Tick28(sender);
@@ -2136,15 +2082,15 @@ public class BTSL0BehaveLibraryT9 : global::Behave.Runtime.Tree {
     global::Behave.Runtime.BehaveResult Tick29 (global::Behave.Runtime.Tree sender) {
         rst29 = true;
         SetActiveComponent(29);
-        global::Behave.Runtime.BehaveResult _;
+        global::Behave.Runtime.BehaveResult result;
         switch (idx29) {
-        case 0: _ = Tick19(sender); break;
-        case 1: _ = Tick20(sender); break;
-        case 2: _ = Tick21(sender); break;
-        case 3: _ = Tick28(sender); break;
+        case 0: result = Tick19(sender); break;
+        case 1: result = Tick20(sender); break;
+        case 2: result = Tick21(sender); break;
+        case 3: result = Tick28(sender); break;
         default: Reset29(sender); return global::Behave.Runtime.BehaveResult.Success;
         }
-        switch (_) {
+        switch (result) {
         case global::Behave.Runtime.BehaveResult.Success:
             if (++idx29 >= 4) { Reset29(sender); return global::Behave.Runtime.BehaveResult.Success; }
             return Tick29(sender);
@@ -2168,13 +2114,13 @@ public class BTSL0BehaveLibraryT9 : global::Behave.Runtime.Tree {
     global::Behave.Runtime.BehaveResult Tick30 (global::Behave.Runtime.Tree sender) {
         rst30 = true;
         SetActiveComponent(30);
-        global::Behave.Runtime.BehaveResult _;
+        global::Behave.Runtime.BehaveResult result;
         switch (idx30) {
-        case 0: _ = Tick18(sender); break;
-        case 1: _ = Tick29(sender); break;
+        case 0: result = Tick18(sender); break;
+        case 1: result = Tick29(sender); break;
         default: Reset30(sender); return global::Behave.Runtime.BehaveResult.Failure;
         }
-        switch (_) {
+        switch (result) {
         case global::Behave.Runtime.BehaveResult.Failure:
             if (++idx30 >= 2) { Reset30(sender); return global::Behave.Runtime.BehaveResult.Failure; }
             return Tick30(sender);
@@ -2195,13 +2141,13 @@ public class BTSL0BehaveLibraryT9 : global::Behave.Runtime.Tree {
     global::Behave.Runtime.BehaveResult Tick31 (global::Behave.Runtime.Tree sender) {
         rst31 = true;
         SetActiveComponent(31);
-        global::Behave.Runtime.BehaveResult _;
+        global::Behave.Runtime.BehaveResult result;
         switch (idx31) {
-        case 0: _ = Tick13(sender); break;
-        case 1: _ = Tick30(sender); break;
+        case 0: result = Tick13(sender); break;
+        case 1: result = Tick30(sender); break;
         default: Reset31(sender); return global::Behave.Runtime.BehaveResult.Success;
         }
-        switch (_) {
+        switch (result) {
         case global::Behave.Runtime.BehaveResult.Success:
             if (++idx31 >= 2) { Reset31(sender); return global::Behave.Runtime.BehaveResult.Success; }
             return Tick31(sender);
@@ -2223,13 +2169,13 @@ public class BTSL0BehaveLibraryT9 : global::Behave.Runtime.Tree {
     global::Behave.Runtime.BehaveResult Tick32 (global::Behave.Runtime.Tree sender) {
         rst32 = true;
         SetActiveComponent(32);
-        global::Behave.Runtime.BehaveResult _;
+        global::Behave.Runtime.BehaveResult result;
         switch (idx32) {
-        case 0: _ = Tick12(sender); break;
-        case 1: _ = Tick31(sender); break;
+        case 0: result = Tick12(sender); break;
+        case 1: result = Tick31(sender); break;
         default: Reset32(sender); return global::Behave.Runtime.BehaveResult.Failure;
         }
-        switch (_) {
+        switch (result) {
         case global::Behave.Runtime.BehaveResult.Failure:
             if (++idx32 >= 2) { Reset32(sender); return global::Behave.Runtime.BehaveResult.Failure; }
             return Tick32(sender);
@@ -2251,15 +2197,15 @@ public class BTSL0BehaveLibraryT9 : global::Behave.Runtime.Tree {
     global::Behave.Runtime.BehaveResult Tick33 (global::Behave.Runtime.Tree sender) {
         rst33 = true;
         SetActiveComponent(33);
-        global::Behave.Runtime.BehaveResult _;
+        global::Behave.Runtime.BehaveResult result;
         switch (idx33) {
-        case 0: _ = Tick2(sender); break;
-        case 1: _ = Tick3(sender); break;
-        case 2: _ = Tick4(sender); break;
-        case 3: _ = Tick32(sender); break;
+        case 0: result = Tick2(sender); break;
+        case 1: result = Tick3(sender); break;
+        case 2: result = Tick4(sender); break;
+        case 3: result = Tick32(sender); break;
         default: Reset33(sender); return global::Behave.Runtime.BehaveResult.Success;
         }
-        switch (_) {
+        switch (result) {
         case global::Behave.Runtime.BehaveResult.Success:
             if (++idx33 >= 4) { Reset33(sender); return global::Behave.Runtime.BehaveResult.Success; }
             return Tick33(sender);
@@ -2284,14 +2230,14 @@ public class BTSL0BehaveLibraryT9 : global::Behave.Runtime.Tree {
     global::Behave.Runtime.BehaveResult Tick34 (global::Behave.Runtime.Tree sender) {
         rst34 = true;
         SetActiveComponent(34);
-        global::Behave.Runtime.BehaveResult _;
+        global::Behave.Runtime.BehaveResult result;
         switch (idx34) {
-        case 0: _ = Tick0(sender); break;
-        case 1: _ = Tick1(sender); break;
-        case 2: _ = Tick33(sender); break;
+        case 0: result = Tick0(sender); break;
+        case 1: result = Tick1(sender); break;
+        case 2: result = Tick33(sender); break;
         default: Reset34(sender); return global::Behave.Runtime.BehaveResult.Failure;
         }
-        switch (_) {
+        switch (result) {
         case global::Behave.Runtime.BehaveResult.Failure:
             // When the last option fails, the root resets and reports Failure. The next tick
             // starts again at the first option.
