@@ -563,15 +563,10 @@ public class BTSL0BehaveLibraryT26 : Tree
         Core.Init();
         this.ActiveCollection = collection;
         this.ActiveContext = 85;
-        int id = 188;
-        this.LastTickedAction = id;
-        this.LastTicked = id;
-        this.ActiveID = id;
+        this.LastTickedAction = this.LastTicked = this.ActiveID = 188;
         this.LastTickedDecorator = 189;
         this.ActiveComponent = -1;
-        bool init = false;
-        this.TickInit = init;
-        this.TickActive = init;
+        this.TickInit = this.TickActive = false;
         this.Init(agent);
         // Reflection binding is optional; without it forwards must be set through the SetForward
         // methods before ticking.
@@ -706,9 +701,7 @@ public class BTSL0BehaveLibraryT26 : Tree
         this.ActiveAgent = null;
         // These ids must match the ones set in the constructor so a reset tree reports the same
         // initial state as a fresh one.
-        int id = 188;
-        this.LastTickedAction = id;
-        this.LastTicked = id;
+        this.LastTickedAction = this.LastTicked = 188;
         this.LastTickedDecorator = 189;
         this.ActiveContext = 85;
     }

@@ -101,7 +101,7 @@ public class BTSL0BehaveLibraryT28 : Tree
 		ActiveAgent = agent;
 		ActiveData = data;
 		LastTickTime = Resources.Time;
-		BehaveResult tsr = Tick1(sender);
+		BehaveResult result = Tick1(sender);
 		ActiveData = null;
 		ActiveAgent = null;
 		TickActive = false;
@@ -109,7 +109,7 @@ public class BTSL0BehaveLibraryT28 : Tree
 		{
 			Reset(agent, sender, data);
 		}
-		return tsr;
+		return result;
 	}
 
 	public override void Reset(IAgent agent, Tree sender, object data)
@@ -135,7 +135,7 @@ public class BTSL0BehaveLibraryT28 : Tree
 
 	public override BehaveResult TickAgent(int id, bool init, Tree sender, string stringParameter, float floatParameter)
 	{
-		BehaveResult tsr = BehaveResult.Success;
+		BehaveResult result = BehaveResult.Success;
 		ActiveID = id;
 		TickInit = init;
 		ActiveStringParameter = stringParameter;
@@ -147,17 +147,17 @@ public class BTSL0BehaveLibraryT28 : Tree
 				// per-tick handler is skipped and the failure is returned.
 				if(init && AIFEnginePause!=null)
 				{
-					tsr = AIFEnginePause(sender);
+					result = AIFEnginePause(sender);
 				}
-				if(tsr != BehaveResult.Failure)
+				if(result != BehaveResult.Failure)
 				{
 					// With no tick handler bound, the call falls back to the agent's generic Tick.
-					tsr = (ATFEnginePause!=null) ? ATFEnginePause(sender) : sender.ActiveAgent.Tick(sender);
+					result = (ATFEnginePause!=null) ? ATFEnginePause(sender) : sender.ActiveAgent.Tick(sender);
 				}
 				break;
 			default:
 				Resources.LogError("Tree evaluation error: Invalid ID: "+id);
-				tsr = BehaveResult.Failure;
+				result = BehaveResult.Failure;
 				break;
 		}
 		// 188 is the idle value also set in the constructor and Reset, so no action reads as
@@ -165,7 +165,7 @@ public class BTSL0BehaveLibraryT28 : Tree
 		ActiveID = 188;
 		ActiveStringParameter = string.Empty;
 		ActiveFloatParameter = 0;
-		return tsr;
+		return result;
 	}
 
 	public override void ResetAgent(int id, Tree sender, string stringParameter, float floatParameter)
@@ -253,12 +253,12 @@ public class BTSL0BehaveLibraryT28 : Tree
 	{
 		rst0 = true;
 		SetActiveComponent(0);
-		BehaveResult tsr = sender.TickAgent(105, init0, sender, string.Empty, 1);
+		BehaveResult result = sender.TickAgent(105, init0, sender, string.Empty, 1);
 		sender.LastTickedAction = sender.LastTicked = 105;
 		// init0 stays false only while the action keeps running, so the next tick continues
 		// without another start-up; any finished result re-arms it.
-		init0 = tsr == BehaveResult.Running ? false : true;
-		switch (tsr)
+		init0 = result == BehaveResult.Running ? false : true;
+		switch (result)
 		{
 			case BehaveResult.Success:
 				Reset0(sender);

@@ -87,15 +87,10 @@ public class BTSL0BehaveLibraryT29 : Behave.Runtime.Tree
 		Behave.Runtime.Core.Init();
 		ActiveCollection = collection;
 		ActiveContext = 85;
-		int la = 188;
-		LastTickedAction = la;
-		LastTicked = la;
-		ActiveID = la;
+		LastTickedAction = LastTicked = ActiveID = 188;
 		LastTickedDecorator = 189;
 		ActiveComponent = -1;
-		bool ka = false;
-		TickInit = ka;
-		TickActive = ka;
+		TickInit = TickActive = false;
 		// The runtime initialization and assignments above come before Init(agent) and before the
 		// forwards are bound by reflection.
 		Init(agent);
@@ -216,7 +211,7 @@ public class BTSL0BehaveLibraryT29 : Behave.Runtime.Tree
 			ActiveAgent = null;
 			// Restores the same idle markers the constructor sets: 188 for the action, 189 for the
 			// decorator, and 85 for the context.
-			int na = 188; LastTickedAction = na; LastTicked = na;
+			LastTickedAction = LastTicked = 188;
 			LastTickedDecorator = 189;
 			ActiveContext = 85;
 		}

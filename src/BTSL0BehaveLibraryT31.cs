@@ -344,8 +344,8 @@ public class BTSL0BehaveLibraryT31: Behave.Runtime.Tree
 		LastTicked = LastTickedAction;
 		ActiveID = LastTickedAction;
 		LastTickedDecorator = 189;
-		// ~0 is -1, below every component id, so no node counts as active before the first tick.
-		ActiveComponent = ~0;
+		// -1 is below every component id, so no node counts as active before the first tick.
+		ActiveComponent = -1;
 		TickInit = TickActive = false;
 		// The agent is passed to Init before any forwards are bound from it.
 		Init(agent);

@@ -1767,13 +1767,13 @@ public class BTSL0BehaveLibraryT32 : Tree
 		SetActiveComponent(0);
 		// Both the float and the string form of 2000 are passed, because the sub-tree reads each
 		// parameter in its own type.
-		ref0.c4p0 = (float)2000F;
+		ref0.c4p0 = 2000F;
 		ref0.c4p1 = "2000";
-		ref0.c8p0 = (float)1.5F;
+		ref0.c8p0 = 1.5F;
 		ref0.c8p1 = "waitForDead,0";
-		ref0.c11p0 = (float)0F;
-		ref0.c13p0 = (float)0F;
-		ref0.c16p0 = (float)0F;
+		ref0.c11p0 = 0F;
+		ref0.c13p0 = 0F;
+		ref0.c16p0 = 0F;
 		// The sub-tree reads the agent and user data from this sender's active state. This only
 		// works while Tick is running, because Tick clears them afterwards.
 		switch(ref0.Tick(sender.ActiveAgent, sender, sender.ActiveData))
@@ -1920,12 +1920,12 @@ public class BTSL0BehaveLibraryT32 : Tree
 	{
 		rst5 = true;
 		SetActiveComponent(5);
-		BehaveResult bufferA = sender.TickAgent(141, init5, sender, "rollSpeed", 0.0f);
+		BehaveResult result = sender.TickAgent(141, init5, sender, "rollSpeed", 0.0f);
 		sender.LastTickedAction = sender.LastTicked = 141;
 		// initN turns false while the action reports Running. The init forward is therefore called
 		// only once per run, not on every frame the action keeps running.
-		init5 = (bufferA != BehaveResult.Running);
-		switch(bufferA)
+		init5 = (result != BehaveResult.Running);
+		switch(result)
 		{
 			case BehaveResult.Success:
 				Reset5(sender);
@@ -1961,10 +1961,10 @@ public class BTSL0BehaveLibraryT32 : Tree
 		SetActiveComponent(6);
 		// This is the same string as step 5, but with a float of 1.0 instead of 0.0, and sent to a
 		// different action ID.
-		BehaveResult bufferA = sender.TickAgent(148, init6, sender, "rollSpeed", 1.0f);
+		BehaveResult result = sender.TickAgent(148, init6, sender, "rollSpeed", 1.0f);
 		sender.LastTickedAction = sender.LastTicked = 148;
-		init6 = (bufferA != BehaveResult.Running);
-		switch(bufferA)
+		init6 = (result != BehaveResult.Running);
+		switch(result)
 		{
 			case BehaveResult.Success:
 				Reset6(sender);
@@ -1992,10 +1992,10 @@ public class BTSL0BehaveLibraryT32 : Tree
 	{
 		rst7 = true;
 		SetActiveComponent(7);
-		BehaveResult bufferA = sender.TickAgent(123, init7, sender, "alerted", 1.0f);
+		BehaveResult result = sender.TickAgent(123, init7, sender, "alerted", 1.0f);
 		sender.LastTickedAction = sender.LastTicked = 123;
-		init7 = (bufferA != BehaveResult.Running);
-		switch(bufferA)
+		init7 = (result != BehaveResult.Running);
+		switch(result)
 		{
 			case BehaveResult.Success:
 				Reset7(sender);
@@ -2024,10 +2024,10 @@ public class BTSL0BehaveLibraryT32 : Tree
 	{
 		rst8 = true;
 		SetActiveComponent(8);
-		BehaveResult bufferA = sender.TickAgent(123, init8, sender, "playerVisible", 1.0f);
+		BehaveResult result = sender.TickAgent(123, init8, sender, "playerVisible", 1.0f);
 		sender.LastTickedAction = sender.LastTicked = 123;
-		init8 = (bufferA != BehaveResult.Running);
-		switch(bufferA)
+		init8 = (result != BehaveResult.Running);
+		switch(result)
 		{
 			case BehaveResult.Success:
 				Reset8(sender);
@@ -2058,10 +2058,10 @@ public class BTSL0BehaveLibraryT32 : Tree
 		SetActiveComponent(9);
 		// The context is set before TickAgent so the action's forward can see it while it runs.
 		sender.ActiveContext = 83;
-		BehaveResult bufferA = sender.TickAgent(96, init9, sender, "path", 0.0f);
+		BehaveResult result = sender.TickAgent(96, init9, sender, "path", 0.0f);
 		sender.LastTickedAction = sender.LastTicked = 96;
-		init9 = (bufferA != BehaveResult.Running);
-		switch(bufferA)
+		init9 = (result != BehaveResult.Running);
+		switch(result)
 		{
 			case BehaveResult.Success:
 				Reset9(sender);
@@ -2117,17 +2117,17 @@ public class BTSL0BehaveLibraryT32 : Tree
 	{
 		rst11 = true;
 		SetActiveComponent(11);
-		BehaveResult bufferA;
+		BehaveResult result;
 		switch(idx11)
 		{
 			case 0:
-				bufferA = Tick8(sender);
+				result = Tick8(sender);
 				break;
 			case 1:
-				bufferA = Tick9(sender);
+				result = Tick9(sender);
 				break;
 			case 2:
-				bufferA = Tick10(sender);
+				result = Tick10(sender);
 				break;
 			default:
 				Reset11(sender);
@@ -2135,7 +2135,7 @@ public class BTSL0BehaveLibraryT32 : Tree
 		}
 		// Running from ref10 leaves idx11 at 2. The next tick goes straight back to ref10 without
 		// re-checking visibility, until this branch is reset.
-		switch(bufferA)
+		switch(result)
 		{
 			case BehaveResult.Success:
 				if(++idx11 >= 3)
@@ -2175,10 +2175,10 @@ public class BTSL0BehaveLibraryT32 : Tree
 	{
 		rst12 = true;
 		SetActiveComponent(12);
-		BehaveResult bufferA = sender.TickAgent(123, init12, sender, "playerVisible", 0.0f);
+		BehaveResult result = sender.TickAgent(123, init12, sender, "playerVisible", 0.0f);
 		sender.LastTickedAction = sender.LastTicked = 123;
-		init12 = (bufferA != BehaveResult.Running);
-		switch(bufferA)
+		init12 = (result != BehaveResult.Running);
+		switch(result)
 		{
 			case BehaveResult.Success:
 				Reset12(sender);
@@ -2206,10 +2206,10 @@ public class BTSL0BehaveLibraryT32 : Tree
 	{
 		rst13 = true;
 		SetActiveComponent(13);
-		BehaveResult bufferA = sender.TickAgent(171, init13, sender, string.Empty, 0.0f);
+		BehaveResult result = sender.TickAgent(171, init13, sender, string.Empty, 0.0f);
 		sender.LastTickedAction = sender.LastTicked = 171;
-		init13 = (bufferA != BehaveResult.Running);
-		switch(bufferA)
+		init13 = (result != BehaveResult.Running);
+		switch(result)
 		{
 			case BehaveResult.Success:
 				Reset13(sender);
@@ -2237,10 +2237,10 @@ public class BTSL0BehaveLibraryT32 : Tree
 	{
 		rst14 = true;
 		SetActiveComponent(14);
-		BehaveResult bufferA = sender.TickAgent(168, init14, sender, "boosting", 0.0f);
+		BehaveResult result = sender.TickAgent(168, init14, sender, "boosting", 0.0f);
 		sender.LastTickedAction = sender.LastTicked = 168;
-		init14 = (bufferA != BehaveResult.Running);
-		switch(bufferA)
+		init14 = (result != BehaveResult.Running);
+		switch(result)
 		{
 			case BehaveResult.Success:
 				Reset14(sender);
@@ -2265,10 +2265,10 @@ public class BTSL0BehaveLibraryT32 : Tree
 	{
 		rst15 = true;
 		SetActiveComponent(15);
-		BehaveResult bufferA = sender.TickAgent(141, init15, sender, "rollSpeed", 0.0f);
+		BehaveResult result = sender.TickAgent(141, init15, sender, "rollSpeed", 0.0f);
 		sender.LastTickedAction = sender.LastTicked = 141;
-		init15 = (bufferA != BehaveResult.Running);
-		switch(bufferA)
+		init15 = (result != BehaveResult.Running);
+		switch(result)
 		{
 			case BehaveResult.Success:
 				Reset15(sender);
@@ -2325,23 +2325,23 @@ public class BTSL0BehaveLibraryT32 : Tree
 	{
 		rst17 = true;
 		SetActiveComponent(17);
-		BehaveResult bufferA;
+		BehaveResult result;
 		switch(idx17)
 		{
 			case 0:
-				bufferA = Tick12(sender);
+				result = Tick12(sender);
 				break;
 			case 1:
-				bufferA = Tick13(sender);
+				result = Tick13(sender);
 				break;
 			case 2:
-				bufferA = Tick14(sender);
+				result = Tick14(sender);
 				break;
 			case 3:
-				bufferA = Tick15(sender);
+				result = Tick15(sender);
 				break;
 			case 4:
-				bufferA = Tick16(sender);
+				result = Tick16(sender);
 				break;
 			default:
 				Reset17(sender);
@@ -2349,7 +2349,7 @@ public class BTSL0BehaveLibraryT32 : Tree
 		}
 		// Any Failure, such as the visibility check not matching, aborts the rest of the chain.
 		// Shooting and boosting are then left untouched.
-		switch(bufferA)
+		switch(result)
 		{
 			case BehaveResult.Success:
 				if(++idx17 >= 5)
@@ -2395,20 +2395,20 @@ public class BTSL0BehaveLibraryT32 : Tree
 	{
 		rst18 = true;
 		SetActiveComponent(18);
-		BehaveResult bufferA;
+		BehaveResult result;
 		switch(idx18)
 		{
 			case 0:
-				bufferA = Tick11(sender);
+				result = Tick11(sender);
 				break;
 			case 1:
-				bufferA = Tick17(sender);
+				result = Tick17(sender);
 				break;
 			default:
 				Reset18(sender);
 				return BehaveResult.Failure;
 		}
-		switch(bufferA)
+		switch(result)
 		{
 			// Failure of the visible branch falls through to the not-visible branch in the same
 			// tick.
@@ -2450,20 +2450,20 @@ public class BTSL0BehaveLibraryT32 : Tree
 	{
 		rst19 = true;
 		SetActiveComponent(19);
-		BehaveResult bufferA;
+		BehaveResult result;
 		switch(idx19)
 		{
 			case 0:
-				bufferA = Tick7(sender);
+				result = Tick7(sender);
 				break;
 			case 1:
-				bufferA = Tick18(sender);
+				result = Tick18(sender);
 				break;
 			default:
 				Reset19(sender);
 				return BehaveResult.Success;
 		}
-		switch(bufferA)
+		switch(result)
 		{
 			// A Success from the field check re-enters at once to tick component 18 in the same
 			// frame.
@@ -2503,10 +2503,10 @@ public class BTSL0BehaveLibraryT32 : Tree
 	{
 		rst20 = true;
 		SetActiveComponent(20);
-		BehaveResult bufferA = sender.TickAgent(123, init20, sender, "alerted", 0.0f);
+		BehaveResult result = sender.TickAgent(123, init20, sender, "alerted", 0.0f);
 		sender.LastTickedAction = sender.LastTicked = 123;
-		init20 = (bufferA != BehaveResult.Running);
-		switch(bufferA)
+		init20 = (result != BehaveResult.Running);
+		switch(result)
 		{
 			case BehaveResult.Success:
 				Reset20(sender);
@@ -2531,10 +2531,10 @@ public class BTSL0BehaveLibraryT32 : Tree
 	{
 		rst21 = true;
 		SetActiveComponent(21);
-		BehaveResult bufferA = sender.TickAgent(141, init21, sender, "rollSpeed", 0.0f);
+		BehaveResult result = sender.TickAgent(141, init21, sender, "rollSpeed", 0.0f);
 		sender.LastTickedAction = sender.LastTicked = 141;
-		init21 = (bufferA != BehaveResult.Running);
-		switch(bufferA)
+		init21 = (result != BehaveResult.Running);
+		switch(result)
 		{
 			case BehaveResult.Success:
 				Reset21(sender);
@@ -2563,7 +2563,7 @@ public class BTSL0BehaveLibraryT32 : Tree
 		// ref22's parameter is written on each tick before it runs, as 100.
 		rst22 = true;
 		SetActiveComponent(22);
-		ref22.c1p0 = (float)100F;
+		ref22.c1p0 = 100F;
 		switch(ref22.Tick(sender.ActiveAgent, sender, sender.ActiveData))
 		{
 			case BehaveResult.Success:
@@ -2592,17 +2592,17 @@ public class BTSL0BehaveLibraryT32 : Tree
 	{
 		rst23 = true;
 		SetActiveComponent(23);
-		BehaveResult bufferA;
+		BehaveResult result;
 		switch(idx23)
 		{
 			case 0:
-				bufferA = Tick20(sender);
+				result = Tick20(sender);
 				break;
 			case 1:
-				bufferA = Tick21(sender);
+				result = Tick21(sender);
 				break;
 			case 2:
-				bufferA = Tick22(sender);
+				result = Tick22(sender);
 				break;
 			default:
 				Reset23(sender);
@@ -2610,7 +2610,7 @@ public class BTSL0BehaveLibraryT32 : Tree
 		}
 		// If "alerted" matches neither 1.0 nor 0.0, both alert branches fail and so does component
 		// 24. That in turn fails the main sequence.
-		switch(bufferA)
+		switch(result)
 		{
 			case BehaveResult.Success:
 				if(++idx23 >= 3)
@@ -2651,20 +2651,20 @@ public class BTSL0BehaveLibraryT32 : Tree
 	{
 		rst24 = true;
 		SetActiveComponent(24);
-		BehaveResult bufferA;
+		BehaveResult result;
 		switch(idx24)
 		{
 			case 0:
-				bufferA = Tick19(sender);
+				result = Tick19(sender);
 				break;
 			case 1:
-				bufferA = Tick23(sender);
+				result = Tick23(sender);
 				break;
 			default:
 				Reset24(sender);
 				return BehaveResult.Failure;
 		}
-		switch(bufferA)
+		switch(result)
 		{
 			// Failure of the alerted branch, for example because "alerted" is not 1, moves on to
 			// the unalerted branch in the same tick.
@@ -2706,32 +2706,32 @@ public class BTSL0BehaveLibraryT32 : Tree
 	{
 		rst25 = true;
 		SetActiveComponent(25);
-		BehaveResult bufferA;
+		BehaveResult result;
 		switch(idx25)
 		{
 			case 0:
-				bufferA = Tick2(sender);
+				result = Tick2(sender);
 				break;
 			case 1:
-				bufferA = Tick3(sender);
+				result = Tick3(sender);
 				break;
 			case 2:
-				bufferA = Tick4(sender);
+				result = Tick4(sender);
 				break;
 			case 3:
-				bufferA = Tick5(sender);
+				result = Tick5(sender);
 				break;
 			case 4:
-				bufferA = Tick6(sender);
+				result = Tick6(sender);
 				break;
 			case 5:
-				bufferA = Tick24(sender);
+				result = Tick24(sender);
 				break;
 			default:
 				Reset25(sender);
 				return BehaveResult.Success;
 		}
-		switch(bufferA)
+		switch(result)
 		{
 			// A sequence advances only on Success. When the last of its six children succeeds, the
 			// whole sequence succeeds and resets so the next run starts from step 0.
@@ -2786,17 +2786,17 @@ public class BTSL0BehaveLibraryT32 : Tree
 	{
 		rst26 = true;
 		SetActiveComponent(26);
-		BehaveResult bufferA;
+		BehaveResult result;
 		switch(idx26)
 		{
 			case 0:
-				bufferA = Tick0(sender);
+				result = Tick0(sender);
 				break;
 			case 1:
-				bufferA = Tick1(sender);
+				result = Tick1(sender);
 				break;
 			case 2:
-				bufferA = Tick25(sender);
+				result = Tick25(sender);
 				break;
 			// idx26 only gets past 2 if state is left over. Treating it as "all children failed"
 			// resets the selector and keeps it from sticking.
@@ -2804,7 +2804,7 @@ public class BTSL0BehaveLibraryT32 : Tree
 				Reset26(sender);
 				return BehaveResult.Failure;
 		}
-		switch(bufferA)
+		switch(result)
 		{
 			// A selector advances only on Failure. This is the reverse of the sequences below,
 			// which advance only on Success.
