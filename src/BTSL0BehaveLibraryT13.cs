@@ -198,12 +198,10 @@ public class BTSL0BehaveLibraryT13 : Tree
         ActiveContext = 85;
         // The same value is written to ActiveID at the end of TickAgent and ResetAgent, and to
         // LastTicked and LastTickedAction in Reset. Keep all of these the same.
-        int agentID = 188;
-        LastTickedAction = agentID;
-        // Self-assignment; it has no effect.
-        agentID = agentID;
-        LastTicked = agentID;
-        ActiveID = agentID;
+        int idleId = 188;
+        LastTickedAction = idleId;
+        LastTicked = idleId;
+        ActiveID = idleId;
         // Reset writes the same value back; keep the two in step.
         LastTickedDecorator = 189;
         // -1 marks that no node has been ticked yet. SetActiveComponent overwrites it on the first
@@ -401,9 +399,9 @@ public class BTSL0BehaveLibraryT13 : Tree
         ActiveData = null;
         ActiveAgent = null;
         // Restores the same idle ids and context that the constructor sets.
-        int agentID = 188;
-        LastTickedAction = agentID;
-        LastTicked = agentID;
+        int idleId = 188;
+        LastTickedAction = idleId;
+        LastTicked = idleId;
         LastTickedDecorator = 189;
         ActiveContext = 85;
     }

@@ -472,7 +472,7 @@ public class BTSL0BehaveLibraryT14 : Behave.Runtime.Tree
         this.LastTickTime = Behave.Runtime.Resources.Time;
         // All evaluation starts at the root, node 30. Every node below resumes from its own stored
         // idx or init state.
-        Behave.Runtime.BehaveResult localvar212212 = this.Tick30(sender);
+        Behave.Runtime.BehaveResult result = this.Tick30(sender);
         // The agent and data are cleared after the walk so that the tree holds no reference to
         // them between ticks.
         this.ActiveData = null;
@@ -484,7 +484,7 @@ public class BTSL0BehaveLibraryT14 : Behave.Runtime.Tree
         {
             this.Reset(agent, sender, data);
         }
-        return localvar212212;
+        return result;
     }
 
     /// <summary>Resets the tree.      </summary>
@@ -3085,14 +3085,12 @@ public class BTSL0BehaveLibraryT14 : Behave.Runtime.Tree
             this.Reset12(sender);
             return Behave.Runtime.BehaveResult.Success;
         }
-        int temp;
         switch (result)
         {
         case Behave.Runtime.BehaveResult.Success:
             // After child 9 or child 10 succeeds, the sequence returns Running and ticks the next
             // child on the following tick rather than in the same one.
-            this.idx12 = temp = this.idx12 + 1;
-            if (temp >= 3)
+            if (++this.idx12 >= 3)
             {
                 this.Reset12(sender);
                 return Behave.Runtime.BehaveResult.Success;
@@ -3176,14 +3174,12 @@ public class BTSL0BehaveLibraryT14 : Behave.Runtime.Tree
             this.Reset14(sender);
             return Behave.Runtime.BehaveResult.Failure;
         }
-        int temp;
         switch (result)
         {
         case Behave.Runtime.BehaveResult.Failure:
             // On Failure the selector moves to the next child and ticks it again in the same tick,
             // so the fallback starts without losing a tick.
-            this.idx14 = temp = this.idx14 + 1;
-            if (temp >= 2)
+            if (++this.idx14 >= 2)
             {
                 this.Reset14(sender);
                 return Behave.Runtime.BehaveResult.Failure;
@@ -3345,12 +3341,10 @@ public class BTSL0BehaveLibraryT14 : Behave.Runtime.Tree
             this.Reset18(sender);
             return Behave.Runtime.BehaveResult.Success;
         }
-        int temp;
         switch (result)
         {
         case Behave.Runtime.BehaveResult.Success:
-            this.idx18 = temp = this.idx18 + 1;
-            if (temp >= 3)
+            if (++this.idx18 >= 3)
             {
                 this.Reset18(sender);
                 return Behave.Runtime.BehaveResult.Success;
@@ -3442,12 +3436,10 @@ public class BTSL0BehaveLibraryT14 : Behave.Runtime.Tree
             this.Reset20(sender);
             return Behave.Runtime.BehaveResult.Failure;
         }
-        int temp;
         switch (result)
         {
         case Behave.Runtime.BehaveResult.Failure:
-            this.idx20 = temp = this.idx20 + 1;
-            if (temp >= 2)
+            if (++this.idx20 >= 2)
             {
                 this.Reset20(sender);
                 return Behave.Runtime.BehaveResult.Failure;
@@ -3509,14 +3501,12 @@ public class BTSL0BehaveLibraryT14 : Behave.Runtime.Tree
             this.Reset21(sender);
             return Behave.Runtime.BehaveResult.Success;
         }
-        int temp;
         switch (result)
         {
         case Behave.Runtime.BehaveResult.Success:
             // After steps 0, 1 and 3 the next step runs in the same tick. After the rotation (step
             // 2), the sequence returns Running and the aim choice waits for the next tick.
-            this.idx21 = temp = this.idx21 + 1;
-            if (temp >= 5)
+            if (++this.idx21 >= 5)
             {
                 this.Reset21(sender);
                 return Behave.Runtime.BehaveResult.Success;
@@ -3686,12 +3676,10 @@ public class BTSL0BehaveLibraryT14 : Behave.Runtime.Tree
             this.Reset25(sender);
             return Behave.Runtime.BehaveResult.Success;
         }
-        int temp;
         switch (result)
         {
         case Behave.Runtime.BehaveResult.Success:
-            this.idx25 = temp = this.idx25 + 1;
-            if (temp >= 3)
+            if (++this.idx25 >= 3)
             {
                 this.Reset25(sender);
                 return Behave.Runtime.BehaveResult.Success;
@@ -3747,12 +3735,10 @@ public class BTSL0BehaveLibraryT14 : Behave.Runtime.Tree
             this.Reset26(sender);
             return Behave.Runtime.BehaveResult.Failure;
         }
-        int temp;
         switch (result)
         {
         case Behave.Runtime.BehaveResult.Failure:
-            this.idx26 = temp = this.idx26 + 1;
-            if (temp >= 2)
+            if (++this.idx26 >= 2)
             {
                 this.Reset26(sender);
                 return Behave.Runtime.BehaveResult.Failure;
@@ -3841,12 +3827,10 @@ public class BTSL0BehaveLibraryT14 : Behave.Runtime.Tree
             this.Reset28(sender);
             return Behave.Runtime.BehaveResult.Success;
         }
-        int temp;
         switch (result)
         {
         case Behave.Runtime.BehaveResult.Success:
-            this.idx28 = temp = this.idx28 + 1;
-            if (temp >= 4)
+            if (++this.idx28 >= 4)
             {
                 this.Reset28(sender);
                 return Behave.Runtime.BehaveResult.Success;
@@ -3908,12 +3892,10 @@ public class BTSL0BehaveLibraryT14 : Behave.Runtime.Tree
             this.Reset29(sender);
             return Behave.Runtime.BehaveResult.Failure;
         }
-        int temp;
         switch (result)
         {
         case Behave.Runtime.BehaveResult.Failure:
-            this.idx29 = temp = this.idx29 + 1;
-            if (temp >= 3)
+            if (++this.idx29 >= 3)
             {
                 this.Reset29(sender);
                 return Behave.Runtime.BehaveResult.Failure;
@@ -3969,13 +3951,11 @@ public class BTSL0BehaveLibraryT14 : Behave.Runtime.Tree
             this.Reset30(sender);
             return Behave.Runtime.BehaveResult.Success;
         }
-        int temp;
         switch (result)
         {
         case Behave.Runtime.BehaveResult.Success:
             // Once ref0 succeeds, node 29 runs in the same tick.
-            this.idx30 = temp = this.idx30 + 1;
-            if (temp >= 2)
+            if (++this.idx30 >= 2)
             {
                 this.Reset30(sender);
                 return Behave.Runtime.BehaveResult.Success;

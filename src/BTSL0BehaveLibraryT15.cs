@@ -1536,7 +1536,7 @@ public class BTSL0BehaveLibraryT15 : Behave.Runtime.Tree
 		// rst is set before ticking, so a reset during the child tick still clears this node.
 		rst0 = true;
 		SetActiveComponent(0);
-		ref0.c3p0 = ((float)(30f));
+		ref0.c3p0 = 30f;
 		ref0.c4p0 = "TestSwarmFollower";
 		ref0.c8p0 = "TestSwarmFollower";
 		switch(ref0.Tick(sender.ActiveAgent, sender, sender.ActiveData))
@@ -1571,13 +1571,13 @@ public class BTSL0BehaveLibraryT15 : Behave.Runtime.Tree
 	{
 		rst1 = true;
 		SetActiveComponent(1);
-		ref1.c4p0 = ((float)(2000f));
+		ref1.c4p0 = 2000f;
 		ref1.c4p1 = "2000";
-		ref1.c8p0 = ((float)(0.1f));
+		ref1.c8p0 = 0.1f;
 		ref1.c8p1 = "waitForDead,0";
-		ref1.c16p0 = ((float)(0f));
-		ref1.c13p0 = ((float)(0f));
-		ref1.c11p0 = ((float)(0f));
+		ref1.c16p0 = 0f;
+		ref1.c13p0 = 0f;
+		ref1.c11p0 = 0f;
 		switch(ref1.Tick(sender.ActiveAgent, sender, sender.ActiveData))
 		{
 			case global::Behave.Runtime.BehaveResult.Success:
@@ -1686,7 +1686,7 @@ public class BTSL0BehaveLibraryT15 : Behave.Runtime.Tree
 	{
 		rst5 = true;
 		SetActiveComponent(5);
-		global::Behave.Runtime.BehaveResult response = sender.TickAgent(147, init5, sender, "rollSpeed", ((float)(2f)));
+		global::Behave.Runtime.BehaveResult response = sender.TickAgent(147, init5, sender, "rollSpeed", 2f);
 		sender.LastTickedAction = sender.LastTicked = 147;
 		// While the action reports Running, init stays false, so the init forward is not repeated
 		// on the following ticks.
@@ -1710,7 +1710,7 @@ public class BTSL0BehaveLibraryT15 : Behave.Runtime.Tree
 		if(!rst5) return;
 		// init is set back to true on reset, so a later activation runs the init forward again.
 		init5 = true;
-		sender.ResetAgent(147, sender, "rollSpeed", ((float)(2f)));
+		sender.ResetAgent(147, sender, "rollSpeed", 2f);
 		rst5 = false;
 	}
 	
@@ -1722,7 +1722,7 @@ public class BTSL0BehaveLibraryT15 : Behave.Runtime.Tree
 	{
 		rst6 = true;
 		SetActiveComponent(6);
-		global::Behave.Runtime.BehaveResult response = sender.TickAgent(123, init6, sender, "alerted", ((float)(1f)));
+		global::Behave.Runtime.BehaveResult response = sender.TickAgent(123, init6, sender, "alerted", 1f);
 		sender.LastTickedAction = sender.LastTicked = 123;
 		init6 = response != global::Behave.Runtime.BehaveResult.Running;
 		switch(response)
@@ -1743,7 +1743,7 @@ public class BTSL0BehaveLibraryT15 : Behave.Runtime.Tree
 		//If we haven't been ticked, we don't need to be reset.
 		if(!rst6) return;
 		init6 = true;
-		sender.ResetAgent(123, sender, "alerted", ((float)(1f)));
+		sender.ResetAgent(123, sender, "alerted", 1f);
 		rst6 = false;
 	}
 	
@@ -1755,7 +1755,7 @@ public class BTSL0BehaveLibraryT15 : Behave.Runtime.Tree
 	{
 		rst7 = true;
 		SetActiveComponent(7);
-		global::Behave.Runtime.BehaveResult response = sender.TickAgent(123, init7, sender, "playerVisible", ((float)(1f)));
+		global::Behave.Runtime.BehaveResult response = sender.TickAgent(123, init7, sender, "playerVisible", 1f);
 		sender.LastTickedAction = sender.LastTicked = 123;
 		init7 = response != global::Behave.Runtime.BehaveResult.Running;
 		switch(response)
@@ -1776,7 +1776,7 @@ public class BTSL0BehaveLibraryT15 : Behave.Runtime.Tree
 		//If we haven't been ticked, we don't need to be reset.
 		if(!rst7) return;
 		init7 = true;
-		sender.ResetAgent(123, sender, "playerVisible", ((float)(1f)));
+		sender.ResetAgent(123, sender, "playerVisible", 1f);
 		rst7 = false;
 	}
 	
@@ -1786,7 +1786,7 @@ public class BTSL0BehaveLibraryT15 : Behave.Runtime.Tree
 		SetActiveComponent(8);
 		// The context is switched only for the clear-path action. Reset restores it to 85.
 		sender.ActiveContext = 83;
-		global::Behave.Runtime.BehaveResult response = sender.TickAgent(96, init8, sender, "path", ((float)(0f)));
+		global::Behave.Runtime.BehaveResult response = sender.TickAgent(96, init8, sender, "path", 0f);
 		sender.LastTickedAction = sender.LastTicked = 96;
 		init8 = response != global::Behave.Runtime.BehaveResult.Running;
 		switch(response)
@@ -1807,7 +1807,7 @@ public class BTSL0BehaveLibraryT15 : Behave.Runtime.Tree
 		//If we haven't been ticked, we don't need to be reset.
 		if(!rst8) return;
 		init8 = true;
-		sender.ResetAgent(96, sender, "path", ((float)(0f)));
+		sender.ResetAgent(96, sender, "path", 0f);
 		rst8 = false;
 	}
 	
@@ -1915,7 +1915,7 @@ public class BTSL0BehaveLibraryT15 : Behave.Runtime.Tree
 	{
 		rst11 = true;
 		SetActiveComponent(11);
-		global::Behave.Runtime.BehaveResult response = sender.TickAgent(123, init11, sender, "playerVisible", ((float)(0f)));
+		global::Behave.Runtime.BehaveResult response = sender.TickAgent(123, init11, sender, "playerVisible", 0f);
 		sender.LastTickedAction = sender.LastTicked = 123;
 		init11 = response != global::Behave.Runtime.BehaveResult.Running;
 		switch(response)
@@ -1936,7 +1936,7 @@ public class BTSL0BehaveLibraryT15 : Behave.Runtime.Tree
 		//If we haven't been ticked, we don't need to be reset.
 		if(!rst11) return;
 		init11 = true;
-		sender.ResetAgent(123, sender, "playerVisible", ((float)(0f)));
+		sender.ResetAgent(123, sender, "playerVisible", 0f);
 		rst11 = false;
 	}
 	
@@ -1947,7 +1947,7 @@ public class BTSL0BehaveLibraryT15 : Behave.Runtime.Tree
 	{
 		rst12 = true;
 		SetActiveComponent(12);
-		global::Behave.Runtime.BehaveResult response = sender.TickAgent(171, init12, sender, string.Empty, ((float)(0f)));
+		global::Behave.Runtime.BehaveResult response = sender.TickAgent(171, init12, sender, string.Empty, 0f);
 		sender.LastTickedAction = sender.LastTicked = 171;
 		init12 = response != global::Behave.Runtime.BehaveResult.Running;
 		switch(response)
@@ -1968,7 +1968,7 @@ public class BTSL0BehaveLibraryT15 : Behave.Runtime.Tree
 		//If we haven't been ticked, we don't need to be reset.
 		if(!rst12) return;
 		init12 = true;
-		sender.ResetAgent(171, sender, string.Empty, ((float)(0f)));
+		sender.ResetAgent(171, sender, string.Empty, 0f);
 		rst12 = false;
 	}
 	
@@ -1976,7 +1976,7 @@ public class BTSL0BehaveLibraryT15 : Behave.Runtime.Tree
 	{
 		rst13 = true;
 		SetActiveComponent(13);
-		global::Behave.Runtime.BehaveResult response = sender.TickAgent(168, init13, sender, "boosting", ((float)(0f)));
+		global::Behave.Runtime.BehaveResult response = sender.TickAgent(168, init13, sender, "boosting", 0f);
 		sender.LastTickedAction = sender.LastTicked = 168;
 		init13 = response != global::Behave.Runtime.BehaveResult.Running;
 		switch(response)
@@ -1997,7 +1997,7 @@ public class BTSL0BehaveLibraryT15 : Behave.Runtime.Tree
 		//If we haven't been ticked, we don't need to be reset.
 		if(!rst13) return;
 		init13 = true;
-		sender.ResetAgent(168, sender, "boosting", ((float)(0f)));
+		sender.ResetAgent(168, sender, "boosting", 0f);
 		rst13 = false;
 	}
 	
@@ -2005,7 +2005,7 @@ public class BTSL0BehaveLibraryT15 : Behave.Runtime.Tree
 	{
 		rst14 = true;
 		SetActiveComponent(14);
-		global::Behave.Runtime.BehaveResult response = sender.TickAgent(141, init14, sender, "rollSpeed", ((float)(0f)));
+		global::Behave.Runtime.BehaveResult response = sender.TickAgent(141, init14, sender, "rollSpeed", 0f);
 		sender.LastTickedAction = sender.LastTicked = 141;
 		init14 = response != global::Behave.Runtime.BehaveResult.Running;
 		switch(response)
@@ -2026,7 +2026,7 @@ public class BTSL0BehaveLibraryT15 : Behave.Runtime.Tree
 		//If we haven't been ticked, we don't need to be reset.
 		if(!rst14) return;
 		init14 = true;
-		sender.ResetAgent(141, sender, "rollSpeed", ((float)(0f)));
+		sender.ResetAgent(141, sender, "rollSpeed", 0f);
 		rst14 = false;
 	}
 	
@@ -2253,7 +2253,7 @@ public class BTSL0BehaveLibraryT15 : Behave.Runtime.Tree
 	{
 		rst19 = true;
 		SetActiveComponent(19);
-		global::Behave.Runtime.BehaveResult response = sender.TickAgent(123, init19, sender, "alerted", ((float)(0f)));
+		global::Behave.Runtime.BehaveResult response = sender.TickAgent(123, init19, sender, "alerted", 0f);
 		sender.LastTickedAction = sender.LastTicked = 123;
 		init19 = response != global::Behave.Runtime.BehaveResult.Running;
 		switch(response)
@@ -2274,7 +2274,7 @@ public class BTSL0BehaveLibraryT15 : Behave.Runtime.Tree
 		//If we haven't been ticked, we don't need to be reset.
 		if(!rst19) return;
 		init19 = true;
-		sender.ResetAgent(123, sender, "alerted", ((float)(0f)));
+		sender.ResetAgent(123, sender, "alerted", 0f);
 		rst19 = false;
 	}
 	
@@ -2285,7 +2285,7 @@ public class BTSL0BehaveLibraryT15 : Behave.Runtime.Tree
 	{
 		rst20 = true;
 		SetActiveComponent(20);
-		global::Behave.Runtime.BehaveResult response = sender.TickAgent(141, init20, sender, "rollSpeed", ((float)(0f)));
+		global::Behave.Runtime.BehaveResult response = sender.TickAgent(141, init20, sender, "rollSpeed", 0f);
 		sender.LastTickedAction = sender.LastTicked = 141;
 		init20 = response != global::Behave.Runtime.BehaveResult.Running;
 		switch(response)
@@ -2306,7 +2306,7 @@ public class BTSL0BehaveLibraryT15 : Behave.Runtime.Tree
 		//If we haven't been ticked, we don't need to be reset.
 		if(!rst20) return;
 		init20 = true;
-		sender.ResetAgent(141, sender, "rollSpeed", ((float)(0f)));
+		sender.ResetAgent(141, sender, "rollSpeed", 0f);
 		rst20 = false;
 	}
 	
@@ -2317,7 +2317,7 @@ public class BTSL0BehaveLibraryT15 : Behave.Runtime.Tree
 	{
 		rst21 = true;
 		SetActiveComponent(21);
-		ref21.c1p0 = ((float)(100f));
+		ref21.c1p0 = 100f;
 		switch(ref21.Tick(sender.ActiveAgent, sender, sender.ActiveData))
 		{
 			case global::Behave.Runtime.BehaveResult.Success:
