@@ -87,19 +87,14 @@ public class BTSL0BehaveLibraryT21 : Tree
 		// Must match the context that Reset restores, so a fresh tree and a reset tree start in
 		// the same state. Tick7 changes it to 83 while the "path" action runs.
 		ActiveContext = 85;
-        int __arg73 = TICK_ACTION;
-		LastTickedAction = __arg73;
-		LastTicked = __arg73;
-		ActiveID = __arg73;
+		LastTickedAction = LastTicked = ActiveID = TICK_ACTION;
 		LastTickedDecorator = TICK_DECORATOR;
 		// -1 means no component has been entered yet. SetActiveComponent overwrites it on the
 		// first tick.
 		ActiveComponent = -1;
         // Both flags start false, so a Reset call made before the first Tick runs at once instead
         // of being deferred.
-        bool __arg74 = false;
-		TickInit = __arg74;
-		TickActive = __arg74;
+		TickInit = TickActive = false;
 		this.Init(agent);
 
 		if (reflectAgent == true)
@@ -196,9 +191,7 @@ public class BTSL0BehaveLibraryT21 : Tree
 		ActiveData = null;
 		ActiveAgent = null;
 		// Restores the same resting IDs and context that the constructor sets.
-		int __arg72 = TICK_ACTION;
-		LastTickedAction = __arg72;
-		LastTicked = __arg72;
+		LastTickedAction = LastTicked = TICK_ACTION;
 		LastTickedDecorator = TICK_DECORATOR;
 		ActiveContext = 85;
 	}
@@ -1530,7 +1523,7 @@ public class BTSL0BehaveLibraryT21 : Tree
 		__rst_5 = true;
 		SetActiveComponent(5);
 		BehaveResult result = sender.TickAgent(123, __init_5, sender, "alerted", 1);
-		{ Tree tree = sender; int action = 123; sender.LastTickedAction = action; tree.LastTicked = action; }
+		sender.LastTickedAction = sender.LastTicked = 123;
 		// Running means the action is part-way through, so init must not run again on the next
 		// tick. Any final result re-arms init.
 		__init_5 = result != BehaveResult.Running;
@@ -1560,7 +1553,7 @@ public class BTSL0BehaveLibraryT21 : Tree
 		__rst_6 = true;
 		SetActiveComponent(6);
 		BehaveResult result = sender.TickAgent(123, __init_6, sender, "playerVisible", 1);
-		{ Tree tree = sender; int action = 123; sender.LastTickedAction = action; tree.LastTicked = action; }
+		sender.LastTickedAction = sender.LastTicked = 123;
 		__init_6 = result != BehaveResult.Running;
 		switch (result)
 		{
@@ -1587,7 +1580,7 @@ public class BTSL0BehaveLibraryT21 : Tree
 		// Action 96 with "path". The sequence reaches it only after the visibility check in Tick6
 		// has succeeded.
 		BehaveResult result = sender.TickAgent(96, __init_7, sender, "path", 0);
-		{ Tree tree = sender; int action = 96; sender.LastTickedAction = action; tree.LastTicked = action; }
+		sender.LastTickedAction = sender.LastTicked = 96;
 		__init_7 = result != BehaveResult.Running;
 		switch (result)
 		{
@@ -1683,7 +1676,7 @@ public class BTSL0BehaveLibraryT21 : Tree
 		// The same "playerVisible" field, but with 0. It is the first check of sequence Tick14,
 		// the alternative to Tick9 inside selector Tick15.
 		BehaveResult result = sender.TickAgent(123, __init_10, sender, "playerVisible", 0);
-		{ Tree tree = sender; int action = 123; sender.LastTickedAction = action; tree.LastTicked = action; }
+		sender.LastTickedAction = sender.LastTicked = 123;
 		__init_10 = result != BehaveResult.Running;
 		switch (result)
 		{
@@ -1706,7 +1699,7 @@ public class BTSL0BehaveLibraryT21 : Tree
 		SetActiveComponent(11);
 		// An empty string means no field name is passed to the stop-shooting handler.
 		BehaveResult result = sender.TickAgent(171, __init_11, sender, string.Empty, 0);
-		{ Tree tree = sender; int action = 171; sender.LastTickedAction = action; tree.LastTicked = action; }
+		sender.LastTickedAction = sender.LastTicked = 171;
 		__init_11 = result != BehaveResult.Running;
 		switch (result)
 		{
@@ -1730,7 +1723,7 @@ public class BTSL0BehaveLibraryT21 : Tree
 		// Action 168 with the "boosting" string. The sequence continues to Tick13 only if this
 		// succeeds.
 		BehaveResult result = sender.TickAgent(168, __init_12, sender, "boosting", 0);
-		{ Tree tree = sender; int action = 168; sender.LastTickedAction = action; tree.LastTicked = action; }
+		sender.LastTickedAction = sender.LastTicked = 168;
 		__init_12 = result != BehaveResult.Running;
 		switch (result)
 		{
@@ -1906,7 +1899,7 @@ public class BTSL0BehaveLibraryT21 : Tree
 		__rst_17 = true;
 		SetActiveComponent(17);
 		BehaveResult result = sender.TickAgent(123, __init_17, sender, "alerted", 0);
-		{ Tree tree = sender; int action = 123; sender.LastTickedAction = action; tree.LastTicked = action; }
+		sender.LastTickedAction = sender.LastTicked = 123;
 		__init_17 = result != BehaveResult.Running;
 		switch (result)
 		{

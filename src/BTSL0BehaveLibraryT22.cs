@@ -193,17 +193,12 @@ public class BTSL0BehaveLibraryT22 : Tree {
         Core.Init();  
         ActiveCollection = collection;
         ActiveContext = 85;
-        int lastId = 188;
-        LastTickedAction = lastId;
-        LastTicked = lastId;
-        ActiveID = lastId;
+        LastTickedAction = LastTicked = ActiveID = 188;
         LastTickedDecorator = 189;
         ActiveComponent = -1;
         // Both flags start false, so the tree starts outside a tick and Reset runs at once instead
         // of being deferred.
-        bool inactive = false;
-        TickInit = inactive;
-        TickActive = inactive;
+        TickInit = TickActive = false;
         Init(agent);
         // With reflectAgent false, no forwards are bound here. Every action then falls back to
         // sender.ActiveAgent.Tick and Reset until Set*Forward or ReflectForwards is called.
@@ -350,8 +345,7 @@ public class BTSL0BehaveLibraryT22 : Tree {
     /// </summary>
     private void SetActiveComponent(int id) {
         this.ActiveComponent = id;
-        int componentId = id;
-        switch (componentId) {
+        switch (id) {
             case 0:
                 this.ActiveReferenceTree = this.ref0;
                 break;
@@ -397,7 +391,7 @@ public class BTSL0BehaveLibraryT22 : Tree {
         this.TickActive = true;
         this.ActiveAgent = agent;
         this.ActiveData = data;
-        this.LastTickTime = Resources.@Time;
+        this.LastTickTime = Resources.Time;
         BehaveResult result = this.Tick24(sender);
         this.ActiveData = null;
         this.ActiveAgent = null;
@@ -428,9 +422,7 @@ public class BTSL0BehaveLibraryT22 : Tree {
         this.ActiveAgent = null;
         // Restores the same sentinel values as the constructor, so a reset tree looks freshly
         // built to the runtime.
-        int lastId = 188;
-        this.LastTickedAction = lastId;
-        this.LastTicked = lastId;
+        this.LastTickedAction = this.LastTicked = 188;
         this.LastTickedDecorator = 189;
         this.ActiveContext = 85;
     }
@@ -447,11 +439,10 @@ public class BTSL0BehaveLibraryT22 : Tree {
         this.TickInit = init;
         this.ActiveStringParameter = stringParameter;
         this.ActiveFloatParameter = floatParameter;
-        int actionId = id;
         // IDs are split across two switches: the outer one holds 122 and above, the nested default
         // switch holds the rest. An ID missing from both reaches the inner default, which logs an
         // error and returns Failure.
-        switch (actionId) {
+        switch (id) {
             case 122:
                 if (init) {
                     if (null != this.AIFIsDead) {
@@ -903,7 +894,7 @@ public class BTSL0BehaveLibraryT22 : Tree {
                 }
                 break;
             default:
-                switch (actionId) {
+                switch (id) {
                     case 88:
                         if (init) {
                             if (null != this.AIFAlertFriends) {
@@ -1077,8 +1068,7 @@ public class BTSL0BehaveLibraryT22 : Tree {
         this.ActiveID = id;
         this.ActiveStringParameter = stringParameter;
         this.ActiveFloatParameter = floatParameter;
-        int actionId = id;
-        switch (actionId) {
+        switch (id) {
             case 122:
                 if (null != this.ARFIsDead) {
                     this.ARFIsDead(sender);
@@ -1290,7 +1280,7 @@ public class BTSL0BehaveLibraryT22 : Tree {
                 sender.ActiveAgent.Reset(sender);
                 break;
             default:
-                switch (actionId) {
+                switch (id) {
                     case 88:
                         if (null != this.ARFAlertFriends) {
                             this.ARFAlertFriends(sender);
@@ -1379,8 +1369,7 @@ public class BTSL0BehaveLibraryT22 : Tree {
     /// starts from Success.
     /// </summary>
     public override bool SetInitForward(int id, TickForward forward) {
-        int actionId = id;
-        switch (actionId) {
+        switch (id) {
             case 122:
                 this.AIFIsDead = forward;
                 break;
@@ -1472,7 +1461,7 @@ public class BTSL0BehaveLibraryT22 : Tree {
                 this.AIFWait = forward;
                 break;
             default:
-                switch (actionId) {
+                switch (id) {
                     case 88:
                         this.AIFAlertFriends = forward;
                         break;
@@ -1516,8 +1505,7 @@ public class BTSL0BehaveLibraryT22 : Tree {
     /// makes TickAgent fall back to sender.ActiveAgent.Tick.
     /// </summary>
     public override bool SetTickForward(int id, TickForward forward) {
-        int actionId = id;
-        switch (actionId) {
+        switch (id) {
             case 122:
                 this.ATFIsDead = forward;
                 break;
@@ -1609,7 +1597,7 @@ public class BTSL0BehaveLibraryT22 : Tree {
                 this.ATFWait = forward;
                 break;
             default:
-                switch (actionId) {
+                switch (id) {
                     case 88:
                         this.ATFAlertFriends = forward;
                         break;
@@ -1653,8 +1641,7 @@ public class BTSL0BehaveLibraryT22 : Tree {
     /// makes ResetAgent fall back to sender.ActiveAgent.Reset.
     /// </summary>
     public override bool SetResetForward(int id, ResetForward forward) {
-        int actionId = id;
-        switch (actionId) {
+        switch (id) {
             case 122:
                 this.ARFIsDead = forward;
                 break;
@@ -1746,7 +1733,7 @@ public class BTSL0BehaveLibraryT22 : Tree {
                 this.ARFWait = forward;
                 break;
             default:
-                switch (actionId) {
+                switch (id) {
                     case 88:
                         this.ARFAlertFriends = forward;
                         break;
@@ -2134,15 +2121,11 @@ public class BTSL0BehaveLibraryT22 : Tree {
         // The same action ID 123 with "alerted" is used again in Tick16. Only the float parameter
         // differs, 1 here and 0 there.
         BehaveResult result = sender.TickAgent(123, this.init6, sender, "alerted", 1F);
-        Tree tree = sender;
-        int actionId = 123;
         // LastTickedAction and LastTicked are updated after the action returns, so during the
         // action they still hold the previously ticked ID.
-        sender.LastTickedAction = actionId;
-        tree.LastTicked = actionId;
+        sender.LastTickedAction = sender.LastTicked = 123;
         this.init6 = (result != BehaveResult.Running);
-        BehaveResult status = result;
-        switch (status) {
+        switch (result) {
             case BehaveResult.Success:
                 this.Reset6(sender);
                 return BehaveResult.Success;
@@ -2173,13 +2156,9 @@ public class BTSL0BehaveLibraryT22 : Tree {
         // Action 156 with "player" and 0. This leaf runs after Tick6 succeeds, inside the Tick15
         // sequence.
         BehaveResult result = sender.TickAgent(156, this.init7, sender, "player", 0F);
-        Tree tree = sender;
-        int actionId = 156;
-        sender.LastTickedAction = actionId;
-        tree.LastTicked = actionId;
+        sender.LastTickedAction = sender.LastTicked = 156;
         this.init7 = (result != BehaveResult.Running);
-        BehaveResult status = result;
-        switch (status) {
+        switch (result) {
             case BehaveResult.Success:
                 this.Reset7(sender);
                 return BehaveResult.Success;
@@ -2205,13 +2184,9 @@ public class BTSL0BehaveLibraryT22 : Tree {
         this.SetActiveComponent(8);
         // Action 153 with "player" and 60. This is the third step of the Tick15 sequence.
         BehaveResult result = sender.TickAgent(153, this.init8, sender, "player", 60F);
-        Tree tree = sender;
-        int actionId = 153;
-        sender.LastTickedAction = actionId;
-        tree.LastTicked = actionId;
+        sender.LastTickedAction = sender.LastTicked = 153;
         this.init8 = (result != BehaveResult.Running);
-        BehaveResult status = result;
-        switch (status) {
+        switch (result) {
             case BehaveResult.Success:
                 this.Reset8(sender);
                 return BehaveResult.Success;
@@ -2238,13 +2213,9 @@ public class BTSL0BehaveLibraryT22 : Tree {
         // Action 178 with "player" and 20. It is the first condition of the Tick12 sequence, so a
         // Failure here cancels that sequence.
         BehaveResult result = sender.TickAgent(178, this.init9, sender, "player", 20F);
-        Tree tree = sender;
-        int actionId = 178;
-        sender.LastTickedAction = actionId;
-        tree.LastTicked = actionId;
+        sender.LastTickedAction = sender.LastTicked = 178;
         this.init9 = (result != BehaveResult.Running);
-        BehaveResult status = result;
-        switch (status) {
+        switch (result) {
             case BehaveResult.Success:
                 this.Reset9(sender);
                 return BehaveResult.Success;
@@ -2270,13 +2241,9 @@ public class BTSL0BehaveLibraryT22 : Tree {
         this.SetActiveComponent(10);
         // Action 176 with "player" and 0. It is the second step of the Tick12 sequence.
         BehaveResult result = sender.TickAgent(176, this.init10, sender, "player", 0F);
-        Tree tree = sender;
-        int actionId = 176;
-        sender.LastTickedAction = actionId;
-        tree.LastTicked = actionId;
+        sender.LastTickedAction = sender.LastTicked = 176;
         this.init10 = (result != BehaveResult.Running);
-        BehaveResult status = result;
-        switch (status) {
+        switch (result) {
             case BehaveResult.Success:
                 this.Reset10(sender);
                 return BehaveResult.Success;
@@ -2349,12 +2316,10 @@ public class BTSL0BehaveLibraryT22 : Tree {
                 this.Reset12(sender);
                 return BehaveResult.Success;
         }
-        int next;
-        BehaveResult status = result;
-        switch (status) {
+        switch (result) {
             case BehaveResult.Success:
-                this.idx12 = next = (this.idx12 + 1);
-                if ((next >= 3)) {
+                this.idx12 = (this.idx12 + 1);
+                if ((this.idx12 >= 3)) {
                     this.Reset12(sender);
                     return BehaveResult.Success;
                 }
@@ -2428,12 +2393,10 @@ public class BTSL0BehaveLibraryT22 : Tree {
                 this.Reset14(sender);
                 return BehaveResult.Failure;
         }
-        int next;
-        BehaveResult status = result;
-        switch (status) {
+        switch (result) {
             case BehaveResult.Failure:
-                this.idx14 = next = (this.idx14 + 1);
-                if ((next >= 2)) {
+                this.idx14 = (this.idx14 + 1);
+                if ((this.idx14 >= 2)) {
                     this.Reset14(sender);
                     return BehaveResult.Failure;
                 }
@@ -2486,12 +2449,10 @@ public class BTSL0BehaveLibraryT22 : Tree {
                 this.Reset15(sender);
                 return BehaveResult.Success;
         }
-        int next;
-        BehaveResult status = result;
-        switch (status) {
+        switch (result) {
             case BehaveResult.Success:
-                this.idx15 = next = (this.idx15 + 1);
-                if ((next >= 4)) {
+                this.idx15 = (this.idx15 + 1);
+                if ((this.idx15 >= 4)) {
                     this.Reset15(sender);
                     return BehaveResult.Success;
                 }
@@ -2536,13 +2497,9 @@ public class BTSL0BehaveLibraryT22 : Tree {
         this.rst16 = true;
         this.SetActiveComponent(16);
         BehaveResult result = sender.TickAgent(123, this.init16, sender, "alerted", 0F);
-        Tree tree = sender;
-        int actionId = 123;
-        sender.LastTickedAction = actionId;
-        tree.LastTicked = actionId;
+        sender.LastTickedAction = sender.LastTicked = 123;
         this.init16 = (result != BehaveResult.Running);
-        BehaveResult status = result;
-        switch (status) {
+        switch (result) {
             case BehaveResult.Success:
                 this.Reset16(sender);
                 return BehaveResult.Success;
@@ -2608,12 +2565,10 @@ public class BTSL0BehaveLibraryT22 : Tree {
                 this.Reset18(sender);
                 return BehaveResult.Success;
         }
-        int next;
-        BehaveResult status = result;
-        switch (status) {
+        switch (result) {
             case BehaveResult.Success:
-                this.idx18 = next = (this.idx18 + 1);
-                if ((next >= 2)) {
+                this.idx18 = (this.idx18 + 1);
+                if ((this.idx18 >= 2)) {
                     this.Reset18(sender);
                     return BehaveResult.Success;
                 }
@@ -2658,12 +2613,10 @@ public class BTSL0BehaveLibraryT22 : Tree {
                 this.Reset19(sender);
                 return BehaveResult.Failure;
         }
-        int next;
-        BehaveResult status = result;
-        switch (status) {
+        switch (result) {
             case BehaveResult.Failure:
-                this.idx19 = next = (this.idx19 + 1);
-                if ((next >= 2)) {
+                this.idx19 = (this.idx19 + 1);
+                if ((this.idx19 >= 2)) {
                     this.Reset19(sender);
                     return BehaveResult.Failure;
                 }
@@ -2736,12 +2689,10 @@ public class BTSL0BehaveLibraryT22 : Tree {
                 this.Reset21(sender);
                 return BehaveResult.Success;
         }
-        int next;
-        BehaveResult status = result;
-        switch (status) {
+        switch (result) {
             case BehaveResult.Success:
-                this.idx21 = next = (this.idx21 + 1);
-                if ((next >= 2)) {
+                this.idx21 = (this.idx21 + 1);
+                if ((this.idx21 >= 2)) {
                     this.Reset21(sender);
                     return BehaveResult.Success;
                 }
@@ -2793,12 +2744,10 @@ public class BTSL0BehaveLibraryT22 : Tree {
                 this.Reset22(sender);
                 return BehaveResult.Success;
         }
-        int next;
-        BehaveResult status = result;
-        switch (status) {
+        switch (result) {
             case BehaveResult.Success:
-                this.idx22 = next = (this.idx22 + 1);
-                if ((next >= 4)) {
+                this.idx22 = (this.idx22 + 1);
+                if ((this.idx22 >= 4)) {
                     this.Reset22(sender);
                     return BehaveResult.Success;
                 }
@@ -2854,12 +2803,10 @@ public class BTSL0BehaveLibraryT22 : Tree {
                 this.Reset23(sender);
                 return BehaveResult.Failure;
         }
-        int next;
-        BehaveResult status = result;
-        switch (status) {
+        switch (result) {
             case BehaveResult.Failure:
-                this.idx23 = next = (this.idx23 + 1);
-                if ((next >= 3)) {
+                this.idx23 = (this.idx23 + 1);
+                if ((this.idx23 >= 3)) {
                     this.Reset23(sender);
                     return BehaveResult.Failure;
                 }
@@ -2908,12 +2855,10 @@ public class BTSL0BehaveLibraryT22 : Tree {
                 this.Reset24(sender);
                 return BehaveResult.Success;
         }
-        int next;
-        BehaveResult status = result;
-        switch (status) {
+        switch (result) {
             case BehaveResult.Success:
-                this.idx24 = next = (this.idx24 + 1);
-                if ((next >= 2)) {
+                this.idx24 = (this.idx24 + 1);
+                if ((this.idx24 >= 2)) {
                     this.Reset24(sender);
                     return BehaveResult.Success;
                 }

@@ -947,7 +947,7 @@ public class BTSL0BehaveLibraryT23 : Behave.Runtime.Tree
 		SetActiveComponent(0);
 		
 			ref0.c3p0 = 0.0f;
-		switch (ref0.Tick(sender.ActiveAgent, (Behave.Runtime.Tree)sender, (object)sender.ActiveData))
+		switch (ref0.Tick(sender.ActiveAgent, sender, sender.ActiveData))
 		{
 			// A finished subtree is reset right away, so the next time it is entered it starts
 			// from its own beginning.
@@ -959,7 +959,7 @@ public class BTSL0BehaveLibraryT23 : Behave.Runtime.Tree
 	void Reset0(Behave.Runtime.Tree sender)
 	{
 		if (!rst0) return;
-		ref0.Reset(sender.ActiveAgent, (Behave.Runtime.Tree)sender, (object)sender.ActiveData);
+		ref0.Reset(sender.ActiveAgent, sender, sender.ActiveData);
 		rst0 = false;
 	}
 	
@@ -981,7 +981,7 @@ public class BTSL0BehaveLibraryT23 : Behave.Runtime.Tree
 			ref1.c13p0 = 0.0f;
 			ref1.c16p0 = 0.0f;
 			ref1.c11p0 = 0.0f;
-		switch (ref1.Tick(sender.ActiveAgent, (Behave.Runtime.Tree)sender, (object)sender.ActiveData))
+		switch (ref1.Tick(sender.ActiveAgent, sender, sender.ActiveData))
 		{
 			case BehaveResult.Success: { 	Reset1(sender); return BehaveResult.Success; }
 			case BehaveResult.Failure: { 	Reset1(sender); return BehaveResult.Failure; }
@@ -991,7 +991,7 @@ public class BTSL0BehaveLibraryT23 : Behave.Runtime.Tree
 	void Reset1(Behave.Runtime.Tree sender)
 	{
 		if (!rst1) return;
-		ref1.Reset(sender.ActiveAgent, (Behave.Runtime.Tree)sender, (object)sender.ActiveData);
+		ref1.Reset(sender.ActiveAgent, sender, sender.ActiveData);
 		rst1 = false;
 	}
 	
@@ -1003,7 +1003,7 @@ public class BTSL0BehaveLibraryT23 : Behave.Runtime.Tree
 	{
 		rst2 = true;
 		SetActiveComponent(2);
-		switch (ref2.Tick(sender.ActiveAgent, (Behave.Runtime.Tree)sender, (object)sender.ActiveData))
+		switch (ref2.Tick(sender.ActiveAgent, sender, sender.ActiveData))
 		{
 			case BehaveResult.Success: { 	Reset2(sender); return BehaveResult.Success; }
 			case BehaveResult.Failure: { 	Reset2(sender); return BehaveResult.Failure; }
@@ -1013,7 +1013,7 @@ public class BTSL0BehaveLibraryT23 : Behave.Runtime.Tree
 	void Reset2(Behave.Runtime.Tree sender)
 	{
 		if (!rst2) return;
-		ref2.Reset(sender.ActiveAgent, (Behave.Runtime.Tree)sender, (object)sender.ActiveData);
+		ref2.Reset(sender.ActiveAgent, sender, sender.ActiveData);
 		rst2 = false;
 	}
 	
@@ -1025,7 +1025,7 @@ public class BTSL0BehaveLibraryT23 : Behave.Runtime.Tree
 	{
 		rst3 = true;
 		SetActiveComponent(3);
-		switch (ref3.Tick(sender.ActiveAgent, (Behave.Runtime.Tree)sender, (object)sender.ActiveData))
+		switch (ref3.Tick(sender.ActiveAgent, sender, sender.ActiveData))
 		{
 			case BehaveResult.Success: { 	Reset3(sender); return BehaveResult.Success; }
 			case BehaveResult.Failure: { 	Reset3(sender); return BehaveResult.Failure; }
@@ -1035,7 +1035,7 @@ public class BTSL0BehaveLibraryT23 : Behave.Runtime.Tree
 	void Reset3(Behave.Runtime.Tree sender)
 	{
 		if (!rst3) return;
-		ref3.Reset(sender.ActiveAgent, (Behave.Runtime.Tree)sender, (object)sender.ActiveData);
+		ref3.Reset(sender.ActiveAgent, sender, sender.ActiveData);
 		rst3 = false;
 	}
 	

@@ -13,14 +13,14 @@ public partial class BTSL0BehaveLibraryT24 : Behave.Runtime.Tree
         // action is still Running. This lets the agent tell a fresh start apart from a
         // continuation. The same action id 123 is used again later with different string and float
         // arguments, so those arguments pick the behaviour, not only the id.
-        BehaveResult tmp_action_result_10 = sender.TickAgent(123, this.init1, sender, "reactorInit",0f);
+        BehaveResult result = sender.TickAgent(123, this.init1, sender, "reactorInit",0f);
         // The tree records the action id just ticked, so it reflects the most recent leaf.
         sender.LastTickedAction = 123;
         sender.LastTicked = 123;
         // initN becomes true again only after a non-Running result. The next tick after Success or
         // Failure is therefore treated as a new start.
-        this.init1 = !(tmp_action_result_10 == BehaveResult.Running);
-        switch (tmp_action_result_10)
+        this.init1 = !(result == BehaveResult.Running);
+        switch (result)
         {
             // Success and Failure both reset the node and pass the result up. Any other result,
             // such as Running, falls through to return Running.
@@ -57,11 +57,11 @@ public partial class BTSL0BehaveLibraryT24 : Behave.Runtime.Tree
     {
         rst2 = true;
         SetActiveComponent(2);
-        BehaveResult tmp_action_result_51 = sender.TickAgent(140, this.init2, sender, "reactorInit",1f);
+        BehaveResult result = sender.TickAgent(140, this.init2, sender, "reactorInit",1f);
         sender.LastTickedAction = 140;
         sender.LastTicked = 140;
-        this.init2 = !(tmp_action_result_51 == BehaveResult.Running);
-        switch (tmp_action_result_51)
+        this.init2 = !(result == BehaveResult.Running);
+        switch (result)
         {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset2(sender);
@@ -90,11 +90,11 @@ public partial class BTSL0BehaveLibraryT24 : Behave.Runtime.Tree
     {
         rst3 = true;
         SetActiveComponent(3);
-        BehaveResult tmp_action_result_72 = sender.TickAgent(109, this.init3, sender, "generators",100f);
+        BehaveResult result = sender.TickAgent(109, this.init3, sender, "generators",100f);
         sender.LastTickedAction = 109;
         sender.LastTicked = 109;
-        this.init3 = !(tmp_action_result_72 == BehaveResult.Running);
-        switch (tmp_action_result_72)
+        this.init3 = !(result == BehaveResult.Running);
+        switch (result)
         {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset3(sender);
@@ -123,19 +123,19 @@ public partial class BTSL0BehaveLibraryT24 : Behave.Runtime.Tree
     {
         rst4 = true;
         SetActiveComponent(4);
-        BehaveResult tmp_node_result_32;
+        BehaveResult result;
         // Sequence over Tick1, Tick2 and Tick3. idx4 holds the current child between frames, so a
         // child that returns Running is resumed next frame rather than restarted from child 0.
         switch (idx4)
         {
             case 0:
-                tmp_node_result_32 = Tick1(sender);
+                result = Tick1(sender);
                 break;
             case 1:
-                tmp_node_result_32 = Tick2(sender);
+                result = Tick2(sender);
                 break;
             case 2:
-                tmp_node_result_32 = Tick3(sender);
+                result = Tick3(sender);
                 break;
             // This is reached only if idx4 was already past the last child when the node was
             // entered. An exhausted sequence counts as Success.
@@ -144,7 +144,7 @@ public partial class BTSL0BehaveLibraryT24 : Behave.Runtime.Tree
                 return Behave.Runtime.BehaveResult.Success;
         }
 
-        switch (tmp_node_result_32)
+        switch (result)
         {
             case Behave.Runtime.BehaveResult.Success:
                 // The child succeeded, so idx4 is advanced. When it reaches 3, all children are
@@ -206,11 +206,11 @@ public partial class BTSL0BehaveLibraryT24 : Behave.Runtime.Tree
         SetActiveComponent(5);
         // Action 120 with rollSpeed 280 has the same id as Tick8's 120 with health 1. The string
         // argument is what separates them.
-        BehaveResult tmp_action_result_102 = sender.TickAgent(120, this.init5, sender, "rollSpeed",280f);
+        BehaveResult result = sender.TickAgent(120, this.init5, sender, "rollSpeed",280f);
         sender.LastTickedAction = 120;
         sender.LastTicked = 120;
-        this.init5 = !(tmp_action_result_102 == BehaveResult.Running);
-        switch (tmp_action_result_102)
+        this.init5 = !(result == BehaveResult.Running);
+        switch (result)
         {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset5(sender);
@@ -239,11 +239,11 @@ public partial class BTSL0BehaveLibraryT24 : Behave.Runtime.Tree
     {
         rst6 = true;
         SetActiveComponent(6);
-        BehaveResult tmp_action_result_123 = sender.TickAgent(118, this.init6, sender, "rollSpeed",20f);
+        BehaveResult result = sender.TickAgent(118, this.init6, sender, "rollSpeed",20f);
         sender.LastTickedAction = 118;
         sender.LastTicked = 118;
-        this.init6 = !(tmp_action_result_123 == BehaveResult.Running);
-        switch (tmp_action_result_123)
+        this.init6 = !(result == BehaveResult.Running);
+        switch (result)
         {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset6(sender);
@@ -272,11 +272,11 @@ public partial class BTSL0BehaveLibraryT24 : Behave.Runtime.Tree
     {
         rst7 = true;
         SetActiveComponent(7);
-        BehaveResult tmp_action_result_144 = sender.TickAgent(147, this.init7, sender, "rollSpeed",1f);
+        BehaveResult result = sender.TickAgent(147, this.init7, sender, "rollSpeed",1f);
         sender.LastTickedAction = 147;
         sender.LastTicked = 147;
-        this.init7 = !(tmp_action_result_144 == BehaveResult.Running);
-        switch (tmp_action_result_144)
+        this.init7 = !(result == BehaveResult.Running);
+        switch (result)
         {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset7(sender);
@@ -305,11 +305,11 @@ public partial class BTSL0BehaveLibraryT24 : Behave.Runtime.Tree
     {
         rst8 = true;
         SetActiveComponent(8);
-        BehaveResult tmp_action_result_165 = sender.TickAgent(120, this.init8, sender, "health",1f);
+        BehaveResult result = sender.TickAgent(120, this.init8, sender, "health",1f);
         sender.LastTickedAction = 120;
         sender.LastTicked = 120;
-        this.init8 = !(tmp_action_result_165 == BehaveResult.Running);
-        switch (tmp_action_result_165)
+        this.init8 = !(result == BehaveResult.Running);
+        switch (result)
         {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset8(sender);
@@ -338,11 +338,11 @@ public partial class BTSL0BehaveLibraryT24 : Behave.Runtime.Tree
     {
         rst9 = true;
         SetActiveComponent(9);
-        BehaveResult tmp_action_result_186 = sender.TickAgent(144, this.init9, sender, "rollSpeed",300f);
+        BehaveResult result = sender.TickAgent(144, this.init9, sender, "rollSpeed",300f);
         sender.LastTickedAction = 144;
         sender.LastTicked = 144;
-        this.init9 = !(tmp_action_result_186 == BehaveResult.Running);
-        switch (tmp_action_result_186)
+        this.init9 = !(result == BehaveResult.Running);
+        switch (result)
         {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset9(sender);
@@ -371,11 +371,11 @@ public partial class BTSL0BehaveLibraryT24 : Behave.Runtime.Tree
     {
         rst10 = true;
         SetActiveComponent(10);
-        BehaveResult tmp_action_result_207 = sender.TickAgent(156, this.init10, sender, "player",0f);
+        BehaveResult result = sender.TickAgent(156, this.init10, sender, "player",0f);
         sender.LastTickedAction = 156;
         sender.LastTicked = 156;
-        this.init10 = !(tmp_action_result_207 == BehaveResult.Running);
-        switch (tmp_action_result_207)
+        this.init10 = !(result == BehaveResult.Running);
+        switch (result)
         {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset10(sender);
@@ -405,11 +405,11 @@ public partial class BTSL0BehaveLibraryT24 : Behave.Runtime.Tree
         rst11 = true;
         SetActiveComponent(11);
         // The string argument is passed to the agent exactly as written, with its comma.
-        BehaveResult tmp_action_result_228 = sender.TickAgent(149, this.init11, sender, "player,0",3f);
+        BehaveResult result = sender.TickAgent(149, this.init11, sender, "player,0",3f);
         sender.LastTickedAction = 149;
         sender.LastTicked = 149;
-        this.init11 = !(tmp_action_result_228 == BehaveResult.Running);
-        switch (tmp_action_result_228)
+        this.init11 = !(result == BehaveResult.Running);
+        switch (result)
         {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset11(sender);
@@ -469,11 +469,11 @@ public partial class BTSL0BehaveLibraryT24 : Behave.Runtime.Tree
     {
         rst13 = true;
         SetActiveComponent(13);
-        BehaveResult tmp_action_result_252 = sender.TickAgent(123, this.init13, sender, "phaseOne",0f);
+        BehaveResult result = sender.TickAgent(123, this.init13, sender, "phaseOne",0f);
         sender.LastTickedAction = 123;
         sender.LastTicked = 123;
-        this.init13 = !(tmp_action_result_252 == BehaveResult.Running);
-        switch (tmp_action_result_252)
+        this.init13 = !(result == BehaveResult.Running);
+        switch (result)
         {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset13(sender);
@@ -502,14 +502,14 @@ public partial class BTSL0BehaveLibraryT24 : Behave.Runtime.Tree
     {
         rst14 = true;
         SetActiveComponent(14);
-        BehaveResult tmp_action_result_273 = sender.TickAgent(107, this.init14, sender, "health",0.01f);
+        BehaveResult result = sender.TickAgent(107, this.init14, sender, "health",0.01f);
         sender.LastTickedAction = 107;
         sender.LastTicked = 107;
-        this.init14 = !(tmp_action_result_273 == BehaveResult.Running);
+        this.init14 = !(result == BehaveResult.Running);
         // The result is inverted. When action 107 with 0.01 succeeds, this node returns Failure,
         // and when the action fails, it returns Success. Running passes through unchanged. Any
         // parent sees the negated outcome, so swapping these cases flips the branch logic.
-        switch (tmp_action_result_273)
+        switch (result)
         {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset14(sender);
@@ -538,11 +538,11 @@ public partial class BTSL0BehaveLibraryT24 : Behave.Runtime.Tree
     {
         rst15 = true;
         SetActiveComponent(15);
-        BehaveResult tmp_action_result_294 = sender.TickAgent(140, this.init15, sender, "phaseOne",1f);
+        BehaveResult result = sender.TickAgent(140, this.init15, sender, "phaseOne",1f);
         sender.LastTickedAction = 140;
         sender.LastTicked = 140;
-        this.init15 = !(tmp_action_result_294 == BehaveResult.Running);
-        switch (tmp_action_result_294)
+        this.init15 = !(result == BehaveResult.Running);
+        switch (result)
         {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset15(sender);
@@ -573,11 +573,11 @@ public partial class BTSL0BehaveLibraryT24 : Behave.Runtime.Tree
         SetActiveComponent(16);
         // An empty string is passed with 0.5. Tick20 calls the same action 131 with -0.5. Only the
         // float tells the two calls apart.
-        BehaveResult tmp_action_result_315 = sender.TickAgent(131, this.init16, sender, "",0.5f);
+        BehaveResult result = sender.TickAgent(131, this.init16, sender, "",0.5f);
         sender.LastTickedAction = 131;
         sender.LastTicked = 131;
-        this.init16 = !(tmp_action_result_315 == BehaveResult.Running);
-        switch (tmp_action_result_315)
+        this.init16 = !(result == BehaveResult.Running);
+        switch (result)
         {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset16(sender);
@@ -640,11 +640,11 @@ public partial class BTSL0BehaveLibraryT24 : Behave.Runtime.Tree
     {
         rst18 = true;
         SetActiveComponent(18);
-        BehaveResult tmp_action_result_352 = sender.TickAgent(87, this.init18, sender, "generators",1f);
+        BehaveResult result = sender.TickAgent(87, this.init18, sender, "generators",1f);
         sender.LastTickedAction = 87;
         sender.LastTicked = 87;
-        this.init18 = !(tmp_action_result_352 == BehaveResult.Running);
-        switch (tmp_action_result_352)
+        this.init18 = !(result == BehaveResult.Running);
+        switch (result)
         {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset18(sender);
@@ -704,11 +704,11 @@ public partial class BTSL0BehaveLibraryT24 : Behave.Runtime.Tree
     {
         rst20 = true;
         SetActiveComponent(20);
-        BehaveResult tmp_action_result_448 = sender.TickAgent(131, this.init20, sender, "",-0.5f);
+        BehaveResult result = sender.TickAgent(131, this.init20, sender, "",-0.5f);
         sender.LastTickedAction = 131;
         sender.LastTicked = 131;
-        this.init20 = !(tmp_action_result_448 == BehaveResult.Running);
-        switch (tmp_action_result_448)
+        this.init20 = !(result == BehaveResult.Running);
+        switch (result)
         {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset20(sender);
@@ -737,11 +737,11 @@ public partial class BTSL0BehaveLibraryT24 : Behave.Runtime.Tree
     {
         rst21 = true;
         SetActiveComponent(21);
-        BehaveResult tmp_action_result_475 = sender.TickAgent(183, this.init21, sender, "",1f);
+        BehaveResult result = sender.TickAgent(183, this.init21, sender, "",1f);
         sender.LastTickedAction = 183;
         sender.LastTicked = 183;
-        this.init21 = !(tmp_action_result_475 == BehaveResult.Running);
-        switch (tmp_action_result_475)
+        this.init21 = !(result == BehaveResult.Running);
+        switch (result)
         {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset21(sender);
@@ -770,11 +770,11 @@ public partial class BTSL0BehaveLibraryT24 : Behave.Runtime.Tree
     {
         rst22 = true;
         SetActiveComponent(22);
-        BehaveResult tmp_action_result_498 = sender.TickAgent(123, this.init22, sender, "recycle",1f);
+        BehaveResult result = sender.TickAgent(123, this.init22, sender, "recycle",1f);
         sender.LastTickedAction = 123;
         sender.LastTicked = 123;
-        this.init22 = !(tmp_action_result_498 == BehaveResult.Running);
-        switch (tmp_action_result_498)
+        this.init22 = !(result == BehaveResult.Running);
+        switch (result)
         {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset22(sender);
@@ -805,11 +805,11 @@ public partial class BTSL0BehaveLibraryT24 : Behave.Runtime.Tree
         SetActiveComponent(23);
         // This is the second step of the Tick24 sequence. It runs only after Tick22 has succeeded,
         // in the same frame or a later one.
-        BehaveResult tmp_action_result_519 = sender.TickAgent(166, this.init23, sender, "EnemyPortal",500f);
+        BehaveResult result = sender.TickAgent(166, this.init23, sender, "EnemyPortal",500f);
         sender.LastTickedAction = 166;
         sender.LastTicked = 166;
-        this.init23 = !(tmp_action_result_519 == BehaveResult.Running);
-        switch (tmp_action_result_519)
+        this.init23 = !(result == BehaveResult.Running);
+        switch (result)
         {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset23(sender);
@@ -838,23 +838,23 @@ public partial class BTSL0BehaveLibraryT24 : Behave.Runtime.Tree
     {
         rst24 = true;
         SetActiveComponent(24);
-        BehaveResult tmp_node_result_478;
+        BehaveResult result;
         // Two-child sequence: Tick22 then Tick23. It has the same shape as Tick4: it succeeds only
         // after both children succeed, and any failure resets it to child 0 and fails.
         switch (idx24)
         {
             case 0:
-                tmp_node_result_478 = Tick22(sender);
+                result = Tick22(sender);
                 break;
             case 1:
-                tmp_node_result_478 = Tick23(sender);
+                result = Tick23(sender);
                 break;
             default:
                 Reset24(sender);
                 return Behave.Runtime.BehaveResult.Success;
         }
 
-        switch (tmp_node_result_478)
+        switch (result)
         {
             case Behave.Runtime.BehaveResult.Success:
                 // idx24 reaching 2 means both Tick22 and Tick23 succeeded.
@@ -904,11 +904,11 @@ public partial class BTSL0BehaveLibraryT24 : Behave.Runtime.Tree
         SetActiveComponent(25);
         // Action 161 takes 40 here. Tick25 is the fallback branch in the Tick26 selector, reached
         // only after the Tick24 sequence fails.
-        BehaveResult tmp_action_result_533 = sender.TickAgent(161, this.init25, sender, "",40f);
+        BehaveResult result = sender.TickAgent(161, this.init25, sender, "",40f);
         sender.LastTickedAction = 161;
         sender.LastTicked = 161;
-        this.init25 = !(tmp_action_result_533 == BehaveResult.Running);
-        switch (tmp_action_result_533)
+        this.init25 = !(result == BehaveResult.Running);
+        switch (result)
         {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset25(sender);
@@ -937,17 +937,17 @@ public partial class BTSL0BehaveLibraryT24 : Behave.Runtime.Tree
     {
         rst26 = true;
         SetActiveComponent(26);
-        BehaveResult tmp_node_result_550;
+        BehaveResult result;
         // Selector over Tick24 and Tick25, the mirror of the sequences. It advances on Failure and
         // stops at the first Success. It fails only when both children have failed, so Tick25 runs
         // only after the Tick24 sequence has failed.
         switch (idx26)
         {
             case 0:
-                tmp_node_result_550 = Tick24(sender);
+                result = Tick24(sender);
                 break;
             case 1:
-                tmp_node_result_550 = Tick25(sender);
+                result = Tick25(sender);
                 break;
             default:
                 // This branch is reached only if idx26 is already out of range when the node is
@@ -956,7 +956,7 @@ public partial class BTSL0BehaveLibraryT24 : Behave.Runtime.Tree
                 return Behave.Runtime.BehaveResult.Failure;
         }
 
-        switch (tmp_node_result_550)
+        switch (result)
         {
             case Behave.Runtime.BehaveResult.Failure:
                 // After a child fails, idx26 is advanced and the next child is ticked in the same
@@ -1008,11 +1008,11 @@ public partial class BTSL0BehaveLibraryT24 : Behave.Runtime.Tree
     {
         rst27 = true;
         SetActiveComponent(27);
-        BehaveResult tmp_action_result_565 = sender.TickAgent(121, this.init27, sender, "",1f);
+        BehaveResult result = sender.TickAgent(121, this.init27, sender, "",1f);
         sender.LastTickedAction = 121;
         sender.LastTicked = 121;
-        this.init27 = !(tmp_action_result_565 == BehaveResult.Running);
-        switch (tmp_action_result_565)
+        this.init27 = !(result == BehaveResult.Running);
+        switch (result)
         {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset27(sender);
@@ -1043,11 +1043,11 @@ public partial class BTSL0BehaveLibraryT24 : Behave.Runtime.Tree
         SetActiveComponent(28);
         // This is a leaf action. Its Success or Failure is passed straight up, and the node resets
         // itself on either result.
-        BehaveResult tmp_action_result_584 = sender.TickAgent(141, this.init28, sender, "phaseOneMobs",0f);
+        BehaveResult result = sender.TickAgent(141, this.init28, sender, "phaseOneMobs",0f);
         sender.LastTickedAction = 141;
         sender.LastTicked = 141;
-        this.init28 = !(tmp_action_result_584 == BehaveResult.Running);
-        switch (tmp_action_result_584)
+        this.init28 = !(result == BehaveResult.Running);
+        switch (result)
         {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset28(sender);

@@ -115,7 +115,7 @@ public partial class BTSL0BehaveLibraryT24 : Tree {
 	/// </summary>
 	private void Reset67(Tree sender) {
 		if (!rst67) return;
-		ref17.Reset(sender.ActiveAgent, sender, (object)sender.ActiveData);
+		ref17.Reset(sender.ActiveAgent, sender, sender.ActiveData);
 		rst67 = false;
 	}
 	private void Reset68(Tree sender) {
@@ -144,7 +144,7 @@ public partial class BTSL0BehaveLibraryT24 : Tree {
 	}
 	private void Reset72(Tree sender) {
 		if (!rst72) return;
-		ref17.Reset(sender.ActiveAgent, sender, (object)sender.ActiveData);
+		ref17.Reset(sender.ActiveAgent, sender, sender.ActiveData);
 		rst72 = false;
 	}
 	private void Reset73(Tree sender) {
@@ -211,20 +211,17 @@ public partial class BTSL0BehaveLibraryT24 : Tree {
 		rst55 = true;
 		#region GoTo [id=31]
 		{
-			var by = 55;
-			SetActiveComponent(by);
-			var tres = sender.TickAgent(121, init55, sender, string.Empty, 0f);
-			var lastTicked = 121;
+			SetActiveComponent(55);
+			var result = sender.TickAgent(121, init55, sender, string.Empty, 0f);
 			// Both last-ticked fields record the action id (121), not the component index set by
 			// SetActiveComponent (55).
-			sender.LastTickedAction = lastTicked;
-			sender.LastTicked = lastTicked;
+			sender.LastTickedAction = sender.LastTicked = 121;
 			// The init flag is true only when the action did not report Running, so the next
 			// TickAgent call starts the action fresh. While Running it stays false, so the action
 			// continues.
-			init55 = tres != BehaveResult.Running;
+			init55 = result != BehaveResult.Running;
 
-			switch (tres) {
+			switch (result) {
 			case BehaveResult.Success: {
 				Reset55(sender);
 				return BehaveResult.Success;
@@ -244,15 +241,12 @@ public partial class BTSL0BehaveLibraryT24 : Tree {
 		rst56 = true;
 		#region GoTo [id=32]
 		{
-			var by = 56;
-			SetActiveComponent(by);
-			var tres = sender.TickAgent(169, init56, sender, "EnemyPortal", 0f);
-			var lastTicked = 169;
-			sender.LastTickedAction = lastTicked;
-			sender.LastTicked = lastTicked;
-			init56 = tres != BehaveResult.Running;
+			SetActiveComponent(56);
+			var result = sender.TickAgent(169, init56, sender, "EnemyPortal", 0f);
+			sender.LastTickedAction = sender.LastTicked = 169;
+			init56 = result != BehaveResult.Running;
 
-			switch (tres) {
+			switch (result) {
 			case BehaveResult.Success: {
 				Reset56(sender);
 				return BehaveResult.Success;
@@ -272,26 +266,25 @@ public partial class BTSL0BehaveLibraryT24 : Tree {
 		rst57 = true;
 		#region Sequence [id=36]
 		{
-			var by = 57;
-			SetActiveComponent(by);
+			SetActiveComponent(57);
 			#region Select Action
-			BehaveResult tres;
+			BehaveResult result;
 			switch (idx57) {
-			case 0: tres = Tick49(sender); break;
-			case 1: tres = Tick50(sender); break;
-			case 2: tres = Tick51(sender); break;
-			case 3: tres = Tick52(sender); break;
-			case 4: tres = Tick53(sender); break;
-			case 5: tres = Tick54(sender); break;
-			case 6: tres = Tick55(sender); break;
-			case 7: tres = Tick56(sender); break;
+			case 0: result = Tick49(sender); break;
+			case 1: result = Tick50(sender); break;
+			case 2: result = Tick51(sender); break;
+			case 3: result = Tick52(sender); break;
+			case 4: result = Tick53(sender); break;
+			case 5: result = Tick54(sender); break;
+			case 6: result = Tick55(sender); break;
+			case 7: result = Tick56(sender); break;
 			default: {
 					Reset57(sender);
 					return BehaveResult.Success;
 				}
 			}
 			#endregion
-			switch (tres) {
+			switch (result) {
 			case BehaveResult.Success: {
 				// Eight children, indices 0 to 7; once the last one succeeds, the index is reset
 				// before Success is returned, so the next entry starts again at child 0.
@@ -327,15 +320,12 @@ public partial class BTSL0BehaveLibraryT24 : Tree {
 		rst58 = true;
 		#region GoTo [id=30]
 		{
-			var by = 58;
-			SetActiveComponent(by);
-			var tres = sender.TickAgent(173, init58, sender, string.Empty, 0f);
-			var lastTicked = 173;
-			sender.LastTickedAction = lastTicked;
-			sender.LastTicked = lastTicked;
-			init58 = tres != BehaveResult.Running;
+			SetActiveComponent(58);
+			var result = sender.TickAgent(173, init58, sender, string.Empty, 0f);
+			sender.LastTickedAction = sender.LastTicked = 173;
+			init58 = result != BehaveResult.Running;
 
-			switch (tres) {
+			switch (result) {
 			case BehaveResult.Success: {
 				Reset58(sender);
 				return BehaveResult.Success;
@@ -355,23 +345,22 @@ public partial class BTSL0BehaveLibraryT24 : Tree {
 		rst59 = true;
 		#region Selector [id=37]
 		{
-			var by = 59;
-			SetActiveComponent(by);
+			SetActiveComponent(59);
 			#region Select Action
-			BehaveResult tres;
+			BehaveResult result;
 			switch (idx59) {
-			case 0: tres = Tick36(sender); break;
-			case 1: tres = Tick42(sender); break;
-			case 2: tres = Tick48(sender); break;
-			case 3: tres = Tick57(sender); break;
-			case 4: tres = Tick58(sender); break;
+			case 0: result = Tick36(sender); break;
+			case 1: result = Tick42(sender); break;
+			case 2: result = Tick48(sender); break;
+			case 3: result = Tick57(sender); break;
+			case 4: result = Tick58(sender); break;
 			default: {
 				Reset59(sender);
 				return BehaveResult.Failure;
 				}
 			}
 			#endregion
-			switch (tres) {
+			switch (result) {
 			case BehaveResult.Failure: {
 				// Five alternatives, indices 0 to 4; the selector fails only after all of them
 				// have failed, and it resets first so the next attempt starts again at Tick36.
@@ -405,21 +394,20 @@ public partial class BTSL0BehaveLibraryT24 : Tree {
 		rst60 = true;
 		#region Sequence [id=41]
 		{
-			var by = 60;
-			SetActiveComponent(by);
+			SetActiveComponent(60);
 			#region Select Action
-			BehaveResult tres;
+			BehaveResult result;
 			switch (idx60) {
-			case 0: tres = Tick30(sender); break;
-			case 1: tres = Tick31(sender); break;
-			case 2: tres = Tick59(sender); break;
+			case 0: result = Tick30(sender); break;
+			case 1: result = Tick31(sender); break;
+			case 2: result = Tick59(sender); break;
 			default: {
 					Reset60(sender);
 					return BehaveResult.Success;
 				}
 			}
 			#endregion
-			switch (tres) {
+			switch (result) {
 			case BehaveResult.Success: {
 				if (++idx60 >= 3) {
 					Reset60(sender);
@@ -447,15 +435,12 @@ public partial class BTSL0BehaveLibraryT24 : Tree {
 		rst61 = true;
 		#region GoTo [id=31]
 		{
-			var by = 61;
-			SetActiveComponent(by);
-			var tres = sender.TickAgent(123, init61, sender, "phaseTwo", 0f);
-			var lastTicked = 123;
-			sender.LastTickedAction = lastTicked;
-			sender.LastTicked = lastTicked;
-			init61 = tres != BehaveResult.Running;
+			SetActiveComponent(61);
+			var result = sender.TickAgent(123, init61, sender, "phaseTwo", 0f);
+			sender.LastTickedAction = sender.LastTicked = 123;
+			init61 = result != BehaveResult.Running;
 
-			switch (tres) {
+			switch (result) {
 			case BehaveResult.Success: {
 				Reset61(sender);
 				return BehaveResult.Success;
@@ -475,17 +460,14 @@ public partial class BTSL0BehaveLibraryT24 : Tree {
 		rst62 = true;
 		#region Invert [id=39]
 		{
-			var by = 62;
-			SetActiveComponent(by);
-			var tres = sender.TickAgent(107, init62, sender, "health", 0.15f);
-			var lastTicked = 107;
-			sender.LastTickedAction = lastTicked;
-			sender.LastTicked = lastTicked;
-			init62 = tres != BehaveResult.Running;
+			SetActiveComponent(62);
+			var result = sender.TickAgent(107, init62, sender, "health", 0.15f);
+			sender.LastTickedAction = sender.LastTicked = 107;
+			init62 = result != BehaveResult.Running;
 
 			// Inverted check: the action's Success becomes Failure here, which makes the phase
 			// sequence stop when this check passes.
-			switch (tres) {
+			switch (result) {
 			case BehaveResult.Success: {
 				Reset62(sender);
 				return BehaveResult.Failure;
@@ -505,15 +487,12 @@ public partial class BTSL0BehaveLibraryT24 : Tree {
 		rst63 = true;
 		#region GoTo [id=31]
 		{
-			var by = 63;
-			SetActiveComponent(by);
-			var tres = sender.TickAgent(140, init63, sender, "phaseTwo", 1f);
-			var lastTicked = 140;
-			sender.LastTickedAction = lastTicked;
-			sender.LastTicked = lastTicked;
-			init63 = tres != BehaveResult.Running;
+			SetActiveComponent(63);
+			var result = sender.TickAgent(140, init63, sender, "phaseTwo", 1f);
+			sender.LastTickedAction = sender.LastTicked = 140;
+			init63 = result != BehaveResult.Running;
 
-			switch (tres) {
+			switch (result) {
 			case BehaveResult.Success: {
 				Reset63(sender);
 				return BehaveResult.Success;
@@ -533,15 +512,12 @@ public partial class BTSL0BehaveLibraryT24 : Tree {
 		rst64 = true;
 		#region GoTo [id=32]
 		{
-			var by = 64;
-			SetActiveComponent(by);
-			var tres = sender.TickAgent(131, init64, sender, string.Empty, 0.5f);
-			var lastTicked = 131;
-			sender.LastTickedAction = lastTicked;
-			sender.LastTicked = lastTicked;
-			init64 = tres != BehaveResult.Running;
+			SetActiveComponent(64);
+			var result = sender.TickAgent(131, init64, sender, string.Empty, 0.5f);
+			sender.LastTickedAction = sender.LastTicked = 131;
+			init64 = result != BehaveResult.Running;
 
-			switch (tres) {
+			switch (result) {
 			case BehaveResult.Success: {
 				Reset64(sender);
 				return BehaveResult.Success;
@@ -561,15 +537,12 @@ public partial class BTSL0BehaveLibraryT24 : Tree {
 		rst65 = true;
 		#region GoTo [id=33]
 		{
-			var by = 65;
-			SetActiveComponent(by);
-			var tres = sender.TickAgent(121, init65, sender, string.Empty, 1f);
-			var lastTicked = 121;
-			sender.LastTickedAction = lastTicked;
-			sender.LastTicked = lastTicked;
-			init65 = tres != BehaveResult.Running;
+			SetActiveComponent(65);
+			var result = sender.TickAgent(121, init65, sender, string.Empty, 1f);
+			sender.LastTickedAction = sender.LastTicked = 121;
+			init65 = result != BehaveResult.Running;
 
-			switch (tres) {
+			switch (result) {
 			case BehaveResult.Success: {
 				Reset65(sender);
 				return BehaveResult.Success;
@@ -589,15 +562,12 @@ public partial class BTSL0BehaveLibraryT24 : Tree {
 		rst66 = true;
 		#region GoTo [id=34]
 		{
-			var by = 66;
-			SetActiveComponent(by);
-			var tres = sender.TickAgent(137, init66, sender, "Military_Final_Reactor", 500f);
-			var lastTicked = 137;
-			sender.LastTickedAction = lastTicked;
-			sender.LastTicked = lastTicked;
-			init66 = tres != BehaveResult.Running;
+			SetActiveComponent(66);
+			var result = sender.TickAgent(137, init66, sender, "Military_Final_Reactor", 500f);
+			sender.LastTickedAction = sender.LastTicked = 137;
+			init66 = result != BehaveResult.Running;
 
-			switch (tres) {
+			switch (result) {
 			case BehaveResult.Success: {
 				Reset66(sender);
 				return BehaveResult.Success;
@@ -617,13 +587,12 @@ public partial class BTSL0BehaveLibraryT24 : Tree {
 		rst67 = true;
 		#region Call Sub Node
 		{
-			var by = 67;
-			SetActiveComponent(by);
+			SetActiveComponent(67);
 			// The sub-tree parameter is set just before each tick because ref17 is shared: Tick72
 			// writes 5f into the same field, so whichever caller ticks last decides the value.
 			ref17.c2p0 = 1f;
-			var tres = ref17.Tick(sender.ActiveAgent, sender, (object)sender.ActiveData);
-			switch (tres) {
+			var result = ref17.Tick(sender.ActiveAgent, sender, sender.ActiveData);
+			switch (result) {
 			case BehaveResult.Success: {
 				Reset67(sender);
 				return BehaveResult.Success;
@@ -643,17 +612,14 @@ public partial class BTSL0BehaveLibraryT24 : Tree {
 		rst68 = true;
 		#region GoTo [id=36]
 		{
-			var by = 68;
-			SetActiveComponent(by);
+			SetActiveComponent(68);
 			// Same action id 131 as Tick64 and Tick79, but with a negative argument (-0.5f instead
 			// of 0.5f).
-			var tres = sender.TickAgent(131, init68, sender, string.Empty, -0.5f);
-			var lastTicked = 131;
-			sender.LastTickedAction = lastTicked;
-			sender.LastTicked = lastTicked;
-			init68 = tres != BehaveResult.Running;
+			var result = sender.TickAgent(131, init68, sender, string.Empty, -0.5f);
+			sender.LastTickedAction = sender.LastTicked = 131;
+			init68 = result != BehaveResult.Running;
 
-			switch (tres) {
+			switch (result) {
 			case BehaveResult.Success: {
 				Reset68(sender);
 				return BehaveResult.Success;
@@ -673,15 +639,12 @@ public partial class BTSL0BehaveLibraryT24 : Tree {
 		rst69 = true;
 		#region GoTo [id=37]
 		{
-			var by = 69;
-			SetActiveComponent(by);
-			var tres = sender.TickAgent(162, init69, sender, "Military_Final_Reactor", 0f);
-			var lastTicked = 162;
-			sender.LastTickedAction = lastTicked;
-			sender.LastTicked = lastTicked;
-			init69 = tres != BehaveResult.Running;
+			SetActiveComponent(69);
+			var result = sender.TickAgent(162, init69, sender, "Military_Final_Reactor", 0f);
+			sender.LastTickedAction = sender.LastTicked = 162;
+			init69 = result != BehaveResult.Running;
 
-			switch (tres) {
+			switch (result) {
 			case BehaveResult.Success: {
 				Reset69(sender);
 				return BehaveResult.Success;
@@ -701,15 +664,12 @@ public partial class BTSL0BehaveLibraryT24 : Tree {
 		rst70 = true;
 		#region GoTo [id=38]
 		{
-			var by = 70;
-			SetActiveComponent(by);
-			var tres = sender.TickAgent(166, init70, sender, "EnemyPortal", 500f);
-			var lastTicked = 166;
-			sender.LastTickedAction = lastTicked;
-			sender.LastTicked = lastTicked;
-			init70 = tres != BehaveResult.Running;
+			SetActiveComponent(70);
+			var result = sender.TickAgent(166, init70, sender, "EnemyPortal", 500f);
+			sender.LastTickedAction = sender.LastTicked = 166;
+			init70 = result != BehaveResult.Running;
 
-			switch (tres) {
+			switch (result) {
 			case BehaveResult.Success: {
 				Reset70(sender);
 				return BehaveResult.Success;
@@ -729,16 +689,13 @@ public partial class BTSL0BehaveLibraryT24 : Tree {
 		rst71 = true;
 		#region GoTo [id=30]
 		{
-			var by = 71;
-			SetActiveComponent(by);
+			SetActiveComponent(71);
 			// Action 104 is called with the string "1" and 30f; Reset71 must pass the same pair.
-			var tres = sender.TickAgent(104, init71, sender, "1", 30f);
-			var lastTicked = 104;
-			sender.LastTickedAction = lastTicked;
-			sender.LastTicked = lastTicked;
-			init71 = tres != BehaveResult.Running;
+			var result = sender.TickAgent(104, init71, sender, "1", 30f);
+			sender.LastTickedAction = sender.LastTicked = 104;
+			init71 = result != BehaveResult.Running;
 
-			switch (tres) {
+			switch (result) {
 			case BehaveResult.Success: {
 				Reset71(sender);
 				return BehaveResult.Success;
@@ -758,13 +715,12 @@ public partial class BTSL0BehaveLibraryT24 : Tree {
 		rst72 = true;
 		#region Call Sub Node
 		{
-			var by = 72;
-			SetActiveComponent(by);
+			SetActiveComponent(72);
 			// Overwrites the shared ref17 parameter set to 1f by Tick67; Reset72 and Reset67 reset
 			// that same ref17 instance.
 			ref17.c2p0 = 5f;
-			var tres = ref17.Tick(sender.ActiveAgent, sender, (object)sender.ActiveData);
-			switch (tres) {
+			var result = ref17.Tick(sender.ActiveAgent, sender, sender.ActiveData);
+			switch (result) {
 			case BehaveResult.Success: {
 				Reset72(sender);
 				return BehaveResult.Success;
@@ -784,15 +740,12 @@ public partial class BTSL0BehaveLibraryT24 : Tree {
 		rst73 = true;
 		#region GoTo [id=32]
 		{
-			var by = 73;
-			SetActiveComponent(by);
-			var tres = sender.TickAgent(169, init73, sender, "EnemyPortal", 0f);
-			var lastTicked = 169;
-			sender.LastTickedAction = lastTicked;
-			sender.LastTicked = lastTicked;
-			init73 = tres != BehaveResult.Running;
+			SetActiveComponent(73);
+			var result = sender.TickAgent(169, init73, sender, "EnemyPortal", 0f);
+			sender.LastTickedAction = sender.LastTicked = 169;
+			init73 = result != BehaveResult.Running;
 
-			switch (tres) {
+			switch (result) {
 			case BehaveResult.Success: {
 				Reset73(sender);
 				return BehaveResult.Success;
@@ -812,15 +765,12 @@ public partial class BTSL0BehaveLibraryT24 : Tree {
 		rst74 = true;
 		#region GoTo [id=31]
 		{
-			var by = 74;
-			SetActiveComponent(by);
-			var tres = sender.TickAgent(121, init74, sender, string.Empty, 0f);
-			var lastTicked = 121;
-			sender.LastTickedAction = lastTicked;
-			sender.LastTicked = lastTicked;
-			init74 = tres != BehaveResult.Running;
+			SetActiveComponent(74);
+			var result = sender.TickAgent(121, init74, sender, string.Empty, 0f);
+			sender.LastTickedAction = sender.LastTicked = 121;
+			init74 = result != BehaveResult.Running;
 
-			switch (tres) {
+			switch (result) {
 			case BehaveResult.Success: {
 				Reset74(sender);
 				return BehaveResult.Success;
@@ -840,32 +790,31 @@ public partial class BTSL0BehaveLibraryT24 : Tree {
 		rst75 = true;
 		#region Sequence [id=45]
 		{
-			var by = 75;
-			SetActiveComponent(by);
+			SetActiveComponent(75);
 			#region Select Action
-			BehaveResult tres;
+			BehaveResult result;
 			switch (idx75) {
-			case 0: tres = Tick61(sender); break;
-			case 1: tres = Tick62(sender); break;
-			case 2: tres = Tick63(sender); break;
-			case 3: tres = Tick64(sender); break;
-			case 4: tres = Tick65(sender); break;
-			case 5: tres = Tick66(sender); break;
-			case 6: tres = Tick67(sender); break;
-			case 7: tres = Tick68(sender); break;
-			case 8: tres = Tick69(sender); break;
-			case 9: tres = Tick70(sender); break;
-			case 10: tres = Tick71(sender); break;
-			case 11: tres = Tick72(sender); break;
-			case 12: tres = Tick73(sender); break;
-			case 13: tres = Tick74(sender); break;
+			case 0: result = Tick61(sender); break;
+			case 1: result = Tick62(sender); break;
+			case 2: result = Tick63(sender); break;
+			case 3: result = Tick64(sender); break;
+			case 4: result = Tick65(sender); break;
+			case 5: result = Tick66(sender); break;
+			case 6: result = Tick67(sender); break;
+			case 7: result = Tick68(sender); break;
+			case 8: result = Tick69(sender); break;
+			case 9: result = Tick70(sender); break;
+			case 10: result = Tick71(sender); break;
+			case 11: result = Tick72(sender); break;
+			case 12: result = Tick73(sender); break;
+			case 13: result = Tick74(sender); break;
 			default: {
 					Reset75(sender);
 					return BehaveResult.Success;
 				}
 			}
 			#endregion
-			switch (tres) {
+			switch (result) {
 			case BehaveResult.Success: {
 				// Fourteen steps, indices 0 to 13; the index is cleared on completion so the next
 				// entry replays the phase from its first step.
@@ -907,15 +856,12 @@ public partial class BTSL0BehaveLibraryT24 : Tree {
 		rst76 = true;
 		#region GoTo [id=32]
 		{
-			var by = 76;
-			SetActiveComponent(by);
-			var tres = sender.TickAgent(123, init76, sender, "phaseThree", 0f);
-			var lastTicked = 123;
-			sender.LastTickedAction = lastTicked;
-			sender.LastTicked = lastTicked;
-			init76 = tres != BehaveResult.Running;
+			SetActiveComponent(76);
+			var result = sender.TickAgent(123, init76, sender, "phaseThree", 0f);
+			sender.LastTickedAction = sender.LastTicked = 123;
+			init76 = result != BehaveResult.Running;
 
-			switch (tres) {
+			switch (result) {
 			case BehaveResult.Success: {
 				Reset76(sender);
 				return BehaveResult.Success;
@@ -935,17 +881,14 @@ public partial class BTSL0BehaveLibraryT24 : Tree {
 		rst77 = true;
 		#region Invert [id=43]
 		{
-			var by = 77;
-			SetActiveComponent(by);
-			var tres = sender.TickAgent(107, init77, sender, "health", 0.25f);
-			var lastTicked = 107;
-			sender.LastTickedAction = lastTicked;
-			sender.LastTicked = lastTicked;
-			init77 = tres != BehaveResult.Running;
+			SetActiveComponent(77);
+			var result = sender.TickAgent(107, init77, sender, "health", 0.25f);
+			sender.LastTickedAction = sender.LastTicked = 107;
+			init77 = result != BehaveResult.Running;
 
 			// Inverted like Tick62, but with a threshold of 0.25f instead of 0.15f; each phase
 			// sequence uses its own threshold.
-			switch (tres) {
+			switch (result) {
 			case BehaveResult.Success: {
 				Reset77(sender);
 				return BehaveResult.Failure;
@@ -965,15 +908,12 @@ public partial class BTSL0BehaveLibraryT24 : Tree {
 		rst78 = true;
 		#region GoTo [id=31]
 		{
-			var by = 78;
-			SetActiveComponent(by);
-			var tres = sender.TickAgent(140, init78, sender, "phaseThree", 1f);
-			var lastTicked = 140;
-			sender.LastTickedAction = lastTicked;
-			sender.LastTicked = lastTicked;
-			init78 = tres != BehaveResult.Running;
+			SetActiveComponent(78);
+			var result = sender.TickAgent(140, init78, sender, "phaseThree", 1f);
+			sender.LastTickedAction = sender.LastTicked = 140;
+			init78 = result != BehaveResult.Running;
 
-			switch (tres) {
+			switch (result) {
 			case BehaveResult.Success: {
 				Reset78(sender);
 				return BehaveResult.Success;
@@ -993,15 +933,12 @@ public partial class BTSL0BehaveLibraryT24 : Tree {
 		rst79 = true;
 		#region GoTo [id=32]
 		{
-			var by = 79;
-			SetActiveComponent(by);
-			var tres = sender.TickAgent(131, init79, sender, string.Empty, 0.5f);
-			var lastTicked = 131;
-			sender.LastTickedAction = lastTicked;
-			sender.LastTicked = lastTicked;
-			init79 = tres != BehaveResult.Running;
+			SetActiveComponent(79);
+			var result = sender.TickAgent(131, init79, sender, string.Empty, 0.5f);
+			sender.LastTickedAction = sender.LastTicked = 131;
+			init79 = result != BehaveResult.Running;
 
-			switch (tres) {
+			switch (result) {
 			case BehaveResult.Success: {
 				Reset79(sender);
 				return BehaveResult.Success;

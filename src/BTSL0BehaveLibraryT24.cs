@@ -217,15 +217,10 @@ public partial class BTSL0BehaveLibraryT24 : Tree {
     
     ActiveCollection = collection;
     ActiveContext = 85;
-    int id = 188;
-    LastTickedAction = id;
-    LastTicked = id;
-    ActiveID = id;
+    LastTickedAction = LastTicked = ActiveID = 188;
     LastTickedDecorator = 189;
     ActiveComponent = -1;
-    bool def = false;
-    TickInit = def;
-    TickActive = def;
+    TickInit = TickActive = false;
     
     // Init runs before ReflectForwards, so the agent is already bound when its forwards are
     // reflected. When reflectAgent is false, the AIF/ATF/ARF forward fields are left unassigned.
@@ -361,9 +356,7 @@ public partial class BTSL0BehaveLibraryT24 : Tree {
     
     // Restores the same IDs and context the constructor assigns. ActiveID and ActiveComponent are
     // not touched here.
-    int id = 188;
-    LastTickedAction = id;
-    LastTicked = id;
+    LastTickedAction = LastTicked = 188;
     LastTickedDecorator = 189;
     ActiveContext = 85;
   }
