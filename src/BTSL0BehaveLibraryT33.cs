@@ -208,15 +208,10 @@ public class BTSL0BehaveLibraryT33 : Tree
 		Core.Init();
 		ActiveCollection = collection;
 		ActiveContext = 85;
-		int tmp1;
-		LastTickedAction = tmp1 = 188;
-		LastTicked = tmp1;
-		ActiveID = tmp1;
+		LastTickedAction = LastTicked = ActiveID = 188;
 		LastTickedDecorator = 189;
 		ActiveComponent = -1;
-		bool tmp2;
-		TickInit = tmp2 = false;
-		TickActive = tmp2;
+		TickInit = TickActive = false;
 		// Init(agent) runs before forwards are reflected, so that reflection binds onto a tree
 		// whose base state is already set up.
 		Init(agent);
@@ -386,13 +381,13 @@ public class BTSL0BehaveLibraryT33 : Tree
 		ActiveAgent = agent;
 		ActiveData = data;
 		LastTickTime = Resources.Time;
-		BehaveResult result_ = Tick35(sender);
+		BehaveResult result = Tick35(sender);
 		ActiveData = null;
 		ActiveAgent = null;
 		TickActive = false;
 		if (ResetRequest)
 			Reset(agent, sender, data);
-		return result_;
+		return result;
 	}
 
 	/// <summary>
@@ -414,9 +409,7 @@ public class BTSL0BehaveLibraryT33 : Tree
 		Reset35(sender);
 		ActiveData = null;
 		ActiveAgent = null;
-		int tmp3;
-		LastTickedAction = tmp3 = 188;
-		LastTicked = tmp3;
+		LastTickedAction = LastTicked = 188;
 		LastTickedDecorator = 189;
 		ActiveContext = 85;
 	}
@@ -429,7 +422,7 @@ public class BTSL0BehaveLibraryT33 : Tree
 	public override BehaveResult TickAgent(int id, bool init, Tree sender, string stringParameter, float floatParameter)
 	{
 		// Starts as Success, so that an unbound init forward counts as passing.
-		BehaveResult result_ = BehaveResult.Success;
+		BehaveResult result = BehaveResult.Success;
 		ActiveID = id;
 		TickInit = init;
 		ActiveStringParameter = stringParameter;
@@ -439,426 +432,426 @@ public class BTSL0BehaveLibraryT33 : Tree
 			case 152:
 				if (init)
 				{
-					if (AIFRotateToTarget != null){result_ = AIFRotateToTarget(sender);}
-					if (result_ == BehaveResult.Failure)	{ break; }
+					if (AIFRotateToTarget != null){result = AIFRotateToTarget(sender);}
+					if (result == BehaveResult.Failure)	{ break; }
 				}
 				if (ATFRotateToTarget != null)
-					result_ = ATFRotateToTarget(sender);
-				else result_ = sender.ActiveAgent.Tick(sender);
+					result = ATFRotateToTarget(sender);
+				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case 155:
 				if (init)
 				{
-					if (AIFSetAlert != null){result_ = AIFSetAlert(sender);}
-					if (result_ == BehaveResult.Failure)	{ break; }
+					if (AIFSetAlert != null){result = AIFSetAlert(sender);}
+					if (result == BehaveResult.Failure)	{ break; }
 				}
 				if (ATFSetAlert != null)
-					result_ = ATFSetAlert(sender);
-				else result_ = sender.ActiveAgent.Tick(sender);
+					result = ATFSetAlert(sender);
+				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case 156:
 				if (init)
 				{
-					if (AIFSetTargetAsPlayer != null){result_ = AIFSetTargetAsPlayer(sender);}
-					if (result_ == BehaveResult.Failure)	{ break; }
+					if (AIFSetTargetAsPlayer != null){result = AIFSetTargetAsPlayer(sender);}
+					if (result == BehaveResult.Failure)	{ break; }
 				}
 				if (ATFSetTargetAsPlayer != null)
-					result_ = ATFSetTargetAsPlayer(sender);
-				else result_ = sender.ActiveAgent.Tick(sender);
+					result = ATFSetTargetAsPlayer(sender);
+				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case 158:
 				if (init)
 				{
-					if (AIFSetTargetAsRandomPathnode != null){result_ = AIFSetTargetAsRandomPathnode(sender);}
-					if (result_ == BehaveResult.Failure)	{ break; }
+					if (AIFSetTargetAsRandomPathnode != null){result = AIFSetTargetAsRandomPathnode(sender);}
+					if (result == BehaveResult.Failure)	{ break; }
 				}
 				if (ATFSetTargetAsRandomPathnode != null)
-					result_ = ATFSetTargetAsRandomPathnode(sender);
-				else result_ = sender.ActiveAgent.Tick(sender);
+					result = ATFSetTargetAsRandomPathnode(sender);
+				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case 164:
 				if (init)
 				{
-					if (AIFSplode != null){result_ = AIFSplode(sender);}
-					if (result_ == BehaveResult.Failure)	{ break; }
+					if (AIFSplode != null){result = AIFSplode(sender);}
+					if (result == BehaveResult.Failure)	{ break; }
 				}
 				if (ATFSplode != null)
-					result_ = ATFSplode(sender);
-				else result_ = sender.ActiveAgent.Tick(sender);
+					result = ATFSplode(sender);
+				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case 168:
 				if (init)
 				{
-					if (AIFStopBoosting != null){result_ = AIFStopBoosting(sender);}
-					if (result_ == BehaveResult.Failure)	{ break; }
+					if (AIFStopBoosting != null){result = AIFStopBoosting(sender);}
+					if (result == BehaveResult.Failure)	{ break; }
 				}
 				if (ATFStopBoosting != null)
-					result_ = ATFStopBoosting(sender);
-				else result_ = sender.ActiveAgent.Tick(sender);
+					result = ATFStopBoosting(sender);
+				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case 170:
 				if (init)
 				{
-					if (AIFStopRotating != null){result_ = AIFStopRotating(sender);}
-					if (result_ == BehaveResult.Failure)	{ break; }
+					if (AIFStopRotating != null){result = AIFStopRotating(sender);}
+					if (result == BehaveResult.Failure)	{ break; }
 				}
 				if (ATFStopRotating != null)
-					result_ = ATFStopRotating(sender);
-				else result_ = sender.ActiveAgent.Tick(sender);
+					result = ATFStopRotating(sender);
+				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case 171:
 				if (init)
 				{
-					if (AIFStopShooting != null){result_ = AIFStopShooting(sender);}
-					if (result_ == BehaveResult.Failure)	{ break; }
+					if (AIFStopShooting != null){result = AIFStopShooting(sender);}
+					if (result == BehaveResult.Failure)	{ break; }
 				}
 				if (ATFStopShooting != null)
-					result_ = ATFStopShooting(sender);
-				else result_ = sender.ActiveAgent.Tick(sender);
+					result = ATFStopShooting(sender);
+				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case 172:
 				if (init)
 				{
-					if (AIFStopThrusting != null){result_ = AIFStopThrusting(sender);}
-					if (result_ == BehaveResult.Failure)	{ break; }
+					if (AIFStopThrusting != null){result = AIFStopThrusting(sender);}
+					if (result == BehaveResult.Failure)	{ break; }
 				}
 				if (ATFStopThrusting != null)
-					result_ = ATFStopThrusting(sender);
-				else result_ = sender.ActiveAgent.Tick(sender);
+					result = ATFStopThrusting(sender);
+				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case 173:
 				if (init)
 				{
-					if (AIFSuccess != null){result_ = AIFSuccess(sender);}
-					if (result_ == BehaveResult.Failure)	{ break; }
+					if (AIFSuccess != null){result = AIFSuccess(sender);}
+					if (result == BehaveResult.Failure)	{ break; }
 				}
 				if (ATFSuccess != null)
-					result_ = ATFSuccess(sender);
-				else result_ = sender.ActiveAgent.Tick(sender);
+					result = ATFSuccess(sender);
+				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case 176:
 				if (init)
 				{
-					if (AIFTargetDistanceGreaterThan != null){result_ = AIFTargetDistanceGreaterThan(sender);}
-					if (result_ == BehaveResult.Failure)	{ break; }
+					if (AIFTargetDistanceGreaterThan != null){result = AIFTargetDistanceGreaterThan(sender);}
+					if (result == BehaveResult.Failure)	{ break; }
 				}
 				if (ATFTargetDistanceGreaterThan != null)
-					result_ = ATFTargetDistanceGreaterThan(sender);
-				else result_ = sender.ActiveAgent.Tick(sender);
+					result = ATFTargetDistanceGreaterThan(sender);
+				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case 177:
 				if (init)
 				{
-					if (AIFTargetInAngle != null){result_ = AIFTargetInAngle(sender);}
-					if (result_ == BehaveResult.Failure)	{ break; }
+					if (AIFTargetInAngle != null){result = AIFTargetInAngle(sender);}
+					if (result == BehaveResult.Failure)	{ break; }
 				}
 				if (ATFTargetInAngle != null)
-					result_ = ATFTargetInAngle(sender);
-				else result_ = sender.ActiveAgent.Tick(sender);
+					result = ATFTargetInAngle(sender);
+				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case 179:
 				if (init)
 				{
-					if (AIFTargetVisible != null){result_ = AIFTargetVisible(sender);}
-					if (result_ == BehaveResult.Failure)	{ break; }
+					if (AIFTargetVisible != null){result = AIFTargetVisible(sender);}
+					if (result == BehaveResult.Failure)	{ break; }
 				}
 				if (ATFTargetVisible != null)
-					result_ = ATFTargetVisible(sender);
-				else result_ = sender.ActiveAgent.Tick(sender);
+					result = ATFTargetVisible(sender);
+				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case 182:
 				if (init)
 				{
-					if (AIFThrustToTarget != null){result_ = AIFThrustToTarget(sender);}
-					if (result_ == BehaveResult.Failure)	{ break; }
+					if (AIFThrustToTarget != null){result = AIFThrustToTarget(sender);}
+					if (result == BehaveResult.Failure)	{ break; }
 				}
 				if (ATFThrustToTarget != null)
-					result_ = ATFThrustToTarget(sender);
-				else result_ = sender.ActiveAgent.Tick(sender);
+					result = ATFThrustToTarget(sender);
+				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case 183:
 				if (init)
 				{
-					if (AIFToggleShields != null){result_ = AIFToggleShields(sender);}
-					if (result_ == BehaveResult.Failure)	{ break; }
+					if (AIFToggleShields != null){result = AIFToggleShields(sender);}
+					if (result == BehaveResult.Failure)	{ break; }
 				}
 				if (ATFToggleShields != null)
-					result_ = ATFToggleShields(sender);
-				else result_ = sender.ActiveAgent.Tick(sender);
+					result = ATFToggleShields(sender);
+				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case 184:
 				if (init)
 				{
-					if (AIFToggleSounds != null){result_ = AIFToggleSounds(sender);}
-					if (result_ == BehaveResult.Failure)	{ break; }
+					if (AIFToggleSounds != null){result = AIFToggleSounds(sender);}
+					if (result == BehaveResult.Failure)	{ break; }
 				}
 				if (ATFToggleSounds != null)
-					result_ = ATFToggleSounds(sender);
-				else result_ = sender.ActiveAgent.Tick(sender);
+					result = ATFToggleSounds(sender);
+				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case 185:
 				if (init)
 				{
-					if (AIFWait != null){result_ = AIFWait(sender);}
-					if (result_ == BehaveResult.Failure)	{ break; }
+					if (AIFWait != null){result = AIFWait(sender);}
+					if (result == BehaveResult.Failure)	{ break; }
 				}
 				if (ATFWait != null)
-					result_ = ATFWait(sender);
-				else result_ = sender.ActiveAgent.Tick(sender);
+					result = ATFWait(sender);
+				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case 88:
 				if (init)
 				{
-					if (AIFAlertFriends != null){result_ = AIFAlertFriends(sender);}
-					if (result_ == BehaveResult.Failure)	{ break; }
+					if (AIFAlertFriends != null){result = AIFAlertFriends(sender);}
+					if (result == BehaveResult.Failure)	{ break; }
 				}
 				if (ATFAlertFriends != null)
-					result_ = ATFAlertFriends(sender);
-				else result_ = sender.ActiveAgent.Tick(sender);
+					result = ATFAlertFriends(sender);
+				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case 89:
 				if (init)
 				{
-					if (AIFAnimateDead != null){result_ = AIFAnimateDead(sender);}
-					if (result_ == BehaveResult.Failure)	{ break; }
+					if (AIFAnimateDead != null){result = AIFAnimateDead(sender);}
+					if (result == BehaveResult.Failure)	{ break; }
 				}
 				if (ATFAnimateDead != null)
-					result_ = ATFAnimateDead(sender);
-				else result_ = sender.ActiveAgent.Tick(sender);
+					result = ATFAnimateDead(sender);
+				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case 90:
 				if (init)
 				{
-					if (AIFCanSeePlayer != null){result_ = AIFCanSeePlayer(sender);}
-					if (result_ == BehaveResult.Failure)	{ break; }
+					if (AIFCanSeePlayer != null){result = AIFCanSeePlayer(sender);}
+					if (result == BehaveResult.Failure)	{ break; }
 				}
 				if (ATFCanSeePlayer != null)
-					result_ = ATFCanSeePlayer(sender);
-				else result_ = sender.ActiveAgent.Tick(sender);
+					result = ATFCanSeePlayer(sender);
+				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case 91:
 				if (init)
 				{
-					if (AIFCheckNearbyMobs != null){result_ = AIFCheckNearbyMobs(sender);}
-					if (result_ == BehaveResult.Failure)	{ break; }
+					if (AIFCheckNearbyMobs != null){result = AIFCheckNearbyMobs(sender);}
+					if (result == BehaveResult.Failure)	{ break; }
 				}
 				if (ATFCheckNearbyMobs != null)
-					result_ = ATFCheckNearbyMobs(sender);
-				else result_ = sender.ActiveAgent.Tick(sender);
+					result = ATFCheckNearbyMobs(sender);
+				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case 92:
 				if (init)
 				{
-					if (AIFCheckNearbyMobsLessThan != null){result_ = AIFCheckNearbyMobsLessThan(sender);}
-					if (result_ == BehaveResult.Failure)	{ break; }
+					if (AIFCheckNearbyMobsLessThan != null){result = AIFCheckNearbyMobsLessThan(sender);}
+					if (result == BehaveResult.Failure)	{ break; }
 				}
 				if (ATFCheckNearbyMobsLessThan != null)
-					result_ = ATFCheckNearbyMobsLessThan(sender);
-				else result_ = sender.ActiveAgent.Tick(sender);
+					result = ATFCheckNearbyMobsLessThan(sender);
+				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case 93:
 				if (init)
 				{
-					if (AIFCleanUpDead != null){result_ = AIFCleanUpDead(sender);}
-					if (result_ == BehaveResult.Failure)	{ break; }
+					if (AIFCleanUpDead != null){result = AIFCleanUpDead(sender);}
+					if (result == BehaveResult.Failure)	{ break; }
 				}
 				if (ATFCleanUpDead != null)
-					result_ = ATFCleanUpDead(sender);
-				else result_ = sender.ActiveAgent.Tick(sender);
+					result = ATFCleanUpDead(sender);
+				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case 94:
 				if (init)
 				{
-					if (AIFClearBlackboard != null){result_ = AIFClearBlackboard(sender);}
-					if (result_ == BehaveResult.Failure)	{ break; }
+					if (AIFClearBlackboard != null){result = AIFClearBlackboard(sender);}
+					if (result == BehaveResult.Failure)	{ break; }
 				}
 				if (ATFClearBlackboard != null)
-					result_ = ATFClearBlackboard(sender);
-				else result_ = sender.ActiveAgent.Tick(sender);
+					result = ATFClearBlackboard(sender);
+				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case 95:
 				if (init)
 				{
-					if (AIFClearHits != null){result_ = AIFClearHits(sender);}
-					if (result_ == BehaveResult.Failure)	{ break; }
+					if (AIFClearHits != null){result = AIFClearHits(sender);}
+					if (result == BehaveResult.Failure)	{ break; }
 				}
 				if (ATFClearHits != null)
-					result_ = ATFClearHits(sender);
-				else result_ = sender.ActiveAgent.Tick(sender);
+					result = ATFClearHits(sender);
+				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case 99:
 				if (init)
 				{
-					if (AIFDeadManualMobs != null){result_ = AIFDeadManualMobs(sender);}
-					if (result_ == BehaveResult.Failure)	{ break; }
+					if (AIFDeadManualMobs != null){result = AIFDeadManualMobs(sender);}
+					if (result == BehaveResult.Failure)	{ break; }
 				}
 				if (ATFDeadManualMobs != null)
-					result_ = ATFDeadManualMobs(sender);
-				else result_ = sender.ActiveAgent.Tick(sender);
+					result = ATFDeadManualMobs(sender);
+				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case 102:
 				if (init)
 				{
-					if (AIFDropMob != null){result_ = AIFDropMob(sender);}
-					if (result_ == BehaveResult.Failure)	{ break; }
+					if (AIFDropMob != null){result = AIFDropMob(sender);}
+					if (result == BehaveResult.Failure)	{ break; }
 				}
 				if (ATFDropMob != null)
-					result_ = ATFDropMob(sender);
-				else result_ = sender.ActiveAgent.Tick(sender);
+					result = ATFDropMob(sender);
+				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case 105:
 				if (init)
 				{
-					if (AIFEnginePause != null){result_ = AIFEnginePause(sender);}
-					if (result_ == BehaveResult.Failure)	{ break; }
+					if (AIFEnginePause != null){result = AIFEnginePause(sender);}
+					if (result == BehaveResult.Failure)	{ break; }
 				}
 				if (ATFEnginePause != null)
-					result_ = ATFEnginePause(sender);
-				else result_ = sender.ActiveAgent.Tick(sender);
+					result = ATFEnginePause(sender);
+				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case 106:
 				if (init)
 				{
-					if (AIFFailure != null){result_ = AIFFailure(sender);}
-					if (result_ == BehaveResult.Failure)	{ break; }
+					if (AIFFailure != null){result = AIFFailure(sender);}
+					if (result == BehaveResult.Failure)	{ break; }
 				}
 				if (ATFFailure != null)
-					result_ = ATFFailure(sender);
-				else result_ = sender.ActiveAgent.Tick(sender);
+					result = ATFFailure(sender);
+				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case 116:
 				if (init)
 				{
-					if (AIFHasField != null){result_ = AIFHasField(sender);}
-					if (result_ == BehaveResult.Failure)	{ break; }
+					if (AIFHasField != null){result = AIFHasField(sender);}
+					if (result == BehaveResult.Failure)	{ break; }
 				}
 				if (ATFHasField != null)
-					result_ = ATFHasField(sender);
-				else result_ = sender.ActiveAgent.Tick(sender);
+					result = ATFHasField(sender);
+				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case 122:
 				if (init)
 				{
-					if (AIFIsDead != null){result_ = AIFIsDead(sender);}
-					if (result_ == BehaveResult.Failure)	{ break; }
+					if (AIFIsDead != null){result = AIFIsDead(sender);}
+					if (result == BehaveResult.Failure)	{ break; }
 				}
 				if (ATFIsDead != null)
-					result_ = ATFIsDead(sender);
-				else result_ = sender.ActiveAgent.Tick(sender);
+					result = ATFIsDead(sender);
+				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case 123:
 				if (init)
 				{
-					if (AIFIsFieldBool != null){result_ = AIFIsFieldBool(sender);}
-					if (result_ == BehaveResult.Failure)	{ break; }
+					if (AIFIsFieldBool != null){result = AIFIsFieldBool(sender);}
+					if (result == BehaveResult.Failure)	{ break; }
 				}
 				if (ATFIsFieldBool != null)
-					result_ = ATFIsFieldBool(sender);
-				else result_ = sender.ActiveAgent.Tick(sender);
+					result = ATFIsFieldBool(sender);
+				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case 126:
 				if (init)
 				{
-					if (AIFIsStunned != null){result_ = AIFIsStunned(sender);}
-					if (result_ == BehaveResult.Failure)	{ break; }
+					if (AIFIsStunned != null){result = AIFIsStunned(sender);}
+					if (result == BehaveResult.Failure)	{ break; }
 				}
 				if (ATFIsStunned != null)
-					result_ = ATFIsStunned(sender);
-				else result_ = sender.ActiveAgent.Tick(sender);
+					result = ATFIsStunned(sender);
+				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case 131:
 				if (init)
 				{
-					if (AIFPersistShake != null){result_ = AIFPersistShake(sender);}
-					if (result_ == BehaveResult.Failure)	{ break; }
+					if (AIFPersistShake != null){result = AIFPersistShake(sender);}
+					if (result == BehaveResult.Failure)	{ break; }
 				}
 				if (ATFPersistShake != null)
-					result_ = ATFPersistShake(sender);
-				else result_ = sender.ActiveAgent.Tick(sender);
+					result = ATFPersistShake(sender);
+				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case 133:
 				if (init)
 				{
-					if (AIFPlayMobSound != null){result_ = AIFPlayMobSound(sender);}
-					if (result_ == BehaveResult.Failure)	{ break; }
+					if (AIFPlayMobSound != null){result = AIFPlayMobSound(sender);}
+					if (result == BehaveResult.Failure)	{ break; }
 				}
 				if (ATFPlayMobSound != null)
-					result_ = ATFPlayMobSound(sender);
-				else result_ = sender.ActiveAgent.Tick(sender);
+					result = ATFPlayMobSound(sender);
+				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case 134:
 				if (init)
 				{
-					if (AIFPollMobHit != null){result_ = AIFPollMobHit(sender);}
-					if (result_ == BehaveResult.Failure)	{ break; }
+					if (AIFPollMobHit != null){result = AIFPollMobHit(sender);}
+					if (result == BehaveResult.Failure)	{ break; }
 				}
 				if (ATFPollMobHit != null)
-					result_ = ATFPollMobHit(sender);
-				else result_ = sender.ActiveAgent.Tick(sender);
+					result = ATFPollMobHit(sender);
+				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case 135:
 				if (init)
 				{
-					if (AIFPollPlayer != null){result_ = AIFPollPlayer(sender);}
-					if (result_ == BehaveResult.Failure)	{ break; }
+					if (AIFPollPlayer != null){result = AIFPollPlayer(sender);}
+					if (result == BehaveResult.Failure)	{ break; }
 				}
 				if (ATFPollPlayer != null)
-					result_ = ATFPollPlayer(sender);
-				else result_ = sender.ActiveAgent.Tick(sender);
+					result = ATFPollPlayer(sender);
+				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case 136:
 				if (init)
 				{
-					if (AIFPollPlayerCone != null){result_ = AIFPollPlayerCone(sender);}
-					if (result_ == BehaveResult.Failure)	{ break; }
+					if (AIFPollPlayerCone != null){result = AIFPollPlayerCone(sender);}
+					if (result == BehaveResult.Failure)	{ break; }
 				}
 				if (ATFPollPlayerCone != null)
-					result_ = ATFPollPlayerCone(sender);
-				else result_ = sender.ActiveAgent.Tick(sender);
+					result = ATFPollPlayerCone(sender);
+				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case 139:
 				if (init)
 				{
-					if (AIFPreFire != null){result_ = AIFPreFire(sender);}
-					if (result_ == BehaveResult.Failure)	{ break; }
+					if (AIFPreFire != null){result = AIFPreFire(sender);}
+					if (result == BehaveResult.Failure)	{ break; }
 				}
 				if (ATFPreFire != null)
-					result_ = ATFPreFire(sender);
-				else result_ = sender.ActiveAgent.Tick(sender);
+					result = ATFPreFire(sender);
+				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case 140:
 				if (init)
 				{
-					if (AIFPutFieldBool != null){result_ = AIFPutFieldBool(sender);}
-					if (result_ == BehaveResult.Failure)	{ break; }
+					if (AIFPutFieldBool != null){result = AIFPutFieldBool(sender);}
+					if (result == BehaveResult.Failure)	{ break; }
 				}
 				if (ATFPutFieldBool != null)
-					result_ = ATFPutFieldBool(sender);
-				else result_ = sender.ActiveAgent.Tick(sender);
+					result = ATFPutFieldBool(sender);
+				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case 143:
 				if (init)
 				{
-					if (AIFRandomWait != null){result_ = AIFRandomWait(sender);}
-					if (result_ == BehaveResult.Failure)	{ break; }
+					if (AIFRandomWait != null){result = AIFRandomWait(sender);}
+					if (result == BehaveResult.Failure)	{ break; }
 				}
 				if (ATFRandomWait != null)
-					result_ = ATFRandomWait(sender);
-				else result_ = sender.ActiveAgent.Tick(sender);
+					result = ATFRandomWait(sender);
+				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			case 146:
 				if (init)
 				{
-					if (AIFRemoveField != null){result_ = AIFRemoveField(sender);}
-					if (result_ == BehaveResult.Failure)	{ break; }
+					if (AIFRemoveField != null){result = AIFRemoveField(sender);}
+					if (result == BehaveResult.Failure)	{ break; }
 				}
 				if (ATFRemoveField != null)
-					result_ = ATFRemoveField(sender);
-				else result_ = sender.ActiveAgent.Tick(sender);
+					result = ATFRemoveField(sender);
+				else result = sender.ActiveAgent.Tick(sender);
 				break;
 			default: 
 				Resources.LogError("Tree evaluation error: Invalid ID: " + id);
-				result_ = BehaveResult.Failure;
+				result = BehaveResult.Failure;
 				break;
 		}
 		// Restores the idle ActiveID and clears the parameters, so that values from this action do
@@ -866,7 +859,7 @@ public class BTSL0BehaveLibraryT33 : Tree
 		ActiveID = 188;
 		ActiveStringParameter = String.Empty;
 		ActiveFloatParameter = 0.0f;
-		return result_;
+		return result;
 	}
 
 	/// <summary>

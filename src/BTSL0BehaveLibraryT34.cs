@@ -387,15 +387,14 @@ public class BTSL0BehaveLibraryT34 : Behave.Runtime.Tree {
         Behave.Runtime.Core.Init();
         base.ActiveCollection = collection;
         base.ActiveContext = 85;
-        int idx = 188;
+        int id = 188;
         ///<summary>Index of the most recently ticked action.</summary>
-        base.LastTickedAction = idx;
-        base.LastTicked = base.ActiveID = idx;
+        base.LastTickedAction = id;
+        base.LastTicked = base.ActiveID = id;
         base.LastTickedDecorator = 189;
         ActiveComponent = -1;
-        bool tick = false;
         ///<summary>Returns true if the tree is currently being tick-evaluated.</summary>
-        base.TickInit = base.TickActive = tick;
+        base.TickInit = base.TickActive = false;
         base.Init(agent);
         // When reflection is off, the forwards must be attached through the Set*Forward methods.
         // Otherwise every action falls back to the agent's Tick and Reset.
@@ -516,10 +515,10 @@ public class BTSL0BehaveLibraryT34 : Behave.Runtime.Tree {
         base.ActiveAgent = null;
         // These values must match the ones set in the constructor, so a reset tree looks the same
         // to the collection as a newly built one.
-        int idx = 188;
+        int id = 188;
         ///<summary>Index of the most recently ticked action.</summary>
-        base.LastTickedAction = idx;
-        base.LastTicked = idx;
+        base.LastTickedAction = id;
+        base.LastTicked = id;
         base.LastTickedDecorator = 189;
         base.ActiveContext = 85;
     }

@@ -181,21 +181,20 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
         // These starting values are the same ones Reset restores at its end. Keep both places in
         // step if either changes.
         this.ActiveContext = 85;
-        int @out = 188;
-        this.LastTickedAction = @out;
-        int @out0 = @out;
-        this.LastTicked = @out0;
-        this.ActiveID = @out0;
+        int id = 188;
+        this.LastTickedAction = id;
+        this.LastTicked = id;
+        this.ActiveID = id;
         this.LastTickedDecorator = 189;
         this.ActiveComponent = -1;
-        bool @out1 = false;
-        this.TickInit = @out1;
-        this.TickActive = @out1;
+        bool active = false;
+        this.TickInit = active;
+        this.TickActive = active;
         // Init(agent) runs after the bookkeeping fields are set. Forwards are bound to the agent
         // only when reflectAgent is true.
         this.Init(agent);
         if (reflectAgent) {
-            this.ReflectForwards(((object)(agent)));
+            this.ReflectForwards(agent);
         }
     }
     
@@ -314,8 +313,7 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
     /// </summary>
     private void SetActiveComponent(int id) {
         this.ActiveComponent = id;
-		int componentId = id;
-		switch (componentId) {
+        switch (id) {
             case 4:
                 this.ActiveReferenceTree = this.ref4;
                 break;
@@ -345,7 +343,7 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
         this.ActiveData = data;
         // LastTickTime is taken once per tree tick, so every node sees the same time.
         this.LastTickTime = Behave.Runtime.Resources.Time;
-        Behave.Runtime.BehaveResult @out = this.Tick38(sender);
+        Behave.Runtime.BehaveResult result = this.Tick38(sender);
         this.ActiveData = null;
         this.ActiveAgent = null;
         this.TickActive = false;
@@ -354,7 +352,7 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
         if (this.ResetRequest) {
             this.Reset(agent, sender, data);
         }
-        return @out;
+        return result;
     }
     
     /// <summary>
@@ -392,8 +390,7 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
         this.TickInit = init;
         this.ActiveStringParameter = stringParameter;
         this.ActiveFloatParameter = floatParameter;
-        int actionId = id;
-        switch (actionId) {
+        switch (id) {
             // Every case below follows the same pattern: init forward, then the tick forward if it
             // is bound, otherwise sender.ActiveAgent.Tick.
             case 152: 
@@ -804,7 +801,7 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
             // An unknown id is logged and counted as Failure, so a missing case fails that branch
             // of the tree instead of stalling it.
             default: 
-                Behave.Runtime.Resources.LogError(((string)(("Tree evaluation error: Invalid ID: " + id))), new object[0]);
+                Behave.Runtime.Resources.LogError("Tree evaluation error: Invalid ID: " + id, new object[0]);
                 result = Behave.Runtime.BehaveResult.Failure;
                 break;
         }
@@ -823,8 +820,7 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
         this.ActiveID = id;
         this.ActiveStringParameter = stringParameter;
         this.ActiveFloatParameter = floatParameter;
-        int actionId = id;
-        switch (actionId) {
+        switch (id) {
             case 152: 
                 if ((ARFRotateToTarget != null)) {
                     ARFRotateToTarget(sender);
@@ -1028,8 +1024,7 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
     /// Passing null unbinds it, and TickAgent then skips the init step.
     /// </summary>
     public override bool SetInitForward(int id, Behave.Runtime.TickForward forward) {
-        int actionId = id;
-        switch (actionId) {
+        switch (id) {
             case 152: 
                 this.AIFRotateToTarget = forward;
                 break;
@@ -1122,8 +1117,7 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
     /// agent's Tick.
     /// </summary>
     public override bool SetTickForward(int id, Behave.Runtime.TickForward forward) {
-        int actionId = id;
-        switch (actionId) {
+        switch (id) {
             case 152: 
                 this.ATFRotateToTarget = forward;
                 break;
@@ -1216,8 +1210,7 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
     /// agent's Reset.
     /// </summary>
     public override bool SetResetForward(int id, Behave.Runtime.ResetForward forward) {
-        int actionId = id;
-        switch (actionId) {
+        switch (id) {
             case 152: 
                 this.ARFRotateToTarget = forward;
                 break;
@@ -1440,13 +1433,12 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
         this.SetActiveComponent(0);
         // Tests the "charging" field with parameter 0. Failure here makes the set-up sequence
         // fail, and the root then falls through to the charge branch.
-        Behave.Runtime.BehaveResult @out = sender.TickAgent(123, this.init0, sender, "charging", 0f);
+        Behave.Runtime.BehaveResult result = sender.TickAgent(123, this.init0, sender, "charging", 0f);
         sender.LastTicked = (sender.LastTickedAction = 123);
         // The init flag also goes back to true in Reset0, so the next run after a finish starts
         // with an init tick.
-        this.init0 = (@out != 0);
-        Behave.Runtime.BehaveResult @switch = @out;
-        switch (@switch) {
+        this.init0 = (result != 0);
+        switch (result) {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset0(sender);
                 return Behave.Runtime.BehaveResult.Success;
@@ -1475,11 +1467,10 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
         this.rst1 = true;
         this.SetActiveComponent(1);
         // Toggles shields with float 1.
-        Behave.Runtime.BehaveResult @out = sender.TickAgent(183, this.init1, sender, string.Empty, 1f);
+        Behave.Runtime.BehaveResult result = sender.TickAgent(183, this.init1, sender, string.Empty, 1f);
         sender.LastTicked = (sender.LastTickedAction = 183);
-        this.init1 = (@out != 0);
-        Behave.Runtime.BehaveResult @switch = @out;
-        switch (@switch) {
+        this.init1 = (result != 0);
+        switch (result) {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset1(sender);
                 return Behave.Runtime.BehaveResult.Success;
@@ -1504,11 +1495,10 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
         this.rst2 = true;
         this.SetActiveComponent(2);
         // Stops boosting, naming the "boosting" field.
-        Behave.Runtime.BehaveResult @out = sender.TickAgent(168, this.init2, sender, "boosting", 0f);
+        Behave.Runtime.BehaveResult result = sender.TickAgent(168, this.init2, sender, "boosting", 0f);
         sender.LastTicked = (sender.LastTickedAction = 168);
-        this.init2 = (@out != 0);
-        Behave.Runtime.BehaveResult @switch = @out;
-        switch (@switch) {
+        this.init2 = (result != 0);
+        switch (result) {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset2(sender);
                 return Behave.Runtime.BehaveResult.Success;
@@ -1533,11 +1523,10 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
         this.rst3 = true;
         this.SetActiveComponent(3);
         // Sets the target to "player".
-        Behave.Runtime.BehaveResult @out = sender.TickAgent(156, this.init3, sender, "player", 0f);
+        Behave.Runtime.BehaveResult result = sender.TickAgent(156, this.init3, sender, "player", 0f);
         sender.LastTicked = (sender.LastTickedAction = 156);
-        this.init3 = (@out != 0);
-        Behave.Runtime.BehaveResult @switch = @out;
-        switch (@switch) {
+        this.init3 = (result != 0);
+        switch (result) {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset3(sender);
                 return Behave.Runtime.BehaveResult.Success;
@@ -1576,8 +1565,8 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
         this.ref4.c4p0 = "player";
         // The subtree runs with the caller's agent and data. It is reset only through Reset4 or
         // when it finishes.
-        Behave.Runtime.BehaveResult @out = this.ref4.Tick(sender.ActiveAgent, sender, sender.ActiveData);
-        switch (@out) {
+        Behave.Runtime.BehaveResult result = this.ref4.Tick(sender.ActiveAgent, sender, sender.ActiveData);
+        switch (result) {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset4(sender);
                 return Behave.Runtime.BehaveResult.Success;
@@ -1603,11 +1592,10 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
     private Behave.Runtime.BehaveResult Tick5(Behave.Runtime.Tree sender) {
         this.rst5 = true;
         this.SetActiveComponent(5);
-        Behave.Runtime.BehaveResult @out = sender.TickAgent(177, this.init5, sender, "player", 20f);
+        Behave.Runtime.BehaveResult result = sender.TickAgent(177, this.init5, sender, "player", 20f);
         sender.LastTicked = (sender.LastTickedAction = 177);
-        this.init5 = (@out != 0);
-        Behave.Runtime.BehaveResult @switch = @out;
-        switch (@switch) {
+        this.init5 = (result != 0);
+        switch (result) {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset5(sender);
                 return Behave.Runtime.BehaveResult.Success;
@@ -1636,11 +1624,10 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
     private Behave.Runtime.BehaveResult Tick6(Behave.Runtime.Tree sender) {
         this.rst6 = true;
         this.SetActiveComponent(6);
-        Behave.Runtime.BehaveResult @out = sender.TickAgent(176, this.init6, sender, "player", 75f);
+        Behave.Runtime.BehaveResult result = sender.TickAgent(176, this.init6, sender, "player", 75f);
         sender.LastTicked = (sender.LastTickedAction = 176);
-        this.init6 = (@out != 0);
-        Behave.Runtime.BehaveResult @switch = @out;
-        switch (@switch) {
+        this.init6 = (result != 0);
+        switch (result) {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset6(sender);
                 return Behave.Runtime.BehaveResult.Failure;
@@ -1666,11 +1653,10 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
         this.SetActiveComponent(7);
         // Sets the "charging" field to 1. This runs only after the angle and distance checks have
         // passed.
-        Behave.Runtime.BehaveResult @out = sender.TickAgent(140, this.init7, sender, "charging", 1f);
+        Behave.Runtime.BehaveResult result = sender.TickAgent(140, this.init7, sender, "charging", 1f);
         sender.LastTicked = (sender.LastTickedAction = 140);
-        this.init7 = (@out != 0);
-        Behave.Runtime.BehaveResult @switch = @out;
-        switch (@switch) {
+        this.init7 = (result != 0);
+        switch (result) {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset7(sender);
                 return Behave.Runtime.BehaveResult.Success;
@@ -1699,7 +1685,7 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
         this.rst8 = true;
         this.SetActiveComponent(8);
         Behave.Runtime.BehaveResult result;
-        int @out;
+        int index;
         switch (this.idx8) {
             case 0:
                 result = this.Tick5(sender);
@@ -1714,15 +1700,14 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
                 this.Reset8(sender);
                 return Behave.Runtime.BehaveResult.Success;
         }
-        Behave.Runtime.BehaveResult @switch = result;
-        switch (@switch) {
+        switch (result) {
             case Behave.Runtime.BehaveResult.Success:
                 
                 {
                     // After a child succeeds, the sequence moves on to the next child. When that
                     // was the third child, the whole sequence succeeds and resets.
-                    @out = (this.idx8 = (this.idx8 + 1));
-                    if ((@out >= 3)) {
+                    index = (this.idx8 = (this.idx8 + 1));
+                    if ((index >= 3)) {
                         this.Reset8(sender);
                         return Behave.Runtime.BehaveResult.Success;
                     }
@@ -1761,11 +1746,10 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
         this.rst9 = true;
         this.SetActiveComponent(9);
         // Always-succeed action, used as the fallback of selector 10.
-        Behave.Runtime.BehaveResult @out = sender.TickAgent(173, this.init9, sender, string.Empty, 0f);
+        Behave.Runtime.BehaveResult result = sender.TickAgent(173, this.init9, sender, string.Empty, 0f);
         sender.LastTicked = (sender.LastTickedAction = 173);
-        this.init9 = (@out != 0);
-        Behave.Runtime.BehaveResult @switch = @out;
-        switch (@switch) {
+        this.init9 = (result != 0);
+        switch (result) {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset9(sender);
                 return Behave.Runtime.BehaveResult.Success;
@@ -1795,7 +1779,7 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
         this.rst10 = true;
         this.SetActiveComponent(10);
         Behave.Runtime.BehaveResult result;
-        int @out;
+        int index;
         switch (this.idx10) {
             case 0:
                 result = this.Tick8(sender);
@@ -1807,15 +1791,14 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
                 this.Reset10(sender);
                 return Behave.Runtime.BehaveResult.Failure;
         }
-        Behave.Runtime.BehaveResult @switch = result;
-        switch (@switch) {
+        switch (result) {
             case Behave.Runtime.BehaveResult.Failure:
                 
                 {
                     // A failure moves to the next alternative and re-ticks at once in the same
                     // call. Once both have failed, the selector fails.
-                    @out = (this.idx10 = (this.idx10 + 1));
-                    if ((@out >= 2)) {
+                    index = (this.idx10 = (this.idx10 + 1));
+                    if ((index >= 2)) {
                         this.Reset10(sender);
                         return Behave.Runtime.BehaveResult.Failure;
                     }
@@ -1856,7 +1839,7 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
         this.rst11 = true;
         this.SetActiveComponent(11);
         Behave.Runtime.BehaveResult result;
-        int @out;
+        int index;
         switch (this.idx11) {
             case 0:
                 result = this.Tick0(sender);
@@ -1880,15 +1863,14 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
                 this.Reset11(sender);
                 return Behave.Runtime.BehaveResult.Success;
         }
-        Behave.Runtime.BehaveResult @switch = result;
-        switch (@switch) {
+        switch (result) {
             case Behave.Runtime.BehaveResult.Success:
                 
                 {
                     // When the sixth child succeeds the sequence completes. The checks on idx11 -
                     // 1 below re-tick at once after each earlier child's success.
-                    @out = (this.idx11 = (this.idx11 + 1));
-                    if ((@out >= 6)) {
+                    index = (this.idx11 = (this.idx11 + 1));
+                    if ((index >= 6)) {
                         this.Reset11(sender);
                         return Behave.Runtime.BehaveResult.Success;
                     }
@@ -1948,11 +1930,10 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
         this.SetActiveComponent(12);
         // Charge branch gate: tests "charging" with 1. It only passes when Tick7 or some other
         // writer has set the flag.
-        Behave.Runtime.BehaveResult @out = sender.TickAgent(123, this.init12, sender, "charging", 1f);
+        Behave.Runtime.BehaveResult result = sender.TickAgent(123, this.init12, sender, "charging", 1f);
         sender.LastTicked = (sender.LastTickedAction = 123);
-        this.init12 = (@out != 0);
-        Behave.Runtime.BehaveResult @switch = @out;
-        switch (@switch) {
+        this.init12 = (result != 0);
+        switch (result) {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset12(sender);
                 return Behave.Runtime.BehaveResult.Success;
@@ -1978,11 +1959,10 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
         this.SetActiveComponent(13);
         // Shields toggled with float 0 at the start of the charge, against 1 in the set-up
         // sequence.
-        Behave.Runtime.BehaveResult @out = sender.TickAgent(183, this.init13, sender, string.Empty, 0f);
+        Behave.Runtime.BehaveResult result = sender.TickAgent(183, this.init13, sender, string.Empty, 0f);
         sender.LastTicked = (sender.LastTickedAction = 183);
-        this.init13 = (@out != 0);
-        Behave.Runtime.BehaveResult @switch = @out;
-        switch (@switch) {
+        this.init13 = (result != 0);
+        switch (result) {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset13(sender);
                 return Behave.Runtime.BehaveResult.Success;
@@ -2010,8 +1990,8 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
         this.rst14 = true;
         this.SetActiveComponent(14);
         this.ref14.c2p0 = 1f;
-        Behave.Runtime.BehaveResult @out = this.ref14.Tick(sender.ActiveAgent, sender, sender.ActiveData);
-        switch (@out) {
+        Behave.Runtime.BehaveResult result = this.ref14.Tick(sender.ActiveAgent, sender, sender.ActiveData);
+        switch (result) {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset14(sender);
                 return Behave.Runtime.BehaveResult.Success;
@@ -2035,11 +2015,10 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
         this.rst15 = true;
         this.SetActiveComponent(15);
         // Starts shooting.
-        Behave.Runtime.BehaveResult @out = sender.TickAgent(167, this.init15, sender, string.Empty, 0f);
+        Behave.Runtime.BehaveResult result = sender.TickAgent(167, this.init15, sender, string.Empty, 0f);
         sender.LastTicked = (sender.LastTickedAction = 167);
-        this.init15 = (@out != 0);
-        Behave.Runtime.BehaveResult @switch = @out;
-        switch (@switch) {
+        this.init15 = (result != 0);
+        switch (result) {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset15(sender);
                 return Behave.Runtime.BehaveResult.Success;
@@ -2064,11 +2043,10 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
         this.rst16 = true;
         this.SetActiveComponent(16);
         // Plays the mob sound with parameter 3.
-        Behave.Runtime.BehaveResult @out = sender.TickAgent(133, this.init16, sender, string.Empty, 3f);
+        Behave.Runtime.BehaveResult result = sender.TickAgent(133, this.init16, sender, string.Empty, 3f);
         sender.LastTicked = (sender.LastTickedAction = 133);
-        this.init16 = (@out != 0);
-        Behave.Runtime.BehaveResult @switch = @out;
-        switch (@switch) {
+        this.init16 = (result != 0);
+        switch (result) {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset16(sender);
                 return Behave.Runtime.BehaveResult.Success;
@@ -2094,11 +2072,10 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
         this.SetActiveComponent(17);
         // Starts boosting on the "boosting" field. Stop-boosting in set-up sequence 11 uses the
         // same field name.
-        Behave.Runtime.BehaveResult @out = sender.TickAgent(165, this.init17, sender, "boosting", 0f);
+        Behave.Runtime.BehaveResult result = sender.TickAgent(165, this.init17, sender, "boosting", 0f);
         sender.LastTicked = (sender.LastTickedAction = 165);
-        this.init17 = (@out != 0);
-        Behave.Runtime.BehaveResult @switch = @out;
-        switch (@switch) {
+        this.init17 = (result != 0);
+        switch (result) {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset17(sender);
                 return Behave.Runtime.BehaveResult.Success;
@@ -2125,11 +2102,10 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
     private Behave.Runtime.BehaveResult Tick18(Behave.Runtime.Tree sender) {
         this.rst18 = true;
         this.SetActiveComponent(18);
-        Behave.Runtime.BehaveResult @out = sender.TickAgent(98, this.init18, sender, string.Empty, 5f);
+        Behave.Runtime.BehaveResult result = sender.TickAgent(98, this.init18, sender, string.Empty, 5f);
         sender.LastTicked = (sender.LastTickedAction = 98);
-        this.init18 = (@out != 0);
-        Behave.Runtime.BehaveResult @switch = @out;
-        switch (@switch) {
+        this.init18 = (result != 0);
+        switch (result) {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset18(sender);
                 return Behave.Runtime.BehaveResult.Success;
@@ -2154,11 +2130,10 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
         this.rst19 = true;
         this.SetActiveComponent(19);
         // Shakes with parameter 2. It runs only after the forward collision check has succeeded.
-        Behave.Runtime.BehaveResult @out = sender.TickAgent(159, this.init19, sender, string.Empty, 2f);
+        Behave.Runtime.BehaveResult result = sender.TickAgent(159, this.init19, sender, string.Empty, 2f);
         sender.LastTicked = (sender.LastTickedAction = 159);
-        this.init19 = (@out != 0);
-        Behave.Runtime.BehaveResult @switch = @out;
-        switch (@switch) {
+        this.init19 = (result != 0);
+        switch (result) {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset19(sender);
                 return Behave.Runtime.BehaveResult.Success;
@@ -2187,7 +2162,7 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
         this.rst20 = true;
         this.SetActiveComponent(20);
         Behave.Runtime.BehaveResult result;
-        int @out;
+        int index;
         switch (this.idx20) {
             case 0:
                 result = this.Tick18(sender);
@@ -2199,13 +2174,12 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
                 this.Reset20(sender);
                 return Behave.Runtime.BehaveResult.Success;
         }
-        Behave.Runtime.BehaveResult @switch = result;
-        switch (@switch) {
+        switch (result) {
             case Behave.Runtime.BehaveResult.Success:
                 
                 {
-                    @out = (this.idx20 = (this.idx20 + 1));
-                    if ((@out >= 2)) {
+                    index = (this.idx20 = (this.idx20 + 1));
+                    if ((index >= 2)) {
                         this.Reset20(sender);
                         return Behave.Runtime.BehaveResult.Success;
                     }
@@ -2237,11 +2211,10 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
         this.rst21 = true;
         this.SetActiveComponent(21);
         // The Failure action, the fallback of selector 22.
-        Behave.Runtime.BehaveResult @out = sender.TickAgent(106, this.init21, sender, string.Empty, 0f);
+        Behave.Runtime.BehaveResult result = sender.TickAgent(106, this.init21, sender, string.Empty, 0f);
         sender.LastTicked = (sender.LastTickedAction = 106);
-        this.init21 = (@out != 0);
-        Behave.Runtime.BehaveResult @switch = @out;
-        switch (@switch) {
+        this.init21 = (result != 0);
+        switch (result) {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset21(sender);
                 return Behave.Runtime.BehaveResult.Success;
@@ -2270,7 +2243,7 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
         this.rst22 = true;
         this.SetActiveComponent(22);
         Behave.Runtime.BehaveResult result;
-        int @out;
+        int index;
         switch (this.idx22) {
             case 0:
                 result = this.Tick20(sender);
@@ -2282,13 +2255,12 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
                 this.Reset22(sender);
                 return Behave.Runtime.BehaveResult.Failure;
         }
-        Behave.Runtime.BehaveResult @switch = result;
-        switch (@switch) {
+        switch (result) {
             case Behave.Runtime.BehaveResult.Failure:
                 
                 {
-                    @out = (this.idx22 = (this.idx22 + 1));
-                    if ((@out >= 2)) {
+                    index = (this.idx22 = (this.idx22 + 1));
+                    if ((index >= 2)) {
                         this.Reset22(sender);
                         return Behave.Runtime.BehaveResult.Failure;
                     }
@@ -2324,11 +2296,10 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
         this.rst23 = true;
         this.SetActiveComponent(23);
         // Checks for a collision with the player.
-        Behave.Runtime.BehaveResult @out = sender.TickAgent(115, this.init23, sender, string.Empty, 0f);
+        Behave.Runtime.BehaveResult result = sender.TickAgent(115, this.init23, sender, string.Empty, 0f);
         sender.LastTicked = (sender.LastTickedAction = 115);
-        this.init23 = (@out != 0);
-        Behave.Runtime.BehaveResult @switch = @out;
-        switch (@switch) {
+        this.init23 = (result != 0);
+        switch (result) {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset23(sender);
                 return Behave.Runtime.BehaveResult.Success;
@@ -2354,11 +2325,10 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
         this.SetActiveComponent(24);
         // The Failure action again, as the fallback of selector 25. That makes selector 25 simply
         // report the collision check.
-        Behave.Runtime.BehaveResult @out = sender.TickAgent(106, this.init24, sender, string.Empty, 0f);
+        Behave.Runtime.BehaveResult result = sender.TickAgent(106, this.init24, sender, string.Empty, 0f);
         sender.LastTicked = (sender.LastTickedAction = 106);
-        this.init24 = (@out != 0);
-        Behave.Runtime.BehaveResult @switch = @out;
-        switch (@switch) {
+        this.init24 = (result != 0);
+        switch (result) {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset24(sender);
                 return Behave.Runtime.BehaveResult.Success;
@@ -2386,7 +2356,7 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
         this.rst25 = true;
         this.SetActiveComponent(25);
         Behave.Runtime.BehaveResult result;
-        int @out;
+        int index;
         switch (this.idx25) {
             case 0:
                 result = this.Tick23(sender);
@@ -2398,13 +2368,12 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
                 this.Reset25(sender);
                 return Behave.Runtime.BehaveResult.Failure;
         }
-        Behave.Runtime.BehaveResult @switch = result;
-        switch (@switch) {
+        switch (result) {
             case Behave.Runtime.BehaveResult.Failure:
                 
                 {
-                    @out = (this.idx25 = (this.idx25 + 1));
-                    if ((@out >= 2)) {
+                    index = (this.idx25 = (this.idx25 + 1));
+                    if ((index >= 2)) {
                         this.Reset25(sender);
                         return Behave.Runtime.BehaveResult.Failure;
                     }
@@ -2443,8 +2412,8 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
     private Behave.Runtime.BehaveResult Tick26(Behave.Runtime.Tree sender) {
         this.rst26 = true;
         this.SetActiveComponent(26);
-        Behave.Runtime.BehaveResult @out = this.ref26.Tick(sender.ActiveAgent, sender, sender.ActiveData);
-        switch (@out) {
+        Behave.Runtime.BehaveResult result = this.ref26.Tick(sender.ActiveAgent, sender, sender.ActiveData);
+        switch (result) {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset26(sender);
                 return Behave.Runtime.BehaveResult.Success;
@@ -2470,11 +2439,10 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
     private Behave.Runtime.BehaveResult Tick27(Behave.Runtime.Tree sender) {
         this.rst27 = true;
         this.SetActiveComponent(27);
-        Behave.Runtime.BehaveResult @out = sender.TickAgent(185, this.init27, sender, "chargeWait", 0.75f);
+        Behave.Runtime.BehaveResult result = sender.TickAgent(185, this.init27, sender, "chargeWait", 0.75f);
         sender.LastTicked = (sender.LastTickedAction = 185);
-        this.init27 = (@out != 0);
-        Behave.Runtime.BehaveResult @switch = @out;
-        switch (@switch) {
+        this.init27 = (result != 0);
+        switch (result) {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset27(sender);
                 return Behave.Runtime.BehaveResult.Success;
@@ -2505,7 +2473,7 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
         this.rst28 = true;
         this.SetActiveComponent(28);
         Behave.Runtime.BehaveResult result;
-        int @out;
+        int index;
         switch (this.idx28) {
             case 0:
                 result = this.Tick22(sender);
@@ -2523,13 +2491,12 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
                 this.Reset28(sender);
                 return Behave.Runtime.BehaveResult.Success;
         }
-        Behave.Runtime.BehaveResult @switch = result;
-        switch (@switch) {
+        switch (result) {
             case Behave.Runtime.BehaveResult.Failure:
                 
                 {
-                    @out = (this.idx28 = (this.idx28 + 1));
-                    if ((@out >= 4)) {
+                    index = (this.idx28 = (this.idx28 + 1));
+                    if ((index >= 4)) {
                         this.Reset28(sender);
                         return Behave.Runtime.BehaveResult.Success;
                     }
@@ -2579,11 +2546,10 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
         this.rst29 = true;
         this.SetActiveComponent(29);
         // Thrusts forward. It is ticked on every pass of loop 30, before the exit test.
-        Behave.Runtime.BehaveResult @out = sender.TickAgent(181, this.init29, sender, string.Empty, 0f);
+        Behave.Runtime.BehaveResult result = sender.TickAgent(181, this.init29, sender, string.Empty, 0f);
         sender.LastTicked = (sender.LastTickedAction = 181);
-        this.init29 = (@out != 0);
-        Behave.Runtime.BehaveResult @switch = @out;
-        switch (@switch) {
+        this.init29 = (result != 0);
+        switch (result) {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset29(sender);
                 return Behave.Runtime.BehaveResult.Success;
@@ -2611,9 +2577,8 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
     private Behave.Runtime.BehaveResult Tick30(Behave.Runtime.Tree sender) {
         this.rst30 = true;
         this.SetActiveComponent(30);
-        Behave.Runtime.BehaveResult @out = this.Tick29(sender);
-        Behave.Runtime.BehaveResult @switch = @out;
-        switch (@switch) {
+        Behave.Runtime.BehaveResult result = this.Tick29(sender);
+        switch (result) {
             case Behave.Runtime.BehaveResult.Success:
             case Behave.Runtime.BehaveResult.Failure:
                 // The thrust leaf is reset after it finishes, so on the next pass it starts with
@@ -2621,7 +2586,7 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
                 this.Reset29(sender);
                 break;
             default:
-                return @out;
+                return result;
         }
         // Exit test Success (keep charging) resets this node and returns Running, so the loop
         // repeats on the next tick. Exit test Failure ends the loop with the thrust's result, not
@@ -2634,7 +2599,7 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
                 return Behave.Runtime.BehaveResult.Running;
             default:
                 this.Reset30(sender);
-                return @out;
+                return result;
         }
     }
     
@@ -2652,11 +2617,10 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
         this.SetActiveComponent(31);
         // Removes the "chargeWait_wait_begin" field, clearing wait state that is keyed off
         // "chargeWait" so the next charge's wait starts fresh.
-        Behave.Runtime.BehaveResult @out = sender.TickAgent(146, this.init31, sender, "chargeWait_wait_begin", 0f);
+        Behave.Runtime.BehaveResult result = sender.TickAgent(146, this.init31, sender, "chargeWait_wait_begin", 0f);
         sender.LastTicked = (sender.LastTickedAction = 146);
-        this.init31 = (@out != 0);
-        Behave.Runtime.BehaveResult @switch = @out;
-        switch (@switch) {
+        this.init31 = (result != 0);
+        switch (result) {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset31(sender);
                 return Behave.Runtime.BehaveResult.Success;
@@ -2681,11 +2645,10 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
         this.rst32 = true;
         this.SetActiveComponent(32);
         // Stops shooting, then thrusting, before the flag is cleared.
-        Behave.Runtime.BehaveResult @out = sender.TickAgent(171, this.init32, sender, string.Empty, 0f);
+        Behave.Runtime.BehaveResult result = sender.TickAgent(171, this.init32, sender, string.Empty, 0f);
         sender.LastTicked = (sender.LastTickedAction = 171);
-        this.init32 = (@out != 0);
-        Behave.Runtime.BehaveResult @switch = @out;
-        switch (@switch) {
+        this.init32 = (result != 0);
+        switch (result) {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset32(sender);
                 return Behave.Runtime.BehaveResult.Success;
@@ -2709,11 +2672,10 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
     private Behave.Runtime.BehaveResult Tick33(Behave.Runtime.Tree sender) {
         this.rst33 = true;
         this.SetActiveComponent(33);
-        Behave.Runtime.BehaveResult @out = sender.TickAgent(172, this.init33, sender, string.Empty, 0f);
+        Behave.Runtime.BehaveResult result = sender.TickAgent(172, this.init33, sender, string.Empty, 0f);
         sender.LastTicked = (sender.LastTickedAction = 172);
-        this.init33 = (@out != 0);
-        Behave.Runtime.BehaveResult @switch = @out;
-        switch (@switch) {
+        this.init33 = (result != 0);
+        switch (result) {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset33(sender);
                 return Behave.Runtime.BehaveResult.Success;
@@ -2739,11 +2701,10 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
         this.SetActiveComponent(34);
         // Sets "charging" back to 0. The next root tick then takes the set-up branch again instead
         // of the charge branch.
-        Behave.Runtime.BehaveResult @out = sender.TickAgent(140, this.init34, sender, "charging", 0f);
+        Behave.Runtime.BehaveResult result = sender.TickAgent(140, this.init34, sender, "charging", 0f);
         sender.LastTicked = (sender.LastTickedAction = 140);
-        this.init34 = (@out != 0);
-        Behave.Runtime.BehaveResult @switch = @out;
-        switch (@switch) {
+        this.init34 = (result != 0);
+        switch (result) {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset34(sender);
                 return Behave.Runtime.BehaveResult.Success;
@@ -2771,8 +2732,8 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
     private Behave.Runtime.BehaveResult Tick35(Behave.Runtime.Tree sender) {
         this.rst35 = true;
         this.SetActiveComponent(35);
-        Behave.Runtime.BehaveResult @out = this.ref26.Tick(sender.ActiveAgent, sender, sender.ActiveData);
-        switch (@out) {
+        Behave.Runtime.BehaveResult result = this.ref26.Tick(sender.ActiveAgent, sender, sender.ActiveData);
+        switch (result) {
             case Behave.Runtime.BehaveResult.Success:
                 this.Reset35(sender);
                 return Behave.Runtime.BehaveResult.Failure;
@@ -2800,7 +2761,7 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
         this.rst36 = true;
         this.SetActiveComponent(36);
         Behave.Runtime.BehaveResult result;
-        int @out;
+        int index;
         switch (this.idx36) {
             case 0:
                 result = this.Tick31(sender);
@@ -2821,13 +2782,12 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
                 this.Reset36(sender);
                 return Behave.Runtime.BehaveResult.Success;
         }
-        Behave.Runtime.BehaveResult @switch = result;
-        switch (@switch) {
+        switch (result) {
             case Behave.Runtime.BehaveResult.Success:
                 
                 {
-                    @out = (this.idx36 = (this.idx36 + 1));
-                    if ((@out >= 5)) {
+                    index = (this.idx36 = (this.idx36 + 1));
+                    if ((index >= 5)) {
                         this.Reset36(sender);
                         return Behave.Runtime.BehaveResult.Success;
                     }
@@ -2882,7 +2842,7 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
         this.rst37 = true;
         this.SetActiveComponent(37);
         Behave.Runtime.BehaveResult result;
-        int @out;
+        int index;
         switch (this.idx37) {
             case 0:
                 result = this.Tick12(sender);
@@ -2912,13 +2872,12 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
                 this.Reset37(sender);
                 return Behave.Runtime.BehaveResult.Success;
         }
-        Behave.Runtime.BehaveResult @switch = result;
-        switch (@switch) {
+        switch (result) {
             case Behave.Runtime.BehaveResult.Success:
                 
                 {
-                    @out = (this.idx37 = (this.idx37 + 1));
-                    if ((@out >= 8)) {
+                    index = (this.idx37 = (this.idx37 + 1));
+                    if ((index >= 8)) {
                         this.Reset37(sender);
                         return Behave.Runtime.BehaveResult.Success;
                     }
@@ -2993,7 +2952,7 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
         this.rst38 = true;
         this.SetActiveComponent(38);
         Behave.Runtime.BehaveResult result;
-        int @out;
+        int index;
         switch (this.idx38) {
             case 0:
                 result = this.Tick11(sender);
@@ -3005,15 +2964,14 @@ public class BTSL0BehaveLibraryT36 : Behave.Runtime.Tree {
                 this.Reset38(sender);
                 return Behave.Runtime.BehaveResult.Failure;
         }
-        Behave.Runtime.BehaveResult @switch = result;
-        switch (@switch) {
+        switch (result) {
             case Behave.Runtime.BehaveResult.Failure:
                 
                 {
                     // A failure of set-up re-ticks the root at once, so the charge branch runs in
                     // the same tree tick.
-                    @out = (this.idx38 = (this.idx38 + 1));
-                    if ((@out >= 2)) {
+                    index = (this.idx38 = (this.idx38 + 1));
+                    if ((index >= 2)) {
                         this.Reset38(sender);
                         return Behave.Runtime.BehaveResult.Failure;
                     }

@@ -122,16 +122,15 @@ public class BTSL0BehaveLibraryT37 : Tree {
 		// The numbers 85, 188 and 189 are the tree's idle context, action and decorator IDs.
 		// Reset() restores these same values, so both places must change together.
 		ActiveContext=85;
-		int _tempId_=188;
-		LastTickedAction=_tempId_;
-		_tempId_=_tempId_;
-		LastTicked=_tempId_;
-		ActiveID=_tempId_;
+		int id=188;
+		LastTickedAction=id;
+		LastTicked=id;
+		ActiveID=id;
 		LastTickedDecorator=189;
 		ActiveComponent=-1;
-		bool _tempBool_=false;
-		TickInit=_tempBool_;
-		TickActive=_tempBool_;
+		bool active=false;
+		TickInit=active;
+		TickActive=active;
 		Init(agent);
 		//### BTSL0BehaveLibraryT37 2 BEGIN ###
 		//### BTSL0BehaveLibraryT37 2 END ###
@@ -205,9 +204,9 @@ public class BTSL0BehaveLibraryT37 : Tree {
 		Reset20(sender);
 		ActiveData=null;
 		ActiveAgent=null;
-		int _tempId_=188;
-		LastTickedAction=_tempId_;
-		LastTicked=_tempId_;
+		int id=188;
+		LastTickedAction=id;
+		LastTicked=id;
 		LastTickedDecorator=189;
 		ActiveContext=85;
 		//### BTSL0BehaveLibraryT37 RESET BEGIN ###
@@ -228,7 +227,7 @@ public class BTSL0BehaveLibraryT37 : Tree {
 	/// agent's own Tick is called.
 	/// </summary>
 	public override BehaveResult TickAgent(int id, bool init, Tree sender, string stringParameter, float floatParameter) {
-		BehaveResult __result__ = BehaveResult.Success;
+		BehaveResult result = BehaveResult.Success;
 		ActiveID = id;
 		TickInit = init;
 		ActiveStringParameter = stringParameter;
@@ -238,176 +237,176 @@ public class BTSL0BehaveLibraryT37 : Tree {
 		//### BTSL0BehaveLibraryT37_140 BEGIN ###
 			if ( init ) {
 				if ( AIFPutFieldBool != null )
-					__result__ = AIFPutFieldBool(sender);
-				if ( __result__ == BehaveResult.Failure ) break;
+					result = AIFPutFieldBool(sender);
+				if ( result == BehaveResult.Failure ) break;
 			}
 			if ( ATFPutFieldBool != null )
-				__result__ = ATFPutFieldBool(sender);
+				result = ATFPutFieldBool(sender);
 			else
-				__result__ = sender.ActiveAgent.Tick(sender);
+				result = sender.ActiveAgent.Tick(sender);
 			break;
 		//### BTSL0BehaveLibraryT37_140 END ###
 		case 143:
 		//### BTSL0BehaveLibraryT37_143 BEGIN ###
 			if ( init ) {
 				if ( AIFRandomWait != null )
-					__result__ = AIFRandomWait(sender);
-				if ( __result__ == BehaveResult.Failure ) break;
+					result = AIFRandomWait(sender);
+				if ( result == BehaveResult.Failure ) break;
 			}
 			if ( ATFRandomWait != null )
-				__result__ = ATFRandomWait(sender);
+				result = ATFRandomWait(sender);
 			else
-				__result__ = sender.ActiveAgent.Tick(sender);
+				result = sender.ActiveAgent.Tick(sender);
 			break;
 		//### BTSL0BehaveLibraryT37_143 END ###
 		case 122:
 		//### BTSL0BehaveLibraryT37_122 BEGIN ###
 			if ( init ) {
 				if ( AIFIsDead != null )
-					__result__ = AIFIsDead(sender);
-				if ( __result__ == BehaveResult.Failure ) break;
+					result = AIFIsDead(sender);
+				if ( result == BehaveResult.Failure ) break;
 			}
 			if ( ATFIsDead != null )
-				__result__ = ATFIsDead(sender);
+				result = ATFIsDead(sender);
 			else
-				__result__ = sender.ActiveAgent.Tick(sender);
+				result = sender.ActiveAgent.Tick(sender);
 			break;
 		//### BTSL0BehaveLibraryT37_122 END ###
 		case 123:
 		//### BTSL0BehaveLibraryT37_123 BEGIN ###
 			if ( init ) {
 				if ( AIFIsFieldBool != null )
-					__result__ = AIFIsFieldBool(sender);
-				if ( __result__ == BehaveResult.Failure ) break;
+					result = AIFIsFieldBool(sender);
+				if ( result == BehaveResult.Failure ) break;
 			}
 			if ( ATFIsFieldBool != null )
-				__result__ = ATFIsFieldBool(sender);
+				result = ATFIsFieldBool(sender);
 			else
-				__result__ = sender.ActiveAgent.Tick(sender);
+				result = sender.ActiveAgent.Tick(sender);
 			break;
 		//### BTSL0BehaveLibraryT37_123 END ###
 		case 89:
 		//### BTSL0BehaveLibraryT37_89 BEGIN ###
 			if ( init ) {
 				if ( AIFAnimateDead != null )
-					__result__ = AIFAnimateDead(sender);
-				if ( __result__ == BehaveResult.Failure ) break;
+					result = AIFAnimateDead(sender);
+				if ( result == BehaveResult.Failure ) break;
 			}
 			if ( ATFAnimateDead != null )
-				__result__ = ATFAnimateDead(sender);
+				result = ATFAnimateDead(sender);
 			else
-				__result__ = sender.ActiveAgent.Tick(sender);
+				result = sender.ActiveAgent.Tick(sender);
 			break;
 		//### BTSL0BehaveLibraryT37_89 END ###
 		case 93:
 		//### BTSL0BehaveLibraryT37_93 BEGIN ###
 			if ( init ) {
 				if ( AIFCleanUpDead != null )
-					__result__ = AIFCleanUpDead(sender);
-				if ( __result__ == BehaveResult.Failure ) break;
+					result = AIFCleanUpDead(sender);
+				if ( result == BehaveResult.Failure ) break;
 			}
 			if ( ATFCleanUpDead != null )
-				__result__ = ATFCleanUpDead(sender);
+				result = ATFCleanUpDead(sender);
 			else
-				__result__ = sender.ActiveAgent.Tick(sender);
+				result = sender.ActiveAgent.Tick(sender);
 			break;
 		//### BTSL0BehaveLibraryT37_93 END ###
 		case 99:
 		//### BTSL0BehaveLibraryT37_99 BEGIN ###
 			if ( init ) {
 				if ( AIFDeadManualMobs != null )
-					__result__ = AIFDeadManualMobs(sender);
-				if ( __result__ == BehaveResult.Failure ) break;
+					result = AIFDeadManualMobs(sender);
+				if ( result == BehaveResult.Failure ) break;
 			}
 			if ( ATFDeadManualMobs != null )
-				__result__ = ATFDeadManualMobs(sender);
+				result = ATFDeadManualMobs(sender);
 			else
-				__result__ = sender.ActiveAgent.Tick(sender);
+				result = sender.ActiveAgent.Tick(sender);
 			break;
 		//### BTSL0BehaveLibraryT37_99 END ###
 		case 105:
 		//### BTSL0BehaveLibraryT37_105 BEGIN ###
 			if ( init ) {
 				if ( AIFEnginePause != null )
-					__result__ = AIFEnginePause(sender);
-				if ( __result__ == BehaveResult.Failure ) break;
+					result = AIFEnginePause(sender);
+				if ( result == BehaveResult.Failure ) break;
 			}
 			if ( ATFEnginePause != null )
-				__result__ = ATFEnginePause(sender);
+				result = ATFEnginePause(sender);
 			else
-				__result__ = sender.ActiveAgent.Tick(sender);
+				result = sender.ActiveAgent.Tick(sender);
 			break;
 		//### BTSL0BehaveLibraryT37_105 END ###
 		case 131:
 		//### BTSL0BehaveLibraryT37_131 BEGIN ###
 			if ( init ) {
 				if ( AIFPersistShake != null )
-					__result__ = AIFPersistShake(sender);
-				if ( __result__ == BehaveResult.Failure ) break;
+					result = AIFPersistShake(sender);
+				if ( result == BehaveResult.Failure ) break;
 			}
 			if ( ATFPersistShake != null )
-				__result__ = ATFPersistShake(sender);
+				result = ATFPersistShake(sender);
 			else
-				__result__ = sender.ActiveAgent.Tick(sender);
+				result = sender.ActiveAgent.Tick(sender);
 			break;
 		//### BTSL0BehaveLibraryT37_131 END ###
 		case 155:
 		//### BTSL0BehaveLibraryT37_155 BEGIN ###
 			if ( init ) {
 				if ( AIFSetAlert != null )
-					__result__ = AIFSetAlert(sender);
-				if ( __result__ == BehaveResult.Failure ) break;
+					result = AIFSetAlert(sender);
+				if ( result == BehaveResult.Failure ) break;
 			}
 			if ( ATFSetAlert != null )
-				__result__ = ATFSetAlert(sender);
+				result = ATFSetAlert(sender);
 			else
-				__result__ = sender.ActiveAgent.Tick(sender);
+				result = sender.ActiveAgent.Tick(sender);
 			break;
 		//### BTSL0BehaveLibraryT37_155 END ###
 		case 164:
 		//### BTSL0BehaveLibraryT37_164 BEGIN ###
 			if ( init ) {
 				if ( AIFSplode != null )
-					__result__ = AIFSplode(sender);
-				if ( __result__ == BehaveResult.Failure ) break;
+					result = AIFSplode(sender);
+				if ( result == BehaveResult.Failure ) break;
 			}
 			if ( ATFSplode != null )
-				__result__ = ATFSplode(sender);
+				result = ATFSplode(sender);
 			else
-				__result__ = sender.ActiveAgent.Tick(sender);
+				result = sender.ActiveAgent.Tick(sender);
 			break;
 		//### BTSL0BehaveLibraryT37_164 END ###
 		case 173:
 		//### BTSL0BehaveLibraryT37_173 BEGIN ###
 			if ( init ) {
 				if ( AIFSuccess != null )
-					__result__ = AIFSuccess(sender);
-				if ( __result__ == BehaveResult.Failure ) break;
+					result = AIFSuccess(sender);
+				if ( result == BehaveResult.Failure ) break;
 			}
 			if ( ATFSuccess != null )
-				__result__ = ATFSuccess(sender);
+				result = ATFSuccess(sender);
 			else
-				__result__ = sender.ActiveAgent.Tick(sender);
+				result = sender.ActiveAgent.Tick(sender);
 			break;
 		//### BTSL0BehaveLibraryT37_173 END ###
 		case 184:
 		//### BTSL0BehaveLibraryT37_184 BEGIN ###
 			if ( init ) {
 				if ( AIFToggleSounds != null )
-					__result__ = AIFToggleSounds(sender);
-				if ( __result__ == BehaveResult.Failure ) break;
+					result = AIFToggleSounds(sender);
+				if ( result == BehaveResult.Failure ) break;
 			}
 			if ( ATFToggleSounds != null )
-				__result__ = ATFToggleSounds(sender);
+				result = ATFToggleSounds(sender);
 			else
-				__result__ = sender.ActiveAgent.Tick(sender);
+				result = sender.ActiveAgent.Tick(sender);
 			break;
 		//### BTSL0BehaveLibraryT37_184 END ###
 		default:
 			// An ID with no case here is logged and treated as Failure, which makes the enclosing
 			// sequence or selector react as if the action had failed.
 			Resources.LogError("Tree evaluation error: Invalid ID: " + id);
-			__result__ = BehaveResult.Failure;
+			result = BehaveResult.Failure;
 			break;
 		}
 		// The active ID and parameters go back to the idle values after every dispatch, so
@@ -415,7 +414,7 @@ public class BTSL0BehaveLibraryT37 : Tree {
 		ActiveID=188;
 		ActiveStringParameter=string.Empty;
 		ActiveFloatParameter=0f;
-		return __result__;
+		return result;
 	}
 
 	/// <summary>
@@ -831,13 +830,13 @@ public class BTSL0BehaveLibraryT37 : Tree {
 		rst0=true;
 		SetActiveComponent(0);
 		//### BTSL0BehaveLibraryT37_IsDead BEGIN ###
-		BehaveResult __result__ = sender.TickAgent(122, init0, sender, string.Empty, 0F);
+		BehaveResult result = sender.TickAgent(122, init0, sender, string.Empty, 0F);
 		//### BTSL0BehaveLibraryT37_IsDead END ###
 		sender.LastTicked = sender.LastTickedAction = 122;
 		// init stays false only while the action is Running. Any finished result re-arms init for
 		// the next start.
-		init0=(__result__!=BehaveResult.Running);
-		switch ( __result__ ) {
+		init0=(result!=BehaveResult.Running);
+		switch ( result ) {
 		case BehaveResult.Success: {
 			Reset0(sender);
 			return BehaveResult.Success;
@@ -864,11 +863,11 @@ public class BTSL0BehaveLibraryT37 : Tree {
 		rst1=true;
 		SetActiveComponent(1);
 		//### BTSL0BehaveLibraryT37_IsFieldBool BEGIN ###
-		BehaveResult __result__ = sender.TickAgent(123, init1, sender, "animateDead", 0F);
+		BehaveResult result = sender.TickAgent(123, init1, sender, "animateDead", 0F);
 		//### BTSL0BehaveLibraryT37_IsFieldBool END ###
 		sender.LastTicked = sender.LastTickedAction = 123;
-		init1=(__result__!=BehaveResult.Running);
-		switch ( __result__ ) {
+		init1=(result!=BehaveResult.Running);
+		switch ( result ) {
 		case BehaveResult.Success: {
 			Reset1(sender);
 			return BehaveResult.Success;
@@ -895,11 +894,11 @@ public class BTSL0BehaveLibraryT37 : Tree {
 		rst2=true;
 		SetActiveComponent(2);
 		//### BTSL0BehaveLibraryT37_putFieldBoolTimer BEGIN ###
-		BehaveResult __result__ = sender.TickAgent(140, init2, sender, "animateDead", 1F);
+		BehaveResult result = sender.TickAgent(140, init2, sender, "animateDead", 1F);
 		//### BTSL0BehaveLibraryT37_putFieldBoolTimer END ###
 		sender.LastTicked = sender.LastTickedAction = 140;
-		init2=(__result__!=BehaveResult.Running);
-		switch ( __result__ ) {
+		init2=(result!=BehaveResult.Running);
+		switch ( result ) {
 		case BehaveResult.Success: {
 			Reset2(sender);
 			return BehaveResult.Success;
@@ -926,11 +925,11 @@ public class BTSL0BehaveLibraryT37 : Tree {
 		rst3=true;
 		SetActiveComponent(3);
 		//### BTSL0BehaveLibraryT37_enginePause BEGIN ###
-		BehaveResult __result__ = sender.TickAgent(105, init3, sender, string.Empty, 1F);
+		BehaveResult result = sender.TickAgent(105, init3, sender, string.Empty, 1F);
 		//### BTSL0BehaveLibraryT37_enginePause END ###
 		sender.LastTicked = sender.LastTickedAction = 105;
-		init3=(__result__!=BehaveResult.Running);
-		switch ( __result__ ) {
+		init3=(result!=BehaveResult.Running);
+		switch ( result ) {
 		case BehaveResult.Success: {
 			Reset3(sender);
 			return BehaveResult.Success;
@@ -957,11 +956,11 @@ public class BTSL0BehaveLibraryT37 : Tree {
 		rst4=true;
 		SetActiveComponent(4);
 		//### BTSL0BehaveLibraryT37_animateDead BEGIN ###
-		BehaveResult __result__ = sender.TickAgent(89, init4, sender, c4p1, c4p0);
+		BehaveResult result = sender.TickAgent(89, init4, sender, c4p1, c4p0);
 		//### BTSL0BehaveLibraryT37_animateDead END ###
 		sender.LastTicked = sender.LastTickedAction = 89;
-		init4=(__result__!=BehaveResult.Running);
-		switch ( __result__ ) {
+		init4=(result!=BehaveResult.Running);
+		switch ( result ) {
 		case BehaveResult.Success: {
 			Reset4(sender);
 			return BehaveResult.Success;
@@ -1038,11 +1037,11 @@ public class BTSL0BehaveLibraryT37 : Tree {
 		rst6=true;
 		SetActiveComponent(6);
 		//### BTSL0BehaveLibraryT37_Success BEGIN ###
-		BehaveResult __result__ = sender.TickAgent(173, init6, sender, string.Empty, 0F);
+		BehaveResult result = sender.TickAgent(173, init6, sender, string.Empty, 0F);
 		//### BTSL0BehaveLibraryT37_Success END ###
 		sender.LastTicked = sender.LastTickedAction = 173;
-		init6=(__result__!=BehaveResult.Running);
-		switch ( __result__ ) {
+		init6=(result!=BehaveResult.Running);
+		switch ( result ) {
 		case BehaveResult.Success: {
 			Reset6(sender);
 			return BehaveResult.Success;
@@ -1113,11 +1112,11 @@ public class BTSL0BehaveLibraryT37 : Tree {
 		SetActiveComponent(8);
 		sender.ActiveContext=81;
 		//### BTSL0BehaveLibraryT37_waitForDead BEGIN ###
-		BehaveResult __result__ = sender.TickAgent(143, init8, sender, c8p1, c8p0);
+		BehaveResult result = sender.TickAgent(143, init8, sender, c8p1, c8p0);
 		//### BTSL0BehaveLibraryT37_waitForDead END ###
 		sender.LastTicked = sender.LastTickedAction = 143;
-		init8=(__result__!=BehaveResult.Running);
-		switch ( __result__ ) {
+		init8=(result!=BehaveResult.Running);
+		switch ( result ) {
 		case BehaveResult.Success: {
 			Reset8(sender);
 			return BehaveResult.Success;
@@ -1144,11 +1143,11 @@ public class BTSL0BehaveLibraryT37 : Tree {
 		rst9=true;
 		SetActiveComponent(9);
 		//### BTSL0BehaveLibraryT37_Splode BEGIN ###
-		BehaveResult __result__ = sender.TickAgent(155, init9, sender, string.Empty, 0F);
+		BehaveResult result = sender.TickAgent(155, init9, sender, string.Empty, 0F);
 		//### BTSL0BehaveLibraryT37_Splode END ###
 		sender.LastTicked = sender.LastTickedAction = 155;
-		init9=(__result__!=BehaveResult.Running);
-		switch ( __result__ ) {
+		init9=(result!=BehaveResult.Running);
+		switch ( result ) {
 		case BehaveResult.Success: {
 			Reset9(sender);
 			return BehaveResult.Success;
@@ -1175,11 +1174,11 @@ public class BTSL0BehaveLibraryT37 : Tree {
 		rst10=true;
 		SetActiveComponent(10);
 		//### BTSL0BehaveLibraryT37_toggleSounds BEGIN ###
-		BehaveResult __result__ = sender.TickAgent(184, init10, sender, string.Empty, 0F);
+		BehaveResult result = sender.TickAgent(184, init10, sender, string.Empty, 0F);
 		//### BTSL0BehaveLibraryT37_toggleSounds END ###
 		sender.LastTicked = sender.LastTickedAction = 184;
-		init10=(__result__!=BehaveResult.Running);
-		switch ( __result__ ) {
+		init10=(result!=BehaveResult.Running);
+		switch ( result ) {
 		case BehaveResult.Success: {
 			Reset10(sender);
 			return BehaveResult.Success;
@@ -1206,11 +1205,11 @@ public class BTSL0BehaveLibraryT37 : Tree {
 		rst11=true;
 		SetActiveComponent(11);
 		//### BTSL0BehaveLibraryT37_deadManualMobs BEGIN ###
-		BehaveResult __result__ = sender.TickAgent(99, init11, sender, string.Empty, c11p0);
+		BehaveResult result = sender.TickAgent(99, init11, sender, string.Empty, c11p0);
 		//### BTSL0BehaveLibraryT37_deadManualMobs END ###
 		sender.LastTicked = sender.LastTickedAction = 99;
-		init11=(__result__!=BehaveResult.Running);
-		switch ( __result__ ) {
+		init11=(result!=BehaveResult.Running);
+		switch ( result ) {
 		case BehaveResult.Success: {
 			Reset11(sender);
 			return BehaveResult.Success;
@@ -1237,11 +1236,11 @@ public class BTSL0BehaveLibraryT37 : Tree {
 		rst12=true;
 		SetActiveComponent(12);
 		//### BTSL0BehaveLibraryT37_cleanUpDead BEGIN ###
-		BehaveResult __result__ = sender.TickAgent(93, init12, sender, string.Empty, 0F);
+		BehaveResult result = sender.TickAgent(93, init12, sender, string.Empty, 0F);
 		//### BTSL0BehaveLibraryT37_cleanUpDead END ###
 		sender.LastTicked = sender.LastTickedAction = 93;
-		init12=(__result__!=BehaveResult.Running);
-		switch ( __result__ ) {
+		init12=(result!=BehaveResult.Running);
+		switch ( result ) {
 		case BehaveResult.Success: {
 			Reset12(sender);
 			return BehaveResult.Success;
@@ -1268,11 +1267,11 @@ public class BTSL0BehaveLibraryT37 : Tree {
 		rst13=true;
 		SetActiveComponent(13);
 		//### BTSL0BehaveLibraryT37_persistShake BEGIN ###
-		BehaveResult __result__ = sender.TickAgent(131, init13, sender, string.Empty, c13p0);
+		BehaveResult result = sender.TickAgent(131, init13, sender, string.Empty, c13p0);
 		//### BTSL0BehaveLibraryT37_persistShake END ###
 		sender.LastTicked = sender.LastTickedAction = 131;
-		init13=(__result__!=BehaveResult.Running);
-		switch ( __result__ ) {
+		init13=(result!=BehaveResult.Running);
+		switch ( result ) {
 		case BehaveResult.Success: {
 			Reset13(sender);
 			return BehaveResult.Success;
@@ -1354,11 +1353,11 @@ public class BTSL0BehaveLibraryT37 : Tree {
 		rst15=true;
 		SetActiveComponent(15);
 		//### BTSL0BehaveLibraryT37_waitForDead BEGIN ###
-		BehaveResult __result__ = sender.TickAgent(143, init15, sender, "miniSplodeWait", 0.15F);
+		BehaveResult result = sender.TickAgent(143, init15, sender, "miniSplodeWait", 0.15F);
 		//### BTSL0BehaveLibraryT37_waitForDead END ###
 		sender.LastTicked = sender.LastTickedAction = 143;
-		init15=(__result__!=BehaveResult.Running);
-		switch ( __result__ ) {
+		init15=(result!=BehaveResult.Running);
+		switch ( result ) {
 		case BehaveResult.Success: {
 			Reset15(sender);
 			return BehaveResult.Success;
@@ -1385,11 +1384,11 @@ public class BTSL0BehaveLibraryT37 : Tree {
 		rst16=true;
 		SetActiveComponent(16);
 		//### BTSL0BehaveLibraryT37_splode BEGIN ###
-		BehaveResult __result__ = sender.TickAgent(164, init16, sender, string.Empty, c16p0);
+		BehaveResult result = sender.TickAgent(164, init16, sender, string.Empty, c16p0);
 		//### BTSL0BehaveLibraryT37_splode END ###
 		sender.LastTicked = sender.LastTickedAction = 164;
-		init16=(__result__!=BehaveResult.Running);
-		switch ( __result__ ) {
+		init16=(result!=BehaveResult.Running);
+		switch ( result ) {
 		case BehaveResult.Success: {
 			Reset16(sender);
 			return BehaveResult.Success;
@@ -1457,11 +1456,11 @@ public class BTSL0BehaveLibraryT37 : Tree {
 		rst18=true;
 		SetActiveComponent(18);
 		//### BTSL0BehaveLibraryT37_Success BEGIN ###
-		BehaveResult __result__ = sender.TickAgent(173, init18, sender, string.Empty, 0F);
+		BehaveResult result = sender.TickAgent(173, init18, sender, string.Empty, 0F);
 		//### BTSL0BehaveLibraryT37_Success END ###
 		sender.LastTicked = sender.LastTickedAction = 173;
-		init18=(__result__!=BehaveResult.Running);
-		switch ( __result__ ) {
+		init18=(result!=BehaveResult.Running);
+		switch ( result ) {
 		case BehaveResult.Success: {
 			Reset18(sender);
 			return BehaveResult.Success;

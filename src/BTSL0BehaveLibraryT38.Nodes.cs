@@ -14,11 +14,8 @@ public partial class BTSL0BehaveLibraryT38 : Tree
         // The parameters passed here must match those in Reset0, because ResetAgent receives them
         // separately.
         var result = sender.TickAgent(156, init0, sender, "player", (float)0.0);
-        var cch = sender;
-        var cci = 156;
         // Records the last leaf reached, so the base class can report where this tick stopped.
-        sender.LastTickedAction = cci;
-        cch.LastTicked = cci;
+        sender.LastTickedAction = sender.LastTicked = 156;
         init0 = (result != BehaveResult.Running);
         switch(result)
         {
@@ -91,10 +88,7 @@ public partial class BTSL0BehaveLibraryT38 : Tree
         rst2 = true;
         SetActiveComponent(2);
         var result = sender.TickAgent(123, init2, sender, "dodging", (float)0.0);
-        var cch = sender;
-        var cci = 123;
-        sender.LastTickedAction = cci;
-        cch.LastTicked = cci;
+        sender.LastTickedAction = sender.LastTicked = 123;
         init2 = (result != BehaveResult.Running);
         switch(result)
         {
@@ -175,10 +169,7 @@ public partial class BTSL0BehaveLibraryT38 : Tree
         rst4 = true;
         SetActiveComponent(4);
         var result = sender.TickAgent(141, init4, sender, "rollSpeed", (float)0.0);
-        var cch = sender;
-        var cci = 141;
-        sender.LastTickedAction = cci;
-        cch.LastTicked = cci;
+        sender.LastTickedAction = sender.LastTicked = 141;
         init4 = (result != BehaveResult.Running);
         switch(result)
         {
@@ -214,10 +205,7 @@ public partial class BTSL0BehaveLibraryT38 : Tree
         rst5 = true;
         SetActiveComponent(5);
         var result = sender.TickAgent(125, init5, sender, string.Empty, (float)1);
-        var cch = sender;
-        var cci = 125;
-        sender.LastTickedAction = cci;
-        cch.LastTicked = cci;
+        sender.LastTickedAction = sender.LastTicked = 125;
         init5 = (result != BehaveResult.Running);
         switch(result)
         {
@@ -253,10 +241,7 @@ public partial class BTSL0BehaveLibraryT38 : Tree
         rst6 = true;
         SetActiveComponent(6);
         var result = sender.TickAgent(140, init6, sender, "dodging", (float)1);
-        var cch = sender;
-        var cci = 140;
-        sender.LastTickedAction = cci;
-        cch.LastTicked = cci;
+        sender.LastTickedAction = sender.LastTicked = 140;
         init6 = (result != BehaveResult.Running);
         switch(result)
         {
@@ -312,7 +297,7 @@ public partial class BTSL0BehaveLibraryT38 : Tree
                 return BehaveResult.Success;
             }
         }
-        int ls0;
+        int index;
         switch(result)
         {
             case BehaveResult.Success:
@@ -320,8 +305,8 @@ public partial class BTSL0BehaveLibraryT38 : Tree
                 // On Success the sequence advances and recurses, so the next child runs in the
                 // same frame instead of waiting a tick. With 2 children, idx reaching 2 ends the
                 // sequence with Success and resets it.
-                idx7 = ls0 = idx7 + 1;
-                if (ls0 >= 2)
+                idx7 = index = idx7 + 1;
+                if (index >= 2)
                 {
                     Reset7(sender);
                     return BehaveResult.Success;
@@ -361,10 +346,7 @@ public partial class BTSL0BehaveLibraryT38 : Tree
         rst8 = true;
         SetActiveComponent(8);
         var result = sender.TickAgent(173, init8, sender, string.Empty, (float)0.0);
-        var cch = sender;
-        var cci = 173;
-        sender.LastTickedAction = cci;
-        cch.LastTicked = cci;
+        sender.LastTickedAction = sender.LastTicked = 173;
         init8 = (result != BehaveResult.Running);
         switch(result)
         {
@@ -420,15 +402,15 @@ public partial class BTSL0BehaveLibraryT38 : Tree
                 return BehaveResult.Failure;
             }
         }
-        int ls0;
+        int index;
         switch(result)
         {
             // A selector advances only on Failure. Exhausting both children (idx reaching 2)
             // returns Failure.
             case BehaveResult.Failure:
             {
-                idx9 = ls0 = idx9 + 1;
-                if (ls0 >= 2)
+                idx9 = index = idx9 + 1;
+                if (index >= 2)
                 {
                     Reset9(sender);
                     return BehaveResult.Failure;
@@ -496,15 +478,15 @@ public partial class BTSL0BehaveLibraryT38 : Tree
                 return BehaveResult.Success;
             }
         }
-        int ls0;
+        int index;
         switch(result)
         {
             case BehaveResult.Success:
             {
-                idx10 = ls0 = idx10 + 1;
+                idx10 = index = idx10 + 1;
                 // This advances across 4 children. Any change to the switch above must update this
                 // bound and the recursion checks together.
-                if (ls0 >= 4)
+                if (index >= 4)
                 {
                     Reset10(sender);
                     return BehaveResult.Success;
@@ -545,10 +527,7 @@ public partial class BTSL0BehaveLibraryT38 : Tree
         rst11 = true;
         SetActiveComponent(11);
         var result = sender.TickAgent(123, init11, sender, "dodging", (float)1);
-        var cch = sender;
-        var cci = 123;
-        sender.LastTickedAction = cci;
-        cch.LastTicked = cci;
+        sender.LastTickedAction = sender.LastTicked = 123;
         init11 = (result != BehaveResult.Running);
         switch(result)
         {
@@ -585,10 +564,7 @@ public partial class BTSL0BehaveLibraryT38 : Tree
         rst12 = true;
         SetActiveComponent(12);
         var result = sender.TickAgent(116, init12, sender, "strafeNode", (float)0.0);
-        var cch = sender;
-        var cci = 116;
-        sender.LastTickedAction = cci;
-        cch.LastTicked = cci;
+        sender.LastTickedAction = sender.LastTicked = 116;
         init12 = (result != BehaveResult.Running);
         switch(result)
         {
@@ -626,10 +602,7 @@ public partial class BTSL0BehaveLibraryT38 : Tree
         rst13 = true;
         SetActiveComponent(13);
         var result = sender.TickAgent(158, init13, sender, "strafeNode", (float)60);
-        var cch = sender;
-        var cci = 158;
-        sender.LastTickedAction = cci;
-        cch.LastTicked = cci;
+        sender.LastTickedAction = sender.LastTicked = 158;
         init13 = (result != BehaveResult.Running);
         switch(result)
         {
@@ -685,13 +658,13 @@ public partial class BTSL0BehaveLibraryT38 : Tree
                 return BehaveResult.Success;
             }
         }
-        int ls0;
+        int index;
         switch(result)
         {
             case BehaveResult.Success:
             {
-                idx14 = ls0 = idx14 + 1;
-                if (ls0 >= 2)
+                idx14 = index = idx14 + 1;
+                if (index >= 2)
                 {
                     Reset14(sender);
                     return BehaveResult.Success;
@@ -726,10 +699,7 @@ public partial class BTSL0BehaveLibraryT38 : Tree
         rst15 = true;
         SetActiveComponent(15);
         var result = sender.TickAgent(173, init15, sender, string.Empty, (float)0.0);
-        var cch = sender;
-        var cci = 173;
-        sender.LastTickedAction = cci;
-        cch.LastTicked = cci;
+        sender.LastTickedAction = sender.LastTicked = 173;
         init15 = (result != BehaveResult.Running);
         switch(result)
         {
@@ -785,13 +755,13 @@ public partial class BTSL0BehaveLibraryT38 : Tree
                 return BehaveResult.Failure;
             }
         }
-        int ls0;
+        int index;
         switch(result)
         {
             case BehaveResult.Failure:
             {
-                idx16 = ls0 = idx16 + 1;
-                if (ls0 >= 2)
+                idx16 = index = idx16 + 1;
+                if (index >= 2)
                 {
                     Reset16(sender);
                     return BehaveResult.Failure;
@@ -868,10 +838,7 @@ public partial class BTSL0BehaveLibraryT38 : Tree
         rst18 = true;
         SetActiveComponent(18);
         var result = sender.TickAgent(141, init18, sender, "rollSpeed", (float)500);
-        var cch = sender;
-        var cci = 141;
-        sender.LastTickedAction = cci;
-        cch.LastTicked = cci;
+        sender.LastTickedAction = sender.LastTicked = 141;
         init18 = (result != BehaveResult.Running);
         switch(result)
         {
@@ -908,10 +875,7 @@ public partial class BTSL0BehaveLibraryT38 : Tree
         rst19 = true;
         SetActiveComponent(19);
         var result = sender.TickAgent(185, init19, sender, "strafeTime", (float)1.5);
-        var cch = sender;
-        var cci = 185;
-        sender.LastTickedAction = cci;
-        cch.LastTicked = cci;
+        sender.LastTickedAction = sender.LastTicked = 185;
         init19 = (result != BehaveResult.Running);
         switch(result)
         {
@@ -947,10 +911,7 @@ public partial class BTSL0BehaveLibraryT38 : Tree
         rst20 = true;
         SetActiveComponent(20);
         var result = sender.TickAgent(140, init20, sender, "dodging", (float)0.0);
-        var cch = sender;
-        var cci = 140;
-        sender.LastTickedAction = cci;
-        cch.LastTicked = cci;
+        sender.LastTickedAction = sender.LastTicked = 140;
         init20 = (result != BehaveResult.Running);
         switch(result)
         {
@@ -986,10 +947,7 @@ public partial class BTSL0BehaveLibraryT38 : Tree
         rst21 = true;
         SetActiveComponent(21);
         var result = sender.TickAgent(146, init21, sender, "strafeNode", (float)0.0);
-        var cch = sender;
-        var cci = 146;
-        sender.LastTickedAction = cci;
-        cch.LastTicked = cci;
+        sender.LastTickedAction = sender.LastTicked = 146;
         init21 = (result != BehaveResult.Running);
         switch(result)
         {
@@ -1050,14 +1008,14 @@ public partial class BTSL0BehaveLibraryT38 : Tree
                 return BehaveResult.Success;
             }
         }
-        int ls0;
+        int index;
         switch(result)
         {
             case BehaveResult.Success:
             {
                 // With 3 children, idx reaching 3 ends the sequence with Success.
-                idx22 = ls0 = idx22 + 1;
-                if (ls0 >= 3)
+                idx22 = index = idx22 + 1;
+                if (index >= 3)
                 {
                     Reset22(sender);
                     return BehaveResult.Success;
@@ -1093,10 +1051,7 @@ public partial class BTSL0BehaveLibraryT38 : Tree
         rst23 = true;
         SetActiveComponent(23);
         var result = sender.TickAgent(173, init23, sender, string.Empty, (float)0.0);
-        var cch = sender;
-        var cci = 173;
-        sender.LastTickedAction = cci;
-        cch.LastTicked = cci;
+        sender.LastTickedAction = sender.LastTicked = 173;
         init23 = (result != BehaveResult.Running);
         switch(result)
         {
@@ -1152,13 +1107,13 @@ public partial class BTSL0BehaveLibraryT38 : Tree
                 return BehaveResult.Failure;
             }
         }
-        int ls0;
+        int index;
         switch(result)
         {
             case BehaveResult.Failure:
             {
-                idx24 = ls0 = idx24 + 1;
-                if (ls0 >= 2)
+                idx24 = index = idx24 + 1;
+                if (index >= 2)
                 {
                     Reset24(sender);
                     return BehaveResult.Failure;
@@ -1230,15 +1185,15 @@ public partial class BTSL0BehaveLibraryT38 : Tree
                 return BehaveResult.Success;
             }
         }
-        int ls0;
+        int index;
         switch(result)
         {
             case BehaveResult.Success:
             {
-                idx25 = ls0 = idx25 + 1;
+                idx25 = index = idx25 + 1;
                 // With 5 children, idx reaching 5 completes the sequence and resets every child,
                 // including sub-tree ref17.
-                if (ls0 >= 5)
+                if (index >= 5)
                 {
                     Reset25(sender);
                     return BehaveResult.Success;
@@ -1301,15 +1256,15 @@ public partial class BTSL0BehaveLibraryT38 : Tree
                 return BehaveResult.Failure;
             }
         }
-        int ls0;
+        int index;
         switch(result)
         {
             case BehaveResult.Failure:
             {
                 // The Tick10 branch fails when "dodging" is not 0, and the selector then tries
                 // Tick25 in the same frame.
-                idx26 = ls0 = idx26 + 1;
-                if (ls0 >= 2)
+                idx26 = index = idx26 + 1;
+                if (index >= 2)
                 {
                     Reset26(sender);
                     return BehaveResult.Failure;
@@ -1414,15 +1369,15 @@ public partial class BTSL0BehaveLibraryT38 : Tree
                 return BehaveResult.Success;
             }
         }
-        int ls0;
+        int index;
         switch(result)
         {
             case BehaveResult.Success:
             {
-                idx28 = ls0 = idx28 + 1;
+                idx28 = index = idx28 + 1;
                 // After all 4 steps succeed, the root resets and returns Success. The next Tick
                 // then starts again from Tick0.
-                if (ls0 >= 4)
+                if (index >= 4)
                 {
                     Reset28(sender);
                     return BehaveResult.Success;

@@ -111,15 +111,15 @@ public partial class BTSL0BehaveLibraryT38 : Tree
         // Reset writes the same ActiveContext and LastTicked values, so a freshly built tree and a
         // reset one look alike to the base class.
         ActiveContext = 85;
-        var ls = 188;
-        LastTickedAction = ls;
-        LastTicked = ls;
-        ActiveID = ls;
+        var id = 188;
+        LastTickedAction = id;
+        LastTicked = id;
+        ActiveID = id;
         LastTickedDecorator = 189;
         ActiveComponent = -1;
-        var lg = false;
-        TickInit = lg;
-        TickActive = lg;
+        var active = false;
+        TickInit = active;
+        TickActive = active;
         // Init must run before ReflectForwards, so any hooks set up by Init can be overwritten by
         // the reflected ones.
         Init(agent);
@@ -302,9 +302,9 @@ public partial class BTSL0BehaveLibraryT38 : Tree
         ActiveAgent = null;
         // These are the same markers the constructor writes, so a reset tree reports as never
         // having ticked.
-        var ls2 = 188;
-        LastTickedAction = ls2;
-        LastTicked = ls2;
+        var id = 188;
+        LastTickedAction = id;
+        LastTicked = id;
         LastTickedDecorator = 189;
         ActiveContext = 85;
     }

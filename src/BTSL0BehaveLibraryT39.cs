@@ -69,9 +69,9 @@ public class BTSL0BehaveLibraryT39 : Tree
 		LastTickedDecorator = 189; // [-] (None)
 
 		ActiveComponent = -1;
-		bool no = false;
-		TickInit = no;
-		TickActive = no;
+		bool active = false;
+		TickInit = active;
+		TickActive = active;
 
 		Init(agent);
 
@@ -993,8 +993,7 @@ public class BTSL0BehaveLibraryT39 : Tree
 		rst0 = true;
 		SetActiveComponent(0);
 		BehaveResult result = sender.TickAgent(157, init0, sender, "coverNode", 50f); // Behaviours/SetTargetAsRandomCoverAction
-		var s0/*sender*/ = sender; var t0/*ID*/ = 157; // Behaviours/SetTargetAsRandomCoverAction
-		sender.LastTickedAction = t0; s0.LastTicked = t0;
+		sender.LastTickedAction = sender.LastTicked = 157; // Behaviours/SetTargetAsRandomCoverAction
 		// init0 stays false while the action reports Running. The init forward then runs only on
 		// the first tick of each attempt, and again after a Success or Failure.
 		init0 = result != BehaveResult.Running;
@@ -1136,8 +1135,7 @@ public class BTSL0BehaveLibraryT39 : Tree
 		// 85 afterwards.
 		sender.ActiveContext = 82;
 		BehaveResult result = sender.TickAgent(96, init4, sender, "coverPath", 0f); // Behaviours/ClearPathAction
-		var s0/*sender*/ = sender; var t0/*ID*/ = 96; // Behaviours/ClearPathAction
-		sender.LastTickedAction = t0; s0.LastTicked = t0;
+		sender.LastTickedAction = sender.LastTicked = 96; // Behaviours/ClearPathAction
 		// The same rule as init0 applies: ClearPathAction's init callback fires again only after
 		// it has finished or been reset.
 		init4 = result != BehaveResult.Running;

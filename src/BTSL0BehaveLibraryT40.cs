@@ -1,7 +1,7 @@
 using System;
 
 using Behave.Runtime;
-using BLSL0Behave = BLSL0BehaveLibrary.ActionType;
+using ActionType = BLSL0BehaveLibrary.ActionType;
 
 /// <summary>
 /// Compiled tree that first tries to aim at the player and follow a planned path, and falls back to
@@ -802,7 +802,7 @@ public class BTSL0BehaveLibraryT40 : Tree
 		ref1.c8p0 = BLSL0BehaveLibrary.ContextType.FindPlayerPath;
 		ref1.c8p1 = "playerPath";
 		// ref1 runs on the same agent and data as the parent, not on separate ones.
-		BehaveResult bhr = ref1.Tick(sender.ActiveAgent, sender, (object)sender.ActiveData);
+		BehaveResult bhr = ref1.Tick(sender.ActiveAgent, sender, sender.ActiveData);
 		switch (bhr)
 		{
 			case BehaveResult.Success: Reset1(sender); return BehaveResult.Success;
@@ -814,7 +814,7 @@ public class BTSL0BehaveLibraryT40 : Tree
 	private void Reset1(Tree sender)
 	{
 		if (!rst1) return;
-		ref1.Reset(sender.ActiveAgent, sender, (object)sender.ActiveData);
+		ref1.Reset(sender.ActiveAgent, sender, sender.ActiveData);
 		rst1 = false;
 	}
 	 
@@ -836,7 +836,7 @@ public class BTSL0BehaveLibraryT40 : Tree
 		ref2.c3p0 = "playerPath";
 		ref2.c3p1 = 5f;
 		ref2.c4p0 = "playerPath";
-		BehaveResult bhr = ref2.Tick(sender.ActiveAgent, sender, (object)sender.ActiveData);
+		BehaveResult bhr = ref2.Tick(sender.ActiveAgent, sender, sender.ActiveData);
 		switch (bhr)
 		{
 			case BehaveResult.Success: Reset2(sender); return BehaveResult.Success;
@@ -848,7 +848,7 @@ public class BTSL0BehaveLibraryT40 : Tree
 	private void Reset2(Tree sender)
 	{
 		if (!rst2) return;
-		ref2.Reset(sender.ActiveAgent, sender, (object)sender.ActiveData);
+		ref2.Reset(sender.ActiveAgent, sender, sender.ActiveData);
 		rst2 = false;
 	}
 	 
@@ -942,7 +942,7 @@ public class BTSL0BehaveLibraryT40 : Tree
 	{
 		rst5 = true;
 		SetActiveComponent(5);
-		BehaveResult bhr = ref5.Tick(sender.ActiveAgent, sender, (object)sender.ActiveData);
+		BehaveResult bhr = ref5.Tick(sender.ActiveAgent, sender, sender.ActiveData);
 		switch (bhr)
 		{
 			case BehaveResult.Success: Reset5(sender); return BehaveResult.Success;
@@ -954,7 +954,7 @@ public class BTSL0BehaveLibraryT40 : Tree
 	private void Reset5(Tree sender)
 	{
 		if (!rst5) return;
-		ref5.Reset(sender.ActiveAgent, sender, (object)sender.ActiveData);
+		ref5.Reset(sender.ActiveAgent, sender, sender.ActiveData);
 		rst5 = false;
 	}
 	 

@@ -108,7 +108,7 @@ public class BTSL0BehaveLibraryT41 : Tree
 		ActiveAgent = agent;
 		ActiveData = data;
 		LastTickTime = Resources.Time;
-		BehaveResult __result = Tick12(sender);
+		BehaveResult result = Tick12(sender);
 		ActiveData = null;
 		ActiveAgent = null;
 		TickActive = false;
@@ -118,7 +118,7 @@ public class BTSL0BehaveLibraryT41 : Tree
 		{
 			Reset(agent, sender, data);
 		}
-		return __result;
+		return result;
 	}
 	
 	public override void Reset(IAgent agent, Tree sender, object data)
@@ -155,7 +155,7 @@ public class BTSL0BehaveLibraryT41 : Tree
 	
 	public override BehaveResult TickAgent(int id, bool init, Tree sender, string stringParameter, float floatParameter)
 	{
-		BehaveResult __result = BehaveResult.Success;
+		BehaveResult result = BehaveResult.Success;
 		ActiveID = id;
 		TickInit = init;
 		ActiveStringParameter = stringParameter;
@@ -169,21 +169,21 @@ public class BTSL0BehaveLibraryT41 : Tree
 				{
 					if (AIFHasField != null) 
 					{ 
-						__result = AIFHasField(sender);
-						if (__result == BehaveResult.Failure) { break;	}
+						result = AIFHasField(sender);
+						if (result == BehaveResult.Failure) { break;	}
 					}
 				}
 				
 				if (ATFHasField != null)
 				{
-					__result = ATFHasField(sender);
+					result = ATFHasField(sender);
 				}
 				else
 				{
 					// With no forward registered, the agent's own Tick handles the action. The
 					// agent reads ActiveID and the parameters set above to tell which action is
 					// meant.
-					__result = sender.ActiveAgent.Tick(sender);
+					result = sender.ActiveAgent.Tick(sender);
 				}
 				break;
 			case 117:		// HasPath
@@ -191,18 +191,18 @@ public class BTSL0BehaveLibraryT41 : Tree
 				{
 					if (AIFHasPath != null) 
 					{ 
-						__result = AIFHasPath(sender);
-						if (__result == BehaveResult.Failure) { break;	}
+						result = AIFHasPath(sender);
+						if (result == BehaveResult.Failure) { break;	}
 					}
 				}
 				
 				if (ATFHasPath != null)
 				{
-					__result = ATFHasPath(sender);
+					result = ATFHasPath(sender);
 				}
 				else
 				{
-					__result = sender.ActiveAgent.Tick(sender);
+					result = sender.ActiveAgent.Tick(sender);
 				}
 				break;
 			case 130:		// PathToTarget
@@ -210,18 +210,18 @@ public class BTSL0BehaveLibraryT41 : Tree
 				{
 					if (AIFPathToTarget != null) 
 					{ 
-						__result = AIFPathToTarget(sender);
-						if (__result == BehaveResult.Failure) { break;	}
+						result = AIFPathToTarget(sender);
+						if (result == BehaveResult.Failure) { break;	}
 					}
 				}
 				
 				if (ATFPathToTarget != null)
 				{
-					__result = ATFPathToTarget(sender);
+					result = ATFPathToTarget(sender);
 				}
 				else
 				{
-					__result = sender.ActiveAgent.Tick(sender);
+					result = sender.ActiveAgent.Tick(sender);
 				}
 				break;
 			case 96:		// ClearPath
@@ -229,18 +229,18 @@ public class BTSL0BehaveLibraryT41 : Tree
 				{
 					if (AIFClearPath != null) 
 					{ 
-						__result = AIFClearPath(sender);
-						if (__result == BehaveResult.Failure) { break;	}
+						result = AIFClearPath(sender);
+						if (result == BehaveResult.Failure) { break;	}
 					}
 				}
 				
 				if (ATFClearPath != null)
 				{
-					__result = ATFClearPath(sender);
+					result = ATFClearPath(sender);
 				}
 				else
 				{
-					__result = sender.ActiveAgent.Tick(sender);
+					result = sender.ActiveAgent.Tick(sender);
 				}
 				break;
 			case 128:		// NextPathTarget
@@ -248,18 +248,18 @@ public class BTSL0BehaveLibraryT41 : Tree
 				{
 					if (AIFNextPathTarget != null) 
 					{ 
-						__result = AIFNextPathTarget(sender);
-						if (__result == BehaveResult.Failure) { break;	}
+						result = AIFNextPathTarget(sender);
+						if (result == BehaveResult.Failure) { break;	}
 					}
 				}
 				
 				if (ATFNextPathTarget != null)
 				{
-					__result = ATFNextPathTarget(sender);
+					result = ATFNextPathTarget(sender);
 				}
 				else
 				{
-					__result = sender.ActiveAgent.Tick(sender);
+					result = sender.ActiveAgent.Tick(sender);
 				}
 				break;
 			case 129:		// PathCompleted
@@ -267,18 +267,18 @@ public class BTSL0BehaveLibraryT41 : Tree
 				{
 					if (AIFPathCompleted != null) 
 					{ 
-						__result = AIFPathCompleted(sender);
-						if (__result == BehaveResult.Failure) { break;	}
+						result = AIFPathCompleted(sender);
+						if (result == BehaveResult.Failure) { break;	}
 					}
 				}
 				
 				if (ATFPathCompleted != null)
 				{
-					__result = ATFPathCompleted(sender);
+					result = ATFPathCompleted(sender);
 				}
 				else
 				{
-					__result = sender.ActiveAgent.Tick(sender);
+					result = sender.ActiveAgent.Tick(sender);
 				}
 				break;
 			case 173:		// Success
@@ -286,25 +286,25 @@ public class BTSL0BehaveLibraryT41 : Tree
 				{
 					if (AIFSuccess != null) 
 					{ 
-						__result = AIFSuccess(sender);
-						if (__result == BehaveResult.Failure) { break;	}
+						result = AIFSuccess(sender);
+						if (result == BehaveResult.Failure) { break;	}
 					}
 				}
 				
 				if (ATFSuccess != null)
 				{
-					__result = ATFSuccess(sender);
+					result = ATFSuccess(sender);
 				}
 				else
 				{
-					__result = sender.ActiveAgent.Tick(sender);
+					result = sender.ActiveAgent.Tick(sender);
 				}
 				break;
 			// Only the ids listed in sa are valid. Any other id logs an error and fails the node
 			// instead of falling through to the agent.
 			default:
 				Resources.LogError("Tree evaluation error: Invalid ID: " + id);
-				__result = BehaveResult.Failure;
+				result = BehaveResult.Failure;
 				break;
 		}
 		
@@ -313,7 +313,7 @@ public class BTSL0BehaveLibraryT41 : Tree
 		ActiveID = 188;
 		ActiveStringParameter = string.Empty;
 		ActiveFloatParameter = 0f;
-		return __result;
+		return result;
 	}
 	
 	
@@ -507,9 +507,9 @@ public class BTSL0BehaveLibraryT41 : Tree
 	BehaveResult Tick0(Tree sender) // HasField
 	{
 		rst0 = true; SetActiveComponent(0);
-		BehaveResult __result = sender.TickAgent(116, init0, sender, c0p0, 0f); sender.LastTickedAction = sender.LastTicked = 116;
-		init0 = __result != BehaveResult.Running;
-		switch (__result)
+		BehaveResult result = sender.TickAgent(116, init0, sender, c0p0, 0f); sender.LastTickedAction = sender.LastTicked = 116;
+		init0 = result != BehaveResult.Running;
+		switch (result)
 		{
 			case BehaveResult.Failure: Reset0(sender); return BehaveResult.Failure;
 			case BehaveResult.Success: Reset0(sender); return BehaveResult.Success;
@@ -528,9 +528,9 @@ public class BTSL0BehaveLibraryT41 : Tree
 		rst1 = true; SetActiveComponent(1);
 		// The context is set before ticking, so the handler sees FindTargetPath. Reset restores it
 		// to 85.
-		sender.ActiveContext = (int) c1p0; BehaveResult __result = sender.TickAgent(117, init1, sender, string.Empty, 0f); sender.LastTickedAction = sender.LastTicked = 117;
-		init1 = __result != BehaveResult.Running;
-		switch (__result)
+		sender.ActiveContext = (int) c1p0; BehaveResult result = sender.TickAgent(117, init1, sender, string.Empty, 0f); sender.LastTickedAction = sender.LastTicked = 117;
+		init1 = result != BehaveResult.Running;
+		switch (result)
 		{
 			// The result is inverted on purpose. An existing path fails Sequence 3, so Selector 5
 			// falls through to Success and no new route is planned. A missing path lets
@@ -546,9 +546,9 @@ public class BTSL0BehaveLibraryT41 : Tree
 	BehaveResult Tick2(Tree sender) // PathToTarget
 	{
 		rst2 = true; SetActiveComponent(2);
-		sender.ActiveContext = (int) c2p1; BehaveResult __result = sender.TickAgent(130, init2, sender, c2p0, 0f); sender.LastTickedAction = sender.LastTicked = 130;
-		init2 = __result != BehaveResult.Running;
-		switch (__result)
+		sender.ActiveContext = (int) c2p1; BehaveResult result = sender.TickAgent(130, init2, sender, c2p0, 0f); sender.LastTickedAction = sender.LastTicked = 130;
+		init2 = result != BehaveResult.Running;
+		switch (result)
 		{
 			case BehaveResult.Failure: Reset2(sender); return BehaveResult.Failure;
 			case BehaveResult.Success: Reset2(sender); return BehaveResult.Success;
@@ -566,21 +566,21 @@ public class BTSL0BehaveLibraryT41 : Tree
 	BehaveResult Tick3(Tree sender) // Sequence
 	{
 		rst3 = true; SetActiveComponent(3);
-		BehaveResult __result;
+		BehaveResult result;
 		switch (idx3)
 		{
-			case 0: __result = Tick1(sender); break;
-			case 1: __result = Tick2(sender); break;
+			case 0: result = Tick1(sender); break;
+			case 1: result = Tick2(sender); break;
 			default: Reset3(sender); return BehaveResult.Success;
 		}
-		switch (__result)
+		switch (result)
 		{
 			// Here both children run in the same tick, so a missing path is planned in the same
 			// tick it is detected.
 			case BehaveResult.Success: if (++ idx3 >=2) { Reset3(sender); return BehaveResult.Success; } else { return Tick3(sender); }
 			case BehaveResult.Failure: Reset3(sender); return BehaveResult.Failure;
 		}
-		return __result;
+		return result;
 	}
 	/// <summary>
 	/// Sets the cursor back to the first child and resets every child. Each child skips the reset
@@ -592,9 +592,9 @@ public class BTSL0BehaveLibraryT41 : Tree
 	BehaveResult Tick4(Tree sender) // Success
 	{
 		rst4 = true; SetActiveComponent(4);
-		BehaveResult __result = sender.TickAgent(173, init4, sender, string.Empty, 0f); sender.LastTickedAction = sender.LastTicked = 173;
-		init4 = __result != BehaveResult.Running;
-		switch (__result)
+		BehaveResult result = sender.TickAgent(173, init4, sender, string.Empty, 0f); sender.LastTickedAction = sender.LastTicked = 173;
+		init4 = result != BehaveResult.Running;
+		switch (result)
 		{
 			case BehaveResult.Failure: Reset4(sender); return BehaveResult.Failure;
 			case BehaveResult.Success: Reset4(sender); return BehaveResult.Success;
@@ -612,21 +612,21 @@ public class BTSL0BehaveLibraryT41 : Tree
 	BehaveResult Tick5(Tree sender) // Selector
 	{
 		rst5 = true; SetActiveComponent(5);
-		BehaveResult __result;
+		BehaveResult result;
 		switch (idx5)
 		{
-			case 0: __result = Tick3(sender); break;
-			case 1: __result = Tick4(sender); break;
+			case 0: result = Tick3(sender); break;
+			case 1: result = Tick4(sender); break;
 			default: Reset5(sender); return BehaveResult.Failure;
 		}
-		switch (__result)
+		switch (result)
 		{
 			case BehaveResult.Success: Reset5(sender); return BehaveResult.Success;
 			// If the planning sequence fails, the Success action runs in the same tick. Either way
 			// the selector only fails when that action fails too.
 			case BehaveResult.Failure: if (++ idx5 >=2) { Reset5(sender); return BehaveResult.Failure; } else { switch (idx5 - 1) { case 0: return Tick5(sender);	case 1: return Tick5(sender); } return BehaveResult.Running; }
 		}
-		return __result;
+		return result;
 	}
 	void Reset5(Tree sender) { if (!rst5) { return; } idx5 = 0; Reset3(sender); Reset4(sender); rst5 = false; }
 	private bool rst5;
@@ -634,9 +634,9 @@ public class BTSL0BehaveLibraryT41 : Tree
 	BehaveResult Tick6(Tree sender) // NextPathTarget
 	{
 		rst6 = true; SetActiveComponent(6);
-		sender.ActiveContext = (int) c6p1; BehaveResult __result = sender.TickAgent(128, init6, sender, c6p0, 0f); sender.LastTickedAction = sender.LastTicked = 128;
-		init6 = __result != BehaveResult.Running;
-		switch (__result)
+		sender.ActiveContext = (int) c6p1; BehaveResult result = sender.TickAgent(128, init6, sender, c6p0, 0f); sender.LastTickedAction = sender.LastTicked = 128;
+		init6 = result != BehaveResult.Running;
+		switch (result)
 		{
 			case BehaveResult.Failure: Reset6(sender); return BehaveResult.Failure;
 			case BehaveResult.Success: Reset6(sender); return BehaveResult.Success;
@@ -651,9 +651,9 @@ public class BTSL0BehaveLibraryT41 : Tree
 		rst7 = true; SetActiveComponent(7);
 		// The value 10 is passed as the float parameter both here and in Reset7. Change both
 		// together.
-		sender.ActiveContext = (int) c7p0; BehaveResult __result = sender.TickAgent(129, init7, sender, string.Empty, 10f); sender.LastTickedAction = sender.LastTicked = 129;
-		init7 = __result != BehaveResult.Running;
-		switch (__result)
+		sender.ActiveContext = (int) c7p0; BehaveResult result = sender.TickAgent(129, init7, sender, string.Empty, 10f); sender.LastTickedAction = sender.LastTicked = 129;
+		init7 = result != BehaveResult.Running;
+		switch (result)
 		{
 			case BehaveResult.Failure: Reset7(sender); return BehaveResult.Failure;
 			case BehaveResult.Success: Reset7(sender); return BehaveResult.Success;
@@ -666,9 +666,9 @@ public class BTSL0BehaveLibraryT41 : Tree
 	BehaveResult Tick8(Tree sender) // ClearPath
 	{
 		rst8 = true; SetActiveComponent(8);
-		sender.ActiveContext = (int) c8p0; BehaveResult __result = sender.TickAgent(96, init8, sender, c8p1, 0f); sender.LastTickedAction = sender.LastTicked = 96;
-		init8 = __result != BehaveResult.Running;
-		switch (__result)
+		sender.ActiveContext = (int) c8p0; BehaveResult result = sender.TickAgent(96, init8, sender, c8p1, 0f); sender.LastTickedAction = sender.LastTicked = 96;
+		init8 = result != BehaveResult.Running;
+		switch (result)
 		{
 			case BehaveResult.Failure: Reset8(sender); return BehaveResult.Failure;
 			case BehaveResult.Success: Reset8(sender); return BehaveResult.Success;
@@ -685,21 +685,21 @@ public class BTSL0BehaveLibraryT41 : Tree
 	BehaveResult Tick9(Tree sender) // Sequence
 	{
 		rst9 = true; SetActiveComponent(9);
-		BehaveResult __result;
+		BehaveResult result;
 		switch (idx9)
 		{
-			case 0: __result = Tick7(sender); break;
-			case 1: __result = Tick8(sender); break;
+			case 0: result = Tick7(sender); break;
+			case 1: result = Tick8(sender); break;
 			default: Reset9(sender); return BehaveResult.Success;
 		}
-		switch (__result)
+		switch (result)
 		{
 			// After PathCompleted succeeds, idx9 - 1 is 0, which is not listed, so this returns
 			// Running and ClearPath only runs on the next tick.
 			case BehaveResult.Success: if (++ idx9 >=2) { Reset9(sender); return BehaveResult.Success; } else { switch (idx9 - 1) { case 1: return Tick9(sender); } return BehaveResult.Running; }
 			case BehaveResult.Failure: Reset9(sender); return BehaveResult.Failure;
 		}
-		return __result;
+		return result;
 	}
 	void Reset9(Tree sender) { if (!rst9) { return; } idx9 = 0; Reset7(sender); Reset8(sender); rst9 = false; }
 	private bool rst9;
@@ -707,9 +707,9 @@ public class BTSL0BehaveLibraryT41 : Tree
 	BehaveResult Tick10(Tree sender) // Success
 	{
 		rst10 = true; SetActiveComponent(10);
-		BehaveResult __result = sender.TickAgent(173, init10, sender, string.Empty, 0f); sender.LastTickedAction = sender.LastTicked = 173;
-		init10 = __result != BehaveResult.Running;
-		switch (__result)
+		BehaveResult result = sender.TickAgent(173, init10, sender, string.Empty, 0f); sender.LastTickedAction = sender.LastTicked = 173;
+		init10 = result != BehaveResult.Running;
+		switch (result)
 		{
 			case BehaveResult.Failure: Reset10(sender); return BehaveResult.Failure;
 			case BehaveResult.Success: Reset10(sender); return BehaveResult.Success;
@@ -726,21 +726,21 @@ public class BTSL0BehaveLibraryT41 : Tree
 	BehaveResult Tick11(Tree sender) // Selector
 	{
 		rst11 = true; SetActiveComponent(11);
-		BehaveResult __result;
+		BehaveResult result;
 		switch (idx11)
 		{
-			case 0: __result = Tick9(sender); break;
-			case 1: __result = Tick10(sender); break;
+			case 0: result = Tick9(sender); break;
+			case 1: result = Tick10(sender); break;
 			default: Reset11(sender); return BehaveResult.Failure;
 		}
-		switch (__result)
+		switch (result)
 		{
 			case BehaveResult.Success: Reset11(sender); return BehaveResult.Success;
 			// When the completion check or ClearPath fails, this falls back to the Success action.
 			// An unfinished path therefore never stops the outer sequence.
 			case BehaveResult.Failure: if (++ idx11 >=2) { Reset11(sender); return BehaveResult.Failure; } else { switch (idx11 - 1) { case 0: return Tick11(sender);	case 1: return Tick11(sender); } return BehaveResult.Running; }
 		}
-		return __result;
+		return result;
 	}
 	void Reset11(Tree sender) { if (!rst11) { return; } idx11 = 0; Reset9(sender); Reset10(sender); rst11 = false; }
 	private bool rst11;
@@ -753,16 +753,16 @@ public class BTSL0BehaveLibraryT41 : Tree
 	BehaveResult Tick12(Tree sender) // Sequence
 	{
 		rst12 = true; SetActiveComponent(12);
-		BehaveResult __result;
+		BehaveResult result;
 		switch (idx12)
 		{
-			case 0: __result = Tick0(sender); break;
-			case 1: __result = Tick5(sender); break;
-			case 2: __result = Tick6(sender); break;
-			case 3: __result = Tick11(sender); break;
+			case 0: result = Tick0(sender); break;
+			case 1: result = Tick5(sender); break;
+			case 2: result = Tick6(sender); break;
+			case 3: result = Tick11(sender); break;
 			default: Reset12(sender); return BehaveResult.Success;
 		}
-		switch (__result)
+		switch (result)
 		{
 			case BehaveResult.Failure: Reset12(sender); return BehaveResult.Failure;
 			// After index 2 (NextPathTarget) succeeds, no case matches, so this returns Running
@@ -770,7 +770,7 @@ public class BTSL0BehaveLibraryT41 : Tree
 			// the same tick.
 			case BehaveResult.Success: if (++ idx12 >=4) { Reset12(sender); return BehaveResult.Success; } else { switch (idx12 - 1) { case 0: return Tick12(sender);	case 1: return Tick12(sender);	case 3: return Tick12(sender); } return BehaveResult.Running; }
 		}
-		return __result;
+		return result;
 	}
 	/// <summary>
 	/// Resets all four stages, so the next tick starts again with HasField.

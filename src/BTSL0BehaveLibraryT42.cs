@@ -129,13 +129,13 @@ public class BTSL0BehaveLibraryT42 : Behave.Runtime.Tree
 	}
 	
 	static int[] sa= new int[] {
-		0x0000006C, 0x00000074, 0x0000007A, 
-		0x0000007B, 0x00000085, 0x0000008B, 
-		0x0000008C, 0x00000098, 0x0000009C, 
-		0x0000009F, 0x000000A5, 0x000000A8, 
-		0x000000AA, 0x000000AC, 0x000000AD, 
-		0x000000B0, 0x000000B1, 0x000000B3, 
-		0x000000B6, 0x000000B9, 0x000000BB
+		108, 116, 122, 
+		123, 133, 139, 
+		140, 152, 156, 
+		159, 165, 168, 
+		170, 172, 173, 
+		176, 177, 179, 
+		182, 185, 187
 	};
 	
 	public override int[] SupportedActions
