@@ -85,7 +85,7 @@ public class BTSL0BehaveLibraryT43 : Behave.Runtime.Tree
 		
 		ActiveCollection = collection;
 		ActiveContext = 85;
-		var lastTicked = LastTicked = ActiveID = LastTickedAction = 188;
+		LastTicked = ActiveID = LastTickedAction = 188;
 		LastTickedDecorator = 189;
 		ActiveComponent = -1;
 		TickInit = TickActive = false;
@@ -145,8 +145,7 @@ public class BTSL0BehaveLibraryT43 : Behave.Runtime.Tree
 	private void SetActiveComponent(int id)
 	{
 		ActiveComponent = id;
-		int __inline__574__switchvar__ = id;
-		switch(__inline__574__switchvar__)
+		switch(id)
 		{
 			case 4:
 				ActiveReferenceTree = ref4;
@@ -191,7 +190,7 @@ public class BTSL0BehaveLibraryT43 : Behave.Runtime.Tree
 			Reset16(sender);
 			ActiveData = null;
 			ActiveAgent = null;
-			var lastTicked = LastTicked = LastTickedAction = 188;
+			LastTicked = LastTickedAction = 188;
 			LastTickedDecorator = 189;
 			ActiveContext = 85;
 			// Any runtime changes to the public parameters are thrown away here, and they go back
@@ -215,8 +214,7 @@ public class BTSL0BehaveLibraryT43 : Behave.Runtime.Tree
 		TickInit = init;
 		ActiveStringParameter = stringParameter;
 		ActiveFloatParameter = floatParameter;
-		int __inline__578__switchvar__ = id;
-		switch(__inline__578__switchvar__)
+		switch(id)
 		{
 			case 108:
 				if(init && AIFFlashLamp != null) result = AIFFlashLamp(sender);
@@ -337,8 +335,7 @@ public class BTSL0BehaveLibraryT43 : Behave.Runtime.Tree
 		ActiveID = id;
 		ActiveStringParameter = stringParameter;
 		ActiveFloatParameter = floatParameter;
-		int __inline__579__switchvar__ = id;
-		switch(__inline__579__switchvar__)
+		switch(id)
 		{
 			case 108:
 				if(ARFFlashLamp != null) ARFFlashLamp(sender);
@@ -415,8 +412,7 @@ public class BTSL0BehaveLibraryT43 : Behave.Runtime.Tree
 	/// </summary>
 	public override bool SetInitForward(int id, TickForward forward)
 	{
-		int __inline__582__switchvar__ = (int) id;
-		switch(__inline__582__switchvar__)
+		switch(id)
 		{
 			case 108:
 				AIFFlashLamp = forward;
@@ -473,8 +469,7 @@ public class BTSL0BehaveLibraryT43 : Behave.Runtime.Tree
 	}
 	public override bool SetTickForward(int id, TickForward forward)
 	{
-		int __inline__583__switchvar__ = (int) id;
-		switch(__inline__583__switchvar__)
+		switch(id)
 		{
 			case 108:
 				ATFFlashLamp = forward;
@@ -531,8 +526,7 @@ public class BTSL0BehaveLibraryT43 : Behave.Runtime.Tree
 	}
 	public override bool SetResetForward(int id, ResetForward forward)
 	{
-		int __inline__584__switchvar__ = (int) id;
-		switch(__inline__584__switchvar__)
+		switch(id)
 		{
 			case 108:
 				ARFFlashLamp = forward;
@@ -676,7 +670,7 @@ public class BTSL0BehaveLibraryT43 : Behave.Runtime.Tree
 		rst0 = true;
 		SetActiveComponent(0);
 		var result = sender.TickAgent(116, init0, sender, c0p0, 0f);
-		var lastTicked = sender.LastTickedAction = sender.LastTicked = 116;
+		sender.LastTickedAction = sender.LastTicked = 116;
 		// The init flag stays false only while the action is Running. After any finished result,
 		// the next call is treated as a fresh start and the init forward runs again.
 		init0 = !(result == BehaveResult.Running);
@@ -707,7 +701,7 @@ public class BTSL0BehaveLibraryT43 : Behave.Runtime.Tree
 		// c1p1 names the field holding the target and c1p0 is the angle, 45 by default. Both are
 		// restored by Reset.
 		var result = sender.TickAgent(187, init1, sender, c1p1, c1p0);
-		var lastTicked = sender.LastTickedAction = sender.LastTicked = 187;
+		sender.LastTickedAction = sender.LastTicked = 187;
 		init1 = !(result == BehaveResult.Running);
 		switch(result)
 		{
@@ -734,7 +728,7 @@ public class BTSL0BehaveLibraryT43 : Behave.Runtime.Tree
 		// This check uses the same field name that Tick3 sets to 1 and Tick10 sets to 0, so the
 		// three must stay in step.
 		var result = sender.TickAgent(123, init2, sender, "lampCooldown", 0f);
-		var lastTicked = sender.LastTickedAction = sender.LastTicked = 123;
+		sender.LastTickedAction = sender.LastTicked = 123;
 		init2 = !(result == BehaveResult.Running);
 		switch(result)
 		{
@@ -763,7 +757,7 @@ public class BTSL0BehaveLibraryT43 : Behave.Runtime.Tree
 		rst3 = true;
 		SetActiveComponent(3);
 		var result = sender.TickAgent(140, init3, sender, "lampCooldown", 1f);
-		var lastTicked = sender.LastTickedAction = sender.LastTicked = 140;
+		sender.LastTickedAction = sender.LastTicked = 140;
 		init3 = !(result == BehaveResult.Running);
 		switch(result)
 		{
@@ -816,7 +810,7 @@ public class BTSL0BehaveLibraryT43 : Behave.Runtime.Tree
 		rst5 = true;
 		SetActiveComponent(5);
 		var result = sender.TickAgent(108, init5, sender, string.Empty, 0f);
-		var lastTicked = sender.LastTickedAction = sender.LastTicked = 108;
+		sender.LastTickedAction = sender.LastTicked = 108;
 		init5 = !(result == BehaveResult.Running);
 		switch(result)
 		{
@@ -841,7 +835,7 @@ public class BTSL0BehaveLibraryT43 : Behave.Runtime.Tree
 		rst6 = true;
 		SetActiveComponent(6);
 		var result = sender.TickAgent(159, init6, sender, string.Empty, 1f);
-		var lastTicked = sender.LastTickedAction = sender.LastTicked = 159;
+		sender.LastTickedAction = sender.LastTicked = 159;
 		init6 = !(result == BehaveResult.Running);
 		switch(result)
 		{
@@ -866,7 +860,7 @@ public class BTSL0BehaveLibraryT43 : Behave.Runtime.Tree
 		rst7 = true;
 		SetActiveComponent(7);
 		var result = sender.TickAgent(133, init7, sender, string.Empty, 3f);
-		var lastTicked = sender.LastTickedAction = sender.LastTicked = 133;
+		sender.LastTickedAction = sender.LastTicked = 133;
 		init7 = !(result == BehaveResult.Running);
 		switch(result)
 		{
@@ -963,7 +957,7 @@ public class BTSL0BehaveLibraryT43 : Behave.Runtime.Tree
 		// c9p0 is passed as the float parameter on every tick, so changing it while the wait is
 		// Running affects later ticks of the same wait.
 		var result = sender.TickAgent(185, init9, sender, "chargeLamp", c9p0);
-		var lastTicked = sender.LastTickedAction = sender.LastTicked = 185;
+		sender.LastTickedAction = sender.LastTicked = 185;
 		init9 = !(result == BehaveResult.Running);
 		switch(result)
 		{
@@ -990,7 +984,7 @@ public class BTSL0BehaveLibraryT43 : Behave.Runtime.Tree
 		// The same action ID (140) is used by Tick3 with the value 1. The float parameter alone
 		// decides whether the field is set or cleared.
 		var result = sender.TickAgent(140, init10, sender, "lampCooldown", 0f);
-		var lastTicked = sender.LastTickedAction = sender.LastTicked = 140;
+		sender.LastTickedAction = sender.LastTicked = 140;
 		init10 = !(result == BehaveResult.Running);
 		switch(result)
 		{
@@ -1061,7 +1055,7 @@ public class BTSL0BehaveLibraryT43 : Behave.Runtime.Tree
 		rst12 = true;
 		SetActiveComponent(12);
 		var result = sender.TickAgent(173, init12, sender, string.Empty, 0f);
-		var lastTicked = sender.LastTickedAction = sender.LastTicked = 173;
+		sender.LastTickedAction = sender.LastTicked = 173;
 		init12 = !(result == BehaveResult.Running);
 		switch(result)
 		{
@@ -1192,7 +1186,7 @@ public class BTSL0BehaveLibraryT43 : Behave.Runtime.Tree
 		rst15 = true;
 		SetActiveComponent(15);
 		var result = sender.TickAgent(173, init15, sender, string.Empty, 0f);
-		var lastTicked = sender.LastTickedAction = sender.LastTicked = 173;
+		sender.LastTickedAction = sender.LastTicked = 173;
 		init15 = !(result == BehaveResult.Running);
 		switch(result)
 		{

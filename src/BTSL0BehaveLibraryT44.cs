@@ -16,14 +16,14 @@ public class BTSL0BehaveLibraryT44 : Behave.Runtime.Tree
     init6 = true;
     Behave.Runtime.Core.Init();
     base.ActiveCollection = collection;
-    base.ActiveContext = (int)85;
-    int lastTicked = (int)188;
+    base.ActiveContext = 85;
+    int lastTicked = 188;
     base.LastTickedAction = lastTicked;
     base.LastTicked = lastTicked;
     base.ActiveID = lastTicked;
-    base.LastTickedDecorator = (int)189;
-    ActiveComponent = (int)-1;
-    bool tickFlag = (bool)false;
+    base.LastTickedDecorator = 189;
+    ActiveComponent = -1;
+    bool tickFlag = false;
     base.TickInit = tickFlag;
     base.TickActive = tickFlag;
     // Init(agent) runs after the bookkeeping fields are set, and forwards are reflected only after
@@ -74,17 +74,17 @@ public class BTSL0BehaveLibraryT44 : Behave.Runtime.Tree
   /// These must match exactly the case labels in TickAgent, ResetAgent and the three Set*Forward
   /// methods.
   /// </summary>
-  private static int[] sa = new int[7]{(int)94, (int)105, (int)168, (int)170, (int)171, (int)172, (int)184};
+  private static int[] sa = new int[7]{94, 105, 168, 170, 171, 172, 184};
   public override float Frequency { get { return (float)1; } }
   public override string Name { get { return "SL0/1Behaviours/Idle"; } }
   public override string ToString() { return Name; }
-  public override int DataSize { get { return (int)75; } }
+  public override int DataSize { get { return 75; } }
   /// <summary>
   /// Each time a component becomes active, any previously referenced subtree is dropped.
   /// </summary>
   private void SetActiveComponent(int id)
   {
-    ActiveComponent = (int)id;
+    ActiveComponent = id;
     ActiveReferenceTree = (Behave.Runtime.Tree)null;
   }
   /// <summary>
@@ -94,14 +94,14 @@ public class BTSL0BehaveLibraryT44 : Behave.Runtime.Tree
   /// </summary>
   public override Behave.Runtime.BehaveResult Tick(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
   {
-    base.TickActive = (bool)true;
+    base.TickActive = true;
     base.ActiveAgent = agent;
     base.ActiveData = data;
     base.LastTickTime = Behave.Runtime.Resources.Time;
     Behave.Runtime.BehaveResult result = Tick7(sender);
     base.ActiveData = (object)null;
     base.ActiveAgent = (Behave.Runtime.IAgent)null;
-    base.TickActive = (bool)false;
+    base.TickActive = false;
     if (base.ResetRequest)
     {
       Reset(agent, sender, data);
@@ -114,10 +114,10 @@ public class BTSL0BehaveLibraryT44 : Behave.Runtime.Tree
     // request is recorded and the Tick method above honours it once the tick ends.
     if (base.TickActive)
     {
-      base.ResetRequest = (bool)true;
+      base.ResetRequest = true;
       return;
     }
-    base.ResetRequest = (bool)false;
+    base.ResetRequest = false;
     base.ActiveAgent = agent;
     base.ActiveData = data;
     Reset7(sender);
@@ -125,11 +125,11 @@ public class BTSL0BehaveLibraryT44 : Behave.Runtime.Tree
     base.ActiveAgent = (Behave.Runtime.IAgent)null;
     // This restores the same idle markers the constructor sets (188/189 and context 85). Keep both
     // places in step with each other.
-    int lastTicked = (int)188;
+    int lastTicked = 188;
     base.LastTickedAction = lastTicked;
     base.LastTicked = lastTicked;
-    base.LastTickedDecorator = (int)189;
-    base.ActiveContext = (int)85;
+    base.LastTickedDecorator = 189;
+    base.ActiveContext = 85;
   }
   /// <summary>
   /// Dispatches one action id to its forwards. An init forward runs only when init is true, and if
@@ -139,10 +139,10 @@ public class BTSL0BehaveLibraryT44 : Behave.Runtime.Tree
   public override Behave.Runtime.BehaveResult TickAgent(int id, bool init, Behave.Runtime.Tree sender, string stringParameter, float floatParameter)
   {
     Behave.Runtime.BehaveResult result = Behave.Runtime.BehaveResult.Success;
-    base.ActiveID = (int)id;
-    base.TickInit = (bool)init;
-    base.ActiveStringParameter = (string)stringParameter;
-    base.ActiveFloatParameter = (float)floatParameter;
+    base.ActiveID = id;
+    base.TickInit = init;
+    base.ActiveStringParameter = stringParameter;
+    base.ActiveFloatParameter = floatParameter;
     switch (id)
     {
       case 94:
@@ -301,16 +301,16 @@ public class BTSL0BehaveLibraryT44 : Behave.Runtime.Tree
     }
     // The active id and parameters go back to the idle values after every dispatch, so nothing
     // stale carries into the next action.
-    base.ActiveID = (int)188;
+    base.ActiveID = 188;
     base.ActiveStringParameter = string.Empty;
     base.ActiveFloatParameter = (float)0;
     return result;
   }
   public override void ResetAgent(int id, Behave.Runtime.Tree sender, string stringParameter, float floatParameter)
   {
-    base.ActiveID = (int)id;
-    base.ActiveStringParameter = (string)stringParameter;
-    base.ActiveFloatParameter = (float)floatParameter;
+    base.ActiveID = id;
+    base.ActiveStringParameter = stringParameter;
+    base.ActiveFloatParameter = floatParameter;
     // An unknown id is ignored silently here, unlike TickAgent, which logs the error.
     switch (id)
     {
@@ -385,7 +385,7 @@ public class BTSL0BehaveLibraryT44 : Behave.Runtime.Tree
         }
         break;
     }
-    base.ActiveID = (int)188;
+    base.ActiveID = 188;
     base.ActiveStringParameter = string.Empty;
     base.ActiveFloatParameter = (float)0;
   }
@@ -530,9 +530,9 @@ public class BTSL0BehaveLibraryT44 : Behave.Runtime.Tree
   {
     // Setting this marks the step as started, so Reset0 knows it owes the agent a ResetAgent call.
     // Ticking the step and then resetting it produces exactly one reset per run.
-    rst0 = (bool)true;
-    SetActiveComponent((int)0);
-    Behave.Runtime.BehaveResult result = sender.TickAgent((int)171, (bool)init0, (Behave.Runtime.Tree)sender, (string)"", (float)0);
+    rst0 = true;
+    SetActiveComponent(0);
+    Behave.Runtime.BehaveResult result = sender.TickAgent(171, init0, sender, "", (float)0);
     int actionId = 171;
     sender.LastTickedAction = actionId;
     sender.LastTicked = actionId;
@@ -554,20 +554,20 @@ public class BTSL0BehaveLibraryT44 : Behave.Runtime.Tree
   }
   private void Reset0(Behave.Runtime.Tree sender)
   {
-    if (!(bool)rst0)
+    if (!rst0)
     {
       return;
     }
-    init0 = (bool)true;
-    sender.ResetAgent((int)171, (Behave.Runtime.Tree)sender, (string)"", (float)0);
-    rst0 = (bool)false;
+    init0 = true;
+    sender.ResetAgent(171, sender, "", (float)0);
+    rst0 = false;
   }
   private bool rst1;
   private Behave.Runtime.BehaveResult Tick1(Behave.Runtime.Tree sender)
   {
-    rst1 = (bool)true;
-    SetActiveComponent((int)1);
-    Behave.Runtime.BehaveResult result = sender.TickAgent((int)172, (bool)init1, (Behave.Runtime.Tree)sender, (string)"", (float)0);
+    rst1 = true;
+    SetActiveComponent(1);
+    Behave.Runtime.BehaveResult result = sender.TickAgent(172, init1, sender, "", (float)0);
     int actionId = 172;
     sender.LastTickedAction = actionId;
     sender.LastTicked = actionId;
@@ -586,22 +586,22 @@ public class BTSL0BehaveLibraryT44 : Behave.Runtime.Tree
   }
   private void Reset1(Behave.Runtime.Tree sender)
   {
-    if (!(bool)rst1)
+    if (!rst1)
     {
       return;
     }
-    init1 = (bool)true;
-    sender.ResetAgent((int)172, (Behave.Runtime.Tree)sender, (string)"", (float)0);
-    rst1 = (bool)false;
+    init1 = true;
+    sender.ResetAgent(172, sender, "", (float)0);
+    rst1 = false;
   }
   private bool rst2;
   private Behave.Runtime.BehaveResult Tick2(Behave.Runtime.Tree sender)
   {
-    rst2 = (bool)true;
-    SetActiveComponent((int)2);
+    rst2 = true;
+    SetActiveComponent(2);
     // The boosting step passes the string "boosting" both on tick and on reset. The two values
     // must stay the same.
-    Behave.Runtime.BehaveResult result = sender.TickAgent((int)168, (bool)init2, (Behave.Runtime.Tree)sender, (string)"boosting", (float)0);
+    Behave.Runtime.BehaveResult result = sender.TickAgent(168, init2, sender, "boosting", (float)0);
     int actionId = 168;
     sender.LastTickedAction = actionId;
     sender.LastTicked = actionId;
@@ -620,20 +620,20 @@ public class BTSL0BehaveLibraryT44 : Behave.Runtime.Tree
   }
   private void Reset2(Behave.Runtime.Tree sender)
   {
-    if (!(bool)rst2)
+    if (!rst2)
     {
       return;
     }
-    init2 = (bool)true;
-    sender.ResetAgent((int)168, (Behave.Runtime.Tree)sender, (string)"boosting", (float)0);
-    rst2 = (bool)false;
+    init2 = true;
+    sender.ResetAgent(168, sender, "boosting", (float)0);
+    rst2 = false;
   }
   private bool rst3;
   private Behave.Runtime.BehaveResult Tick3(Behave.Runtime.Tree sender)
   {
-    rst3 = (bool)true;
-    SetActiveComponent((int)3);
-    Behave.Runtime.BehaveResult result = sender.TickAgent((int)170, (bool)init3, (Behave.Runtime.Tree)sender, (string)"", (float)0);
+    rst3 = true;
+    SetActiveComponent(3);
+    Behave.Runtime.BehaveResult result = sender.TickAgent(170, init3, sender, "", (float)0);
     int actionId = 170;
     sender.LastTickedAction = actionId;
     sender.LastTicked = actionId;
@@ -652,21 +652,21 @@ public class BTSL0BehaveLibraryT44 : Behave.Runtime.Tree
   }
   private void Reset3(Behave.Runtime.Tree sender)
   {
-    if (!(bool)rst3)
+    if (!rst3)
     {
       return;
     }
-    init3 = (bool)true;
-    sender.ResetAgent((int)170, (Behave.Runtime.Tree)sender, (string)"", (float)0);
-    rst3 = (bool)false;
+    init3 = true;
+    sender.ResetAgent(170, sender, "", (float)0);
+    rst3 = false;
   }
   private bool rst4;
   private Behave.Runtime.BehaveResult Tick4(Behave.Runtime.Tree sender)
   {
-    rst4 = (bool)true;
-    SetActiveComponent((int)4);
+    rst4 = true;
+    SetActiveComponent(4);
     // The engine pause step passes a float parameter of 1, both on tick and on reset.
-    Behave.Runtime.BehaveResult result = sender.TickAgent((int)105, (bool)init4, (Behave.Runtime.Tree)sender, (string)"", (float)1);
+    Behave.Runtime.BehaveResult result = sender.TickAgent(105, init4, sender, "", (float)1);
     int actionId = 105;
     sender.LastTickedAction = actionId;
     sender.LastTicked = actionId;
@@ -685,20 +685,20 @@ public class BTSL0BehaveLibraryT44 : Behave.Runtime.Tree
   }
   private void Reset4(Behave.Runtime.Tree sender)
   {
-    if (!(bool)rst4)
+    if (!rst4)
     {
       return;
     }
-    init4 = (bool)true;
-    sender.ResetAgent((int)105, (Behave.Runtime.Tree)sender, (string)"", (float)1);
-    rst4 = (bool)false;
+    init4 = true;
+    sender.ResetAgent(105, sender, "", (float)1);
+    rst4 = false;
   }
   private bool rst5;
   private Behave.Runtime.BehaveResult Tick5(Behave.Runtime.Tree sender)
   {
-    rst5 = (bool)true;
-    SetActiveComponent((int)5);
-    Behave.Runtime.BehaveResult result = sender.TickAgent((int)184, (bool)init5, (Behave.Runtime.Tree)sender, (string)"", (float)0);
+    rst5 = true;
+    SetActiveComponent(5);
+    Behave.Runtime.BehaveResult result = sender.TickAgent(184, init5, sender, "", (float)0);
     int actionId = 184;
     sender.LastTickedAction = actionId;
     sender.LastTicked = actionId;
@@ -717,20 +717,20 @@ public class BTSL0BehaveLibraryT44 : Behave.Runtime.Tree
   }
   private void Reset5(Behave.Runtime.Tree sender)
   {
-    if (!(bool)rst5)
+    if (!rst5)
     {
       return;
     }
-    init5 = (bool)true;
-    sender.ResetAgent((int)184, (Behave.Runtime.Tree)sender, (string)"", (float)0);
-    rst5 = (bool)false;
+    init5 = true;
+    sender.ResetAgent(184, sender, "", (float)0);
+    rst5 = false;
   }
   private bool rst6;
   private Behave.Runtime.BehaveResult Tick6(Behave.Runtime.Tree sender)
   {
-    rst6 = (bool)true;
-    SetActiveComponent((int)6);
-    Behave.Runtime.BehaveResult result = sender.TickAgent((int)94, (bool)init6, (Behave.Runtime.Tree)sender, (string)"", (float)0);
+    rst6 = true;
+    SetActiveComponent(6);
+    Behave.Runtime.BehaveResult result = sender.TickAgent(94, init6, sender, "", (float)0);
     int actionId = 94;
     sender.LastTickedAction = actionId;
     sender.LastTicked = actionId;
@@ -749,45 +749,45 @@ public class BTSL0BehaveLibraryT44 : Behave.Runtime.Tree
   }
   private void Reset6(Behave.Runtime.Tree sender)
   {
-    if (!(bool)rst6)
+    if (!rst6)
     {
       return;
     }
-    init6 = (bool)true;
-    sender.ResetAgent((int)94, (Behave.Runtime.Tree)sender, (string)"", (float)0);
-    rst6 = (bool)false;
+    init6 = true;
+    sender.ResetAgent(94, sender, "", (float)0);
+    rst6 = false;
   }
   private int idx7;
   private bool rst7;
   private Behave.Runtime.BehaveResult Tick7(Behave.Runtime.Tree sender)
   {
-    rst7 = (bool)true;
-    SetActiveComponent((int)7);
+    rst7 = true;
+    SetActiveComponent(7);
     Behave.Runtime.BehaveResult result;
     // idx7 selects the step to run. The order is shoot (171), thrust (172), boost (168), rotate
     // (170), engine pause (105), sounds (184), then clear blackboard (94). Reordering these cases
     // changes the order the agent carries them out in.
     switch (idx7)
     {
-      case (int)0:
+      case 0:
         result = Tick0(sender);
         break;
-      case (int)1:
+      case 1:
         result = Tick1(sender);
         break;
-      case (int)2:
+      case 2:
         result = Tick2(sender);
         break;
-      case (int)3:
+      case 3:
         result = Tick3(sender);
         break;
-      case (int)4:
+      case 4:
         result = Tick4(sender);
         break;
-      case (int)5:
+      case 5:
         result = Tick5(sender);
         break;
-      case (int)6:
+      case 6:
         result = Tick6(sender);
         break;
       // An index outside 0..6 resets the sequence and counts as Success, not as an error.
@@ -799,12 +799,11 @@ public class BTSL0BehaveLibraryT44 : Behave.Runtime.Tree
     // resets and reports Success, otherwise the next step is ticked at once in the same frame by
     // recursing into Tick7, so several steps that succeed immediately all finish in one tick.
     // Recursion depth is at most seven.
-    int nextIndex;
     switch (result)
     {
       case Behave.Runtime.BehaveResult.Success:
-        idx7 = (nextIndex = idx7 + 1);
-        if (nextIndex >= (int)7)
+        idx7 = idx7 + 1;
+        if (idx7 >= 7)
         {
           Reset7(sender);
           return Behave.Runtime.BehaveResult.Success;
@@ -859,11 +858,11 @@ public class BTSL0BehaveLibraryT44 : Behave.Runtime.Tree
   /// </summary>
   private void Reset7(Behave.Runtime.Tree sender)
   {
-    if (!(bool)rst7)
+    if (!rst7)
     {
       return;
     }
-    idx7 = (int)0;
+    idx7 = 0;
     Reset0(sender);
     Reset1(sender);
     Reset2(sender);
@@ -871,6 +870,6 @@ public class BTSL0BehaveLibraryT44 : Behave.Runtime.Tree
     Reset4(sender);
     Reset5(sender);
     Reset6(sender);
-    rst7 = (bool)false;
+    rst7 = false;
   }
 }

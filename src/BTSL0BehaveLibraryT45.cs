@@ -65,15 +65,15 @@ bool rst12 = false;//SL0BehaveLibrary (| (- (<123, Decorator.InvNot) (| (> (<185
         // ReflectForwards can overwrite any forwards set during Init.
         Core.Init();
         ActiveCollection = collection;
-        int mm = 188;
+        int idleId = 188;
         // Tick and Reset restore these same marker values, so construction and reset leave the
         // tree in the same state.
-        LastTickedAction = mm; LastTicked = mm; ActiveID = mm;
+        LastTickedAction = idleId; LastTicked = idleId; ActiveID = idleId;
         LastTickedDecorator = 189;
         ActiveContext = 85;
         ActiveComponent = -1;
-        bool pp = false;
-        TickInit = pp; TickActive = pp; 
+        bool inactive = false;
+        TickInit = inactive; TickActive = inactive; 
         Init(agent);
         // Pass false when forwards will be bound by hand through SetInitForward, SetTickForward or
         // SetResetForward.
@@ -169,7 +169,6 @@ public override string ToString()
     private void SetActiveComponent(int id) // inline
     {
         ActiveComponent = id;
-        int mm = id;
         ActiveReferenceTree = null;
     }
 
@@ -214,8 +213,8 @@ public override void Reset(IAgent agent, Tree sender, object data)
         Reset12(sender);
         ActiveData=null;
         ActiveAgent=null;
-        int mm = 188;
-        LastTickedAction = mm; LastTicked = mm;
+        int idleId = 188;
+        LastTickedAction = idleId; LastTicked = idleId;
         LastTickedDecorator = 189;
         ActiveContext = 85;
         // Blackboard values go back to their initial values (2 and 0.5), discarding any runtime
@@ -447,8 +446,8 @@ base.ReflectForwards(target, 185, "WaitAction");
 		SetActiveComponent(0);
 		BehaveResult Status0;
 		Status0 = sender.TickAgent(123,init0,sender,"boosting",0f); // SL0BehaveLibrary (IsFieldBool, SL0BehaveLibrary<blackboard string:boosting>) _SL0BehaveLibrary
-		int mm1 = 123;
-        sender.LastTickedAction = mm1; sender.LastTicked = mm1;
+		int actionId = 123;
+        sender.LastTickedAction = actionId; sender.LastTicked = actionId;
 		// While the leaf is Running, init stays false, so later ticks continue the same action
 		// rather than starting it again.
 		init0=Status0!=BehaveResult.Running;
@@ -486,8 +485,8 @@ base.ReflectForwards(target, 185, "WaitAction");
 		BehaveResult Status1;
 		// The wait receives c1p0 as its float parameter (default 2) under the key "boostInterval".
 		Status1 = sender.TickAgent(185,init1,sender,"boostInterval",c1p0); // SL0BehaveLibrary (Wait, HIL0BehaveLibrary<float:c1p0>) _SL0BehaveLibrary
-		int mm2 = 185;
-        sender.LastTickedAction = mm2; sender.LastTicked = mm2;
+		int actionId = 185;
+        sender.LastTickedAction = actionId; sender.LastTicked = actionId;
 		init1=Status1!=BehaveResult.Running;
 		if(Status1==BehaveResult.Failure){
 			Reset1(sender);
@@ -520,8 +519,8 @@ base.ReflectForwards(target, 185, "WaitAction");
 		SetActiveComponent(2);
 		BehaveResult Status3;
 		Status3 = sender.TickAgent(165,init2,sender,"boosting",0f); // SL0BehaveLibrary (StartBoosting) _SL0BehaveLibrary
-		int mm3 = 165;
-        sender.LastTickedAction = mm3; sender.LastTicked = mm3;
+		int actionId = 165;
+        sender.LastTickedAction = actionId; sender.LastTicked = actionId;
 		init2=Status3!=BehaveResult.Running;
 		if(Status3==BehaveResult.Failure){
 			Reset2(sender);
@@ -570,12 +569,12 @@ base.ReflectForwards(target, 185, "WaitAction");
 		// An index past the last child counts as an already-finished sequence, so the node resets
 		// and succeeds.
 		Reset3(sender);return BehaveResult.Success;}
-		int mm4 = idx3;
+		int index = idx3;
 		switch(Status){
 			case BehaveResult.Success:
-				// mm4 is a copy of idx3 taken before any reset can zero idx3. The increment is
+				// index is a copy of idx3 taken before any reset can zero idx3. The increment is
 				// based on the child index that was just ticked.
-				idx3=++mm4;
+				idx3=++index;
 				if(idx3>=2){
 					Reset3(sender);
 					return BehaveResult.Success;
@@ -626,8 +625,8 @@ Reset2(sender); // _SL0BehaveLibrary (<165>) _SL0BehaveLibrary
 		SetActiveComponent(4);
 		BehaveResult Status6;
 		Status6 = sender.TickAgent(168,init4,sender,"boosting",0f); // SL0BehaveLibrary (StopBoosting) _SL0BehaveLibrary
-		int mm5 = 168;
-        sender.LastTickedAction = mm5; sender.LastTicked = mm5;
+		int actionId = 168;
+        sender.LastTickedAction = actionId; sender.LastTicked = actionId;
 		init4=Status6!=BehaveResult.Running;
 		if(Status6==BehaveResult.Failure){
 			Reset4(sender);
@@ -676,10 +675,10 @@ Reset2(sender); // _SL0BehaveLibrary (<165>) _SL0BehaveLibrary
 		// An index past the last child counts as every child having failed, so the node resets and
 		// fails.
 		Reset5(sender);return BehaveResult.Failure;}
-		int mm6 = idx5;
+		int index = idx5;
 		switch(Status){
 			case BehaveResult.Failure:
-				idx5=++mm6;
+				idx5=++index;
 				if(idx5>=2){
 					Reset5(sender);
 					return BehaveResult.Failure;
@@ -741,10 +740,10 @@ Reset4(sender); // _SL0BehaveLibrary (<168>) _SL0BehaveLibrary
 		break;
 		default:
 		Reset6(sender);return BehaveResult.Success;}
-		int mm7 = idx6;
+		int index = idx6;
 		switch(Status){
 			case BehaveResult.Success:
-				idx6=++mm7;
+				idx6=++index;
 				if(idx6>=2){
 					Reset6(sender);
 					return BehaveResult.Success;
@@ -795,8 +794,8 @@ Reset5(sender); // _SL0BehaveLibrary (| (> (<185> (Wait, HIL0BehaveLibrary<float
 		// This is the same Wait id as Tick1 but with key "boostTime" and c7p0 (default 0.5).
 		// Because it has its own init7 flag, its timing is kept separate from Tick1.
 		Status0 = sender.TickAgent(185,init7,sender,"boostTime",c7p0); // SL0BehaveLibrary (Wait, IL0BehaveLibrary<float:c7p0>) _SL0BehaveLibrary
-		int mm8 = 185;
-        sender.LastTickedAction = mm8; sender.LastTicked = mm8;
+		int actionId = 185;
+        sender.LastTickedAction = actionId; sender.LastTicked = actionId;
 		init7=Status0!=BehaveResult.Running;
 		if(Status0==BehaveResult.Failure){
 			Reset7(sender);
@@ -829,8 +828,8 @@ Reset5(sender); // _SL0BehaveLibrary (| (> (<185> (Wait, HIL0BehaveLibrary<float
 		SetActiveComponent(8);
 		BehaveResult Status2;
 		Status2 = sender.TickAgent(168,init8,sender,"boosting",0f); // SL0BehaveLibrary (StopBoosting) _SL0BehaveLibrary
-		int mm9 = 168;
-        sender.LastTickedAction = mm9; sender.LastTicked = mm9;
+		int actionId = 168;
+        sender.LastTickedAction = actionId; sender.LastTicked = actionId;
 		init8=Status2!=BehaveResult.Running;
 		if(Status2==BehaveResult.Failure){
 			Reset8(sender);
@@ -879,10 +878,10 @@ Reset5(sender); // _SL0BehaveLibrary (| (> (<185> (Wait, HIL0BehaveLibrary<float
 		// An index past the last child counts as a finished sequence, so the node resets and
 		// succeeds.
 		Reset9(sender);return BehaveResult.Success;}
-		int mm10 = idx9;
+		int index = idx9;
 		switch(Status){
 			case BehaveResult.Success:
-				idx9=++mm10;
+				idx9=++index;
 				if(idx9>=2){
 					Reset9(sender);
 					return BehaveResult.Success;
@@ -929,8 +928,8 @@ Reset8(sender); // _SL0BehaveLibrary <168> _SL0BehaveLibrary
 		SetActiveComponent(10);
 		BehaveResult Status1;
 		Status1 = sender.TickAgent(165,init10,sender,"boosting",0f); // SL0BehaveLibrary (StartBoosting) _SL0BehaveLibrary
-		int mm11 = 165;
-        sender.LastTickedAction = mm11; sender.LastTicked = mm11;
+		int actionId = 165;
+        sender.LastTickedAction = actionId; sender.LastTicked = actionId;
 		init10=Status1!=BehaveResult.Running;
 		if(Status1==BehaveResult.Failure){
 			Reset10(sender);
@@ -978,10 +977,10 @@ Reset8(sender); // _SL0BehaveLibrary <168> _SL0BehaveLibrary
 		default:
 		// An index past the last child means both children failed, so the node resets and fails.
 		Reset11(sender);return BehaveResult.Failure;}
-		int mm12 = idx11;
+		int index = idx11;
 		switch(Status){
 			case BehaveResult.Failure:
-				idx11=++mm12;
+				idx11=++index;
 				if(idx11>=2){
 					Reset11(sender);
 					return BehaveResult.Failure;
@@ -1044,12 +1043,12 @@ Reset10(sender); // _SL0BehaveLibrary <165> _SL0BehaveLibrary
 		// Both branches have failed, or idx12 is out of range. The root resets and reports Failure
 		// to Tick.
 		Reset12(sender);return BehaveResult.Failure;}
-		int mm13 = idx12;
+		int index = idx12;
 		switch(Status){
 			case BehaveResult.Failure:
-				// mm13 keeps the index of the child that just failed, before any reset below can
+				// index keeps the index of the child that just failed, before any reset below can
 				// zero idx12.
-				idx12=++mm13;
+				idx12=++index;
 				if(idx12>=2){
 					Reset12(sender);
 					return BehaveResult.Failure;

@@ -65,10 +65,10 @@ public class BTSL0BehaveLibraryT46 : Behave.Runtime.Tree
 		Behave.Runtime.Core.Init();
 		base.ActiveCollection = collection;
 		base.ActiveContext = 85;
-		int num = 188;
-		base.LastTickedAction = num;
-		base.LastTicked = num;
-		base.ActiveID = num;
+		int idleId = 188;
+		base.LastTickedAction = idleId;
+		base.LastTicked = idleId;
+		base.ActiveID = idleId;
 		base.LastTickedDecorator = 189;
 		ActiveComponent = -1;
 		bool tickActive = false;
@@ -206,9 +206,9 @@ public class BTSL0BehaveLibraryT46 : Behave.Runtime.Tree
 		Reset14(sender);
 		ActiveData = null;
 		ActiveAgent = null;
-		int num = 188;
-		base.LastTickedAction = num;
-		base.LastTicked = num;
+		int idleId = 188;
+		base.LastTickedAction = idleId;
+		base.LastTicked = idleId;
 		base.LastTickedDecorator = 189;
 		ActiveContext = 85;
 		// Restore the default parameters, so any runtime change to c1p0 or c8p0 lasts only until
@@ -357,8 +357,7 @@ public class BTSL0BehaveLibraryT46 : Behave.Runtime.Tree
 		base.ActiveID = id;
 		base.ActiveStringParameter = stringParameter;
 		base.ActiveFloatParameter = floatParameter;
-		int num = id;
-		switch (num)
+		switch (id)
 		{
 		case 123:
 			if (this.ARFIsFieldBool != null)
@@ -421,8 +420,7 @@ public class BTSL0BehaveLibraryT46 : Behave.Runtime.Tree
 	/// </summary>
 	public override bool SetInitForward(int id, Behave.Runtime.TickForward forward)
 	{
-		int num = id;
-		switch (num)
+		switch (id)
 		{
 		case 123:
 			this.AIFIsFieldBool = forward;
@@ -446,8 +444,7 @@ public class BTSL0BehaveLibraryT46 : Behave.Runtime.Tree
 	}
 	public override bool SetTickForward(int id, Behave.Runtime.TickForward forward)
 	{
-		int num = id;
-		switch (num)
+		switch (id)
 		{
 		case 123:
 			this.ATFIsFieldBool = forward;
@@ -471,8 +468,7 @@ public class BTSL0BehaveLibraryT46 : Behave.Runtime.Tree
 	}
 	public override bool SetResetForward(int id, Behave.Runtime.ResetForward forward)
 	{
-		int num = id;
-		switch (num)
+		switch (id)
 		{
 		case 123:
 			this.ARFIsFieldBool = forward;
@@ -539,20 +535,20 @@ public class BTSL0BehaveLibraryT46 : Behave.Runtime.Tree
 	{
 		this.rst0 = true;
 		SetActiveComponent(0);
-		Behave.Runtime.BehaveResult aS = sender.TickAgent(123,this.init0,sender,"shooting",0f);
+		Behave.Runtime.BehaveResult result = sender.TickAgent(123,this.init0,sender,"shooting",0f);
 		sender.LastTicked = (sender.LastTickedAction = 123);
-		switch (aS)
+		switch (result)
 		{
 		case Behave.Runtime.BehaveResult.Success:
 		{
 			this.Reset0(sender);
-			aS = Behave.Runtime.BehaveResult.Success;
+			result = Behave.Runtime.BehaveResult.Success;
 			break;
 		}
 		case Behave.Runtime.BehaveResult.Failure:
 		{
 			this.Reset0(sender);
-			aS = Behave.Runtime.BehaveResult.Failure;
+			result = Behave.Runtime.BehaveResult.Failure;
 			break;
 		}
 		default:
@@ -560,11 +556,11 @@ public class BTSL0BehaveLibraryT46 : Behave.Runtime.Tree
 			// Running keeps init false so later ticks of the same action skip the init forward
 			// until a Success, Failure or reset.
 			this.init0 = false;
-			aS = Behave.Runtime.BehaveResult.Running;
+			result = Behave.Runtime.BehaveResult.Running;
 			break;
 		}
 		}
-		return aS;
+		return result;
 	}
 	/// <summary>
 	/// rst flags make every Reset idempotent: a node that has not been ticked since its last reset
@@ -586,30 +582,30 @@ public class BTSL0BehaveLibraryT46 : Behave.Runtime.Tree
 	{
 		this.rst1 = true;
 		SetActiveComponent(1);
-		Behave.Runtime.BehaveResult aS = sender.TickAgent(185,this.init1,sender,"shootInterval",this.c1p0);
+		Behave.Runtime.BehaveResult result = sender.TickAgent(185,this.init1,sender,"shootInterval",this.c1p0);
 		sender.LastTicked = (sender.LastTickedAction = 185);
-		switch (aS)
+		switch (result)
 		{
 		case Behave.Runtime.BehaveResult.Success:
 		{
 			this.Reset1(sender);
-			aS = Behave.Runtime.BehaveResult.Success;
+			result = Behave.Runtime.BehaveResult.Success;
 			break;
 		}
 		case Behave.Runtime.BehaveResult.Failure:
 		{
 			this.Reset1(sender);
-			aS = Behave.Runtime.BehaveResult.Failure;
+			result = Behave.Runtime.BehaveResult.Failure;
 			break;
 		}
 		default:
 		{
 			this.init1 = false;
-			aS = Behave.Runtime.BehaveResult.Running;
+			result = Behave.Runtime.BehaveResult.Running;
 			break;
 		}
 		}
-		return aS;
+		return result;
 	}
 	private void Reset1(Behave.Runtime.Tree sender)
 	{
@@ -626,30 +622,30 @@ public class BTSL0BehaveLibraryT46 : Behave.Runtime.Tree
 	{
 		this.rst2 = true;
 		SetActiveComponent(2);
-		Behave.Runtime.BehaveResult aS = sender.TickAgent(167,this.init2,sender,string.Empty,0f);
+		Behave.Runtime.BehaveResult result = sender.TickAgent(167,this.init2,sender,string.Empty,0f);
 		sender.LastTicked = (sender.LastTickedAction = 167);
-		switch (aS)
+		switch (result)
 		{
 		case Behave.Runtime.BehaveResult.Success:
 		{
 			this.Reset2(sender);
-			aS = Behave.Runtime.BehaveResult.Success;
+			result = Behave.Runtime.BehaveResult.Success;
 			break;
 		}
 		case Behave.Runtime.BehaveResult.Failure:
 		{
 			this.Reset2(sender);
-			aS = Behave.Runtime.BehaveResult.Failure;
+			result = Behave.Runtime.BehaveResult.Failure;
 			break;
 		}
 		default:
 		{
 			this.init2 = false;
-			aS = Behave.Runtime.BehaveResult.Running;
+			result = Behave.Runtime.BehaveResult.Running;
 			break;
 		}
 		}
-		return aS;
+		return result;
 	}
 	private void Reset2(Behave.Runtime.Tree sender)
 	{
@@ -666,30 +662,30 @@ public class BTSL0BehaveLibraryT46 : Behave.Runtime.Tree
 	{
 		this.rst3 = true;
 		SetActiveComponent(3);
-		Behave.Runtime.BehaveResult aS = sender.TickAgent(140,this.init3,sender,"shooting",1f);
+		Behave.Runtime.BehaveResult result = sender.TickAgent(140,this.init3,sender,"shooting",1f);
 		sender.LastTicked = (sender.LastTickedAction = 140);
-		switch (aS)
+		switch (result)
 		{
 		case Behave.Runtime.BehaveResult.Success:
 		{
 			this.Reset3(sender);
-			aS = Behave.Runtime.BehaveResult.Success;
+			result = Behave.Runtime.BehaveResult.Success;
 			break;
 		}
 		case Behave.Runtime.BehaveResult.Failure:
 		{
 			this.Reset3(sender);
-			aS = Behave.Runtime.BehaveResult.Failure;
+			result = Behave.Runtime.BehaveResult.Failure;
 			break;
 		}
 		default:
 		{
 			this.init3 = false;
-			aS = Behave.Runtime.BehaveResult.Running;
+			result = Behave.Runtime.BehaveResult.Running;
 			break;
 		}
 		}
-		return aS;
+		return result;
 	}
 	private void Reset3(Behave.Runtime.Tree sender)
 	{
@@ -711,7 +707,7 @@ public class BTSL0BehaveLibraryT46 : Behave.Runtime.Tree
 	{
 		this.rst4 = true;
 		SetActiveComponent(4);
-		Behave.Runtime.BehaveResult aS;
+		Behave.Runtime.BehaveResult result;
 		switch (this.idx4)
 		{
 		default:
@@ -721,34 +717,33 @@ public class BTSL0BehaveLibraryT46 : Behave.Runtime.Tree
 		}
 		case 0:
 		{
-			aS = this.Tick1(sender);
+			result = this.Tick1(sender);
 			break;
 		}
 		case 1:
 		{
-			aS = this.Tick2(sender);
+			result = this.Tick2(sender);
 			break;
 		}
 		case 2:
 		{
-			aS = this.Tick3(sender);
+			result = this.Tick3(sender);
 			break;
 		}
 		
 		}
-		switch (aS)
+		switch (result)
 		{
 		case Behave.Runtime.BehaveResult.Success:
 		{
-			int num;
 			// Advance to the next child and tick it in the same frame by recursing, so an
 			// instantly successful step does not cost a tick. With three children, idx4 reaching 3
 			// means all succeeded.
-			this.idx4 = (num = this.idx4 + 1);
-			if (num >= 3)
+			this.idx4 = this.idx4 + 1;
+			if (this.idx4 >= 3)
 			{
 				this.Reset4(sender);
-				aS = Behave.Runtime.BehaveResult.Success;
+				result = Behave.Runtime.BehaveResult.Success;
 			}
 			else
 			{
@@ -757,16 +752,16 @@ public class BTSL0BehaveLibraryT46 : Behave.Runtime.Tree
 				switch (this.idx4 - 1)
 				{
 				case 0:
-					aS = this.Tick4(sender);
+					result = this.Tick4(sender);
 					break;
 				case 1:
-					aS = this.Tick4(sender);
+					result = this.Tick4(sender);
 					break;
 				case 2:
-					aS = this.Tick4(sender);
+					result = this.Tick4(sender);
 					break;
 				default:
-					aS = Behave.Runtime.BehaveResult.Running;
+					result = Behave.Runtime.BehaveResult.Running;
 					break;
 				}
 			}
@@ -775,16 +770,16 @@ public class BTSL0BehaveLibraryT46 : Behave.Runtime.Tree
 		case Behave.Runtime.BehaveResult.Failure:
 		{
 			this.Reset4(sender);
-			aS = Behave.Runtime.BehaveResult.Failure;
+			result = Behave.Runtime.BehaveResult.Failure;
 			break;
 		}
 		default:
 		{
-			aS = Behave.Runtime.BehaveResult.Running;
+			result = Behave.Runtime.BehaveResult.Running;
 			break;
 		}
 		}
-		return aS;
+		return result;
 	}
 	/// <summary>
 	/// Resets the sequence to its first child and resets all three children. Children never ticked
@@ -807,30 +802,30 @@ public class BTSL0BehaveLibraryT46 : Behave.Runtime.Tree
 	{
 		this.rst5 = true;
 		SetActiveComponent(5);
-		Behave.Runtime.BehaveResult aS = sender.TickAgent(171,this.init5,sender,string.Empty,0f);
+		Behave.Runtime.BehaveResult result = sender.TickAgent(171,this.init5,sender,string.Empty,0f);
 		sender.LastTicked = (sender.LastTickedAction = 171);
-		switch (aS)
+		switch (result)
 		{
 		case Behave.Runtime.BehaveResult.Success:
 		{
 			this.Reset5(sender);
-			aS = Behave.Runtime.BehaveResult.Success;
+			result = Behave.Runtime.BehaveResult.Success;
 			break;
 		}
 		case Behave.Runtime.BehaveResult.Failure:
 		{
 			this.Reset5(sender);
-			aS = Behave.Runtime.BehaveResult.Failure;
+			result = Behave.Runtime.BehaveResult.Failure;
 			break;
 		}
 		default:
 		{
 			this.init5 = false;
-			aS = Behave.Runtime.BehaveResult.Running;
+			result = Behave.Runtime.BehaveResult.Running;
 			break;
 		}
 		}
-		return aS;
+		return result;
 	}
 	private void Reset5(Behave.Runtime.Tree sender)
 	{
@@ -851,7 +846,7 @@ public class BTSL0BehaveLibraryT46 : Behave.Runtime.Tree
 	{
 		this.rst6 = true;
 		SetActiveComponent(6);
-		Behave.Runtime.BehaveResult aS;
+		Behave.Runtime.BehaveResult result;
 		switch (this.idx6)
 		{
 		default:
@@ -861,39 +856,38 @@ public class BTSL0BehaveLibraryT46 : Behave.Runtime.Tree
 		}
 		case 0:
 		{
-			aS = this.Tick4(sender);
+			result = this.Tick4(sender);
 			break;
 		}
 		case 1:
 		{
-			aS = this.Tick5(sender);
+			result = this.Tick5(sender);
 			break;
 		}
 		
 		}
-		switch (aS)
+		switch (result)
 		{
 		case Behave.Runtime.BehaveResult.Failure:
 		{
-			int num;
-			this.idx6 = (num = this.idx6 + 1);
-			if (num >= 2)
+			this.idx6 = this.idx6 + 1;
+			if (this.idx6 >= 2)
 			{
 				this.Reset6(sender);
-				aS = Behave.Runtime.BehaveResult.Failure;
+				result = Behave.Runtime.BehaveResult.Failure;
 			}
 			else
 			{
 				switch (this.idx6 - 1)
 				{
 				case 0:
-					aS = this.Tick6(sender);
+					result = this.Tick6(sender);
 					break;
 				case 1:
-					aS = this.Tick6(sender);
+					result = this.Tick6(sender);
 					break;
 				default:
-					aS = Behave.Runtime.BehaveResult.Running;
+					result = Behave.Runtime.BehaveResult.Running;
 					break;
 				}
 			}
@@ -902,16 +896,16 @@ public class BTSL0BehaveLibraryT46 : Behave.Runtime.Tree
 		case Behave.Runtime.BehaveResult.Success:
 		{
 			this.Reset6(sender);
-			aS = Behave.Runtime.BehaveResult.Success;
+			result = Behave.Runtime.BehaveResult.Success;
 			break;
 		}
 		default:
 		{
-			aS = Behave.Runtime.BehaveResult.Running;
+			result = Behave.Runtime.BehaveResult.Running;
 			break;
 		}
 		}
-		return aS;
+		return result;
 	}
 	private void Reset6(Behave.Runtime.Tree sender)
 	{
@@ -934,7 +928,7 @@ public class BTSL0BehaveLibraryT46 : Behave.Runtime.Tree
 	{
 		this.rst7 = true;
 		SetActiveComponent(7);
-		Behave.Runtime.BehaveResult aS;
+		Behave.Runtime.BehaveResult result;
 		switch (this.idx7)
 		{
 		default:
@@ -944,39 +938,38 @@ public class BTSL0BehaveLibraryT46 : Behave.Runtime.Tree
 		}
 		case 0:
 		{
-			aS = this.Tick0(sender);
+			result = this.Tick0(sender);
 			break;
 		}
 		case 1:
 		{
-			aS = this.Tick6(sender);
+			result = this.Tick6(sender);
 			break;
 		}
 		
 		}
-		switch (aS)
+		switch (result)
 		{
 		case Behave.Runtime.BehaveResult.Success:
 		{
-			int num;
-			this.idx7 = (num = this.idx7 + 1);
-			if (num >= 2)
+			this.idx7 = this.idx7 + 1;
+			if (this.idx7 >= 2)
 			{
 				this.Reset7(sender);
-				aS = Behave.Runtime.BehaveResult.Success;
+				result = Behave.Runtime.BehaveResult.Success;
 			}
 			else
 			{
 				switch (this.idx7 - 1)
 				{
 				case 0:
-					aS = this.Tick7(sender);
+					result = this.Tick7(sender);
 					break;
 				case 1:
-					aS = this.Tick7(sender);
+					result = this.Tick7(sender);
 					break;
 				default:
-					aS = Behave.Runtime.BehaveResult.Running;
+					result = Behave.Runtime.BehaveResult.Running;
 					break;
 				}
 			}
@@ -985,16 +978,16 @@ public class BTSL0BehaveLibraryT46 : Behave.Runtime.Tree
 		case Behave.Runtime.BehaveResult.Failure:
 		{
 			this.Reset7(sender);
-			aS = Behave.Runtime.BehaveResult.Failure;
+			result = Behave.Runtime.BehaveResult.Failure;
 			break;
 		}
 		default:
 		{
-			aS = Behave.Runtime.BehaveResult.Running;
+			result = Behave.Runtime.BehaveResult.Running;
 			break;
 		}
 		}
-		return aS;
+		return result;
 	}
 	private void Reset7(Behave.Runtime.Tree sender)
 	{
@@ -1012,30 +1005,30 @@ public class BTSL0BehaveLibraryT46 : Behave.Runtime.Tree
 	{
 		this.rst8 = true;
 		SetActiveComponent(8);
-		Behave.Runtime.BehaveResult aS = sender.TickAgent(185,this.init8,sender,"shootTime",this.c8p0);
+		Behave.Runtime.BehaveResult result = sender.TickAgent(185,this.init8,sender,"shootTime",this.c8p0);
 		sender.LastTicked = (sender.LastTickedAction = 185);
-		switch (aS)
+		switch (result)
 		{
 		case Behave.Runtime.BehaveResult.Success:
 		{
 			this.Reset8(sender);
-			aS = Behave.Runtime.BehaveResult.Success;
+			result = Behave.Runtime.BehaveResult.Success;
 			break;
 		}
 		case Behave.Runtime.BehaveResult.Failure:
 		{
 			this.Reset8(sender);
-			aS = Behave.Runtime.BehaveResult.Failure;
+			result = Behave.Runtime.BehaveResult.Failure;
 			break;
 		}
 		default:
 		{
 			this.init8 = false;
-			aS = Behave.Runtime.BehaveResult.Running;
+			result = Behave.Runtime.BehaveResult.Running;
 			break;
 		}
 		}
-		return aS;
+		return result;
 	}
 	private void Reset8(Behave.Runtime.Tree sender)
 	{
@@ -1052,30 +1045,30 @@ public class BTSL0BehaveLibraryT46 : Behave.Runtime.Tree
 	{
 		this.rst9 = true;
 		SetActiveComponent(9);
-		Behave.Runtime.BehaveResult aS = sender.TickAgent(171,this.init9,sender,string.Empty,0f);
+		Behave.Runtime.BehaveResult result = sender.TickAgent(171,this.init9,sender,string.Empty,0f);
 		sender.LastTicked = (sender.LastTickedAction = 171);
-		switch (aS)
+		switch (result)
 		{
 		case Behave.Runtime.BehaveResult.Success:
 		{
 			this.Reset9(sender);
-			aS = Behave.Runtime.BehaveResult.Success;
+			result = Behave.Runtime.BehaveResult.Success;
 			break;
 		}
 		case Behave.Runtime.BehaveResult.Failure:
 		{
 			this.Reset9(sender);
-			aS = Behave.Runtime.BehaveResult.Failure;
+			result = Behave.Runtime.BehaveResult.Failure;
 			break;
 		}
 		default:
 		{
 			this.init9 = false;
-			aS = Behave.Runtime.BehaveResult.Running;
+			result = Behave.Runtime.BehaveResult.Running;
 			break;
 		}
 		}
-		return aS;
+		return result;
 	}
 	private void Reset9(Behave.Runtime.Tree sender)
 	{
@@ -1092,30 +1085,30 @@ public class BTSL0BehaveLibraryT46 : Behave.Runtime.Tree
 	{
 		this.rst10 = true;
 		SetActiveComponent(10);
-		Behave.Runtime.BehaveResult aS = sender.TickAgent(140,this.init10,sender,"shooting",0f);
+		Behave.Runtime.BehaveResult result = sender.TickAgent(140,this.init10,sender,"shooting",0f);
 		sender.LastTicked = (sender.LastTickedAction = 140);
-		switch (aS)
+		switch (result)
 		{
 		case Behave.Runtime.BehaveResult.Success:
 		{
 			this.Reset10(sender);
-			aS = Behave.Runtime.BehaveResult.Success;
+			result = Behave.Runtime.BehaveResult.Success;
 			break;
 		}
 		case Behave.Runtime.BehaveResult.Failure:
 		{
 			this.Reset10(sender);
-			aS = Behave.Runtime.BehaveResult.Failure;
+			result = Behave.Runtime.BehaveResult.Failure;
 			break;
 		}
 		default:
 		{
 			this.init10 = false;
-			aS = Behave.Runtime.BehaveResult.Running;
+			result = Behave.Runtime.BehaveResult.Running;
 			break;
 		}
 		}
-		return aS;
+		return result;
 	}
 	private void Reset10(Behave.Runtime.Tree sender)
 	{
@@ -1136,7 +1129,7 @@ public class BTSL0BehaveLibraryT46 : Behave.Runtime.Tree
 	{
 		this.rst11 = true;
 		SetActiveComponent(11);
-		Behave.Runtime.BehaveResult aS;
+		Behave.Runtime.BehaveResult result;
 		switch (this.idx11)
 		{
 		default:
@@ -1146,47 +1139,46 @@ public class BTSL0BehaveLibraryT46 : Behave.Runtime.Tree
 		}
 		case 0:
 		{
-			aS = this.Tick8(sender);
+			result = this.Tick8(sender);
 			break;
 		}
 		case 1:
 		{
-			aS = this.Tick9(sender);
+			result = this.Tick9(sender);
 			break;
 		}
 		case 2:
 		{
-			aS = this.Tick10(sender);
+			result = this.Tick10(sender);
 			break;
 		}
 		
 		}
-		switch (aS)
+		switch (result)
 		{
 		case Behave.Runtime.BehaveResult.Success:
 		{
-			int num;
-			this.idx11 = (num = this.idx11 + 1);
-			if (num >= 3)
+			this.idx11 = this.idx11 + 1;
+			if (this.idx11 >= 3)
 			{
 				this.Reset11(sender);
-				aS = Behave.Runtime.BehaveResult.Success;
+				result = Behave.Runtime.BehaveResult.Success;
 			}
 			else
 			{
 				switch (this.idx11 - 1)
 				{
 				case 0:
-					aS = this.Tick11(sender);
+					result = this.Tick11(sender);
 					break;
 				case 1:
-					aS = this.Tick11(sender);
+					result = this.Tick11(sender);
 					break;
 				case 2:
-					aS = this.Tick11(sender);
+					result = this.Tick11(sender);
 					break;
 				default:
-					aS = Behave.Runtime.BehaveResult.Running;
+					result = Behave.Runtime.BehaveResult.Running;
 					break;
 				}
 			}
@@ -1195,16 +1187,16 @@ public class BTSL0BehaveLibraryT46 : Behave.Runtime.Tree
 		case Behave.Runtime.BehaveResult.Failure:
 		{
 			this.Reset11(sender);
-			aS = Behave.Runtime.BehaveResult.Failure;
+			result = Behave.Runtime.BehaveResult.Failure;
 			break;
 		}
 		default:
 		{
-			aS = Behave.Runtime.BehaveResult.Running;
+			result = Behave.Runtime.BehaveResult.Running;
 			break;
 		}
 		}
-		return aS;
+		return result;
 	}
 	private void Reset11(Behave.Runtime.Tree sender)
 	{
@@ -1223,30 +1215,30 @@ public class BTSL0BehaveLibraryT46 : Behave.Runtime.Tree
 	{
 		this.rst12 = true;
 		SetActiveComponent(12);
-		Behave.Runtime.BehaveResult aS = sender.TickAgent(167,this.init12,sender,string.Empty,0f);
+		Behave.Runtime.BehaveResult result = sender.TickAgent(167,this.init12,sender,string.Empty,0f);
 		sender.LastTicked = (sender.LastTickedAction = 167);
-		switch (aS)
+		switch (result)
 		{
 		case Behave.Runtime.BehaveResult.Success:
 		{
 			this.Reset12(sender);
-			aS = Behave.Runtime.BehaveResult.Success;
+			result = Behave.Runtime.BehaveResult.Success;
 			break;
 		}
 		case Behave.Runtime.BehaveResult.Failure:
 		{
 			this.Reset12(sender);
-			aS = Behave.Runtime.BehaveResult.Failure;
+			result = Behave.Runtime.BehaveResult.Failure;
 			break;
 		}
 		default:
 		{
 			this.init12 = false;
-			aS = Behave.Runtime.BehaveResult.Running;
+			result = Behave.Runtime.BehaveResult.Running;
 			break;
 		}
 		}
-		return aS;
+		return result;
 	}
 	private void Reset12(Behave.Runtime.Tree sender)
 	{
@@ -1267,7 +1259,7 @@ public class BTSL0BehaveLibraryT46 : Behave.Runtime.Tree
 	{
 		this.rst13 = true;
 		SetActiveComponent(13);
-		Behave.Runtime.BehaveResult aS;
+		Behave.Runtime.BehaveResult result;
 		switch (this.idx13)
 		{
 		default:
@@ -1277,39 +1269,38 @@ public class BTSL0BehaveLibraryT46 : Behave.Runtime.Tree
 		}
 		case 0:
 		{
-			aS = this.Tick11(sender);
+			result = this.Tick11(sender);
 			break;
 		}
 		case 1:
 		{
-			aS = this.Tick12(sender);
+			result = this.Tick12(sender);
 			break;
 		}
 		
 		}
-		switch (aS)
+		switch (result)
 		{
 		case Behave.Runtime.BehaveResult.Failure:
 		{
-			int num;
-			this.idx13 = (num = this.idx13 + 1);
-			if (num >= 2)
+			this.idx13 = this.idx13 + 1;
+			if (this.idx13 >= 2)
 			{
 				this.Reset13(sender);
-				aS = Behave.Runtime.BehaveResult.Failure;
+				result = Behave.Runtime.BehaveResult.Failure;
 			}
 			else
 			{
 				switch (this.idx13 - 1)
 				{
 				case 0:
-					aS = this.Tick13(sender);
+					result = this.Tick13(sender);
 					break;
 				case 1:
-					aS = this.Tick13(sender);
+					result = this.Tick13(sender);
 					break;
 				default:
-					aS = Behave.Runtime.BehaveResult.Running;
+					result = Behave.Runtime.BehaveResult.Running;
 					break;
 				}
 			}
@@ -1318,16 +1309,16 @@ public class BTSL0BehaveLibraryT46 : Behave.Runtime.Tree
 		case Behave.Runtime.BehaveResult.Success:
 		{
 			this.Reset13(sender);
-			aS = Behave.Runtime.BehaveResult.Success;
+			result = Behave.Runtime.BehaveResult.Success;
 			break;
 		}
 		default:
 		{
-			aS = Behave.Runtime.BehaveResult.Running;
+			result = Behave.Runtime.BehaveResult.Running;
 			break;
 		}
 		}
-		return aS;
+		return result;
 	}
 	private void Reset13(Behave.Runtime.Tree sender)
 	{
@@ -1350,7 +1341,7 @@ public class BTSL0BehaveLibraryT46 : Behave.Runtime.Tree
 	{
 		this.rst14 = true;
 		SetActiveComponent(14);
-		Behave.Runtime.BehaveResult aS;
+		Behave.Runtime.BehaveResult result;
 		switch (this.idx14)
 		{
 		default:
@@ -1360,41 +1351,40 @@ public class BTSL0BehaveLibraryT46 : Behave.Runtime.Tree
 		}
 		case 0:
 		{
-			aS = this.Tick7(sender);
+			result = this.Tick7(sender);
 			break;
 		}
 		case 1:
 		{
-			aS = this.Tick13(sender);
+			result = this.Tick13(sender);
 			break;
 		}
 		
 		}
 		// idx14 keeps which child is running across ticks, so a Running child is resumed next tick
 		// instead of restarting from child 0.
-		switch (aS)
+		switch (result)
 		{
 		case Behave.Runtime.BehaveResult.Failure:
 		{
-			int num;
-			this.idx14 = (num = this.idx14 + 1);
-			if (num >= 2)
+			this.idx14 = this.idx14 + 1;
+			if (this.idx14 >= 2)
 			{
 				this.Reset14(sender);
-				aS = Behave.Runtime.BehaveResult.Failure;
+				result = Behave.Runtime.BehaveResult.Failure;
 			}
 			else
 			{
 				switch (this.idx14 - 1)
 				{
 				case 0:
-					aS = this.Tick14(sender);
+					result = this.Tick14(sender);
 					break;
 				case 1:
-					aS = this.Tick14(sender);
+					result = this.Tick14(sender);
 					break;
 				default:
-					aS = Behave.Runtime.BehaveResult.Running;
+					result = Behave.Runtime.BehaveResult.Running;
 					break;
 				}
 			}
@@ -1403,16 +1393,16 @@ public class BTSL0BehaveLibraryT46 : Behave.Runtime.Tree
 		case Behave.Runtime.BehaveResult.Success:
 		{
 			this.Reset14(sender);
-			aS = Behave.Runtime.BehaveResult.Success;
+			result = Behave.Runtime.BehaveResult.Success;
 			break;
 		}
 		default:
 		{
-			aS = Behave.Runtime.BehaveResult.Running;
+			result = Behave.Runtime.BehaveResult.Running;
 			break;
 		}
 		}
-		return aS;
+		return result;
 	}
 	private void Reset14(Behave.Runtime.Tree sender)
 	{

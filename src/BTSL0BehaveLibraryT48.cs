@@ -143,9 +143,8 @@ public class BTSL0BehaveLibraryT48 : Tree
         base.ActiveContext = 85;
         int n = 188;
         base.LastTickedAction = n;
-        var n2 = n;
-        base.LastTicked = n2;
-        base.ActiveID = n2;
+        base.LastTicked = n;
+        base.ActiveID = n;
         base.LastTickedDecorator = 189;
         this.ActiveComponent = -1;
         bool flag = false;
@@ -178,16 +177,16 @@ public class BTSL0BehaveLibraryT48 : Tree
 	/// Sub-trees that run as whole nodes inside this tree. They are created once per instance and
 	/// reused across ticks, so their state carries over between ticks until Reset.
 	/// </summary>
-	BTSL0BehaveLibraryT45 DataClass44 = new BTSL0BehaveLibraryT45();
+	BTSL0BehaveLibraryT45 ref1 = new BTSL0BehaveLibraryT45();
 	bool init2 = true;
-	BTSL0BehaveLibraryT53 DataClass52 = new BTSL0BehaveLibraryT53();
-	BTSL0BehaveLibraryT49 DataClass39 = new BTSL0BehaveLibraryT49();
+	BTSL0BehaveLibraryT53 ref3 = new BTSL0BehaveLibraryT53();
+	BTSL0BehaveLibraryT49 ref4 = new BTSL0BehaveLibraryT49();
 	bool init5 = true;
 	bool init7 = true;
 	bool init8 = true;
 	bool init9 = true;
 	bool init11 = true;
-	BTSL0BehaveLibraryT62 DataClass61 = new BTSL0BehaveLibraryT62();
+	BTSL0BehaveLibraryT62 ref13 = new BTSL0BehaveLibraryT62();
 	bool init14 = true;
 	bool init15 = true;
 	bool init16 = true;
@@ -261,16 +260,16 @@ public class BTSL0BehaveLibraryT48 : Tree
 		switch (id)
 		{
 			case 1:
-				ActiveReferenceTree = DataClass44;
+				ActiveReferenceTree = ref1;
 				break;
 			case 3:
-				ActiveReferenceTree = DataClass52;
+				ActiveReferenceTree = ref3;
 				break;
 			case 4:
-				ActiveReferenceTree = DataClass39;
+				ActiveReferenceTree = ref4;
 				break;
 			case 13:
-				ActiveReferenceTree = DataClass61;
+				ActiveReferenceTree = ref13;
 				break;
 			default:
 				ActiveReferenceTree = null;
@@ -1146,16 +1145,16 @@ public class BTSL0BehaveLibraryT48 : Tree
 	}
 
 	/// <summary>
-	/// Runs sub-tree DataClass44 as one node. Its parameters are reassigned on every tick, so
+	/// Runs sub-tree ref1 as one node. Its parameters are reassigned on every tick, so
 	/// changes made to them between ticks do not persist.
 	/// </summary>
 	private BehaveResult Tick1(Tree sender)
 	{
 		this.rst1 = true;
 		this.SetActiveComponent(1);
-        this.DataClass44.c1p0 = 2f;
-        this.DataClass44.c7p0 = 0.5f;
-        switch (this.DataClass44.Tick(sender.ActiveAgent, sender, sender.ActiveData))
+        this.ref1.c1p0 = 2f;
+        this.ref1.c7p0 = 0.5f;
+        switch (this.ref1.Tick(sender.ActiveAgent, sender, sender.ActiveData))
 		{
 			case BehaveResult.Success:
                 this.Reset1(sender);
@@ -1173,7 +1172,7 @@ public class BTSL0BehaveLibraryT48 : Tree
 		{
 			return;
 		}
-        this.DataClass44.Reset(sender.ActiveAgent, sender, sender.ActiveData);
+        this.ref1.Reset(sender.ActiveAgent, sender, sender.ActiveData);
 		this.rst1 = false;
 	}
 
@@ -1218,20 +1217,20 @@ public class BTSL0BehaveLibraryT48 : Tree
 	{
 		this.rst3 = true;
 		this.SetActiveComponent(3);
-        this.DataClass52.c0p0 = "player";
-        this.DataClass52.c1p0 = "player";
-        this.DataClass52.c1p1 = 60f;
-        this.DataClass52.c2p0 = "player";
-        this.DataClass52.c2p1 = 20f;
-        this.DataClass52.c3p0 = "player";
-        this.DataClass52.c3p1 = 70f;
-        this.DataClass52.c4p0 = "player";
-        this.DataClass52.c6p0 = "player";
-        this.DataClass52.c6p1 = 90f;
-        this.DataClass52.c7p0 = "player";
-        this.DataClass52.c7p1 = 30f;
-        this.DataClass52.c8p0 = "player";
-        switch (this.DataClass52.Tick(sender.ActiveAgent, sender, sender.ActiveData))
+        this.ref3.c0p0 = "player";
+        this.ref3.c1p0 = "player";
+        this.ref3.c1p1 = 60f;
+        this.ref3.c2p0 = "player";
+        this.ref3.c2p1 = 20f;
+        this.ref3.c3p0 = "player";
+        this.ref3.c3p1 = 70f;
+        this.ref3.c4p0 = "player";
+        this.ref3.c6p0 = "player";
+        this.ref3.c6p1 = 90f;
+        this.ref3.c7p0 = "player";
+        this.ref3.c7p1 = 30f;
+        this.ref3.c8p0 = "player";
+        switch (this.ref3.Tick(sender.ActiveAgent, sender, sender.ActiveData))
 		{
 			case BehaveResult.Success:
                 this.Reset3(sender);
@@ -1249,7 +1248,7 @@ public class BTSL0BehaveLibraryT48 : Tree
 		{
 			return;
 		}
-        this.DataClass52.Reset(sender.ActiveAgent, sender, sender.ActiveData);
+        this.ref3.Reset(sender.ActiveAgent, sender, sender.ActiveData);
 		this.rst3 = false;
 	}
 
@@ -1257,8 +1256,8 @@ public class BTSL0BehaveLibraryT48 : Tree
 	{
 		this.rst4 = true;
 		this.SetActiveComponent(4);
-        this.DataClass39.c0p0 = "player";
-        switch (this.DataClass39.Tick(sender.ActiveAgent, sender, sender.ActiveData))
+        this.ref4.c0p0 = "player";
+        switch (this.ref4.Tick(sender.ActiveAgent, sender, sender.ActiveData))
 		{
 			case BehaveResult.Success:
                 this.Reset4(sender);
@@ -1276,7 +1275,7 @@ public class BTSL0BehaveLibraryT48 : Tree
 		{
 			return;
 		}
-        this.DataClass39.Reset(sender.ActiveAgent, sender, sender.ActiveData);
+        this.ref4.Reset(sender.ActiveAgent, sender, sender.ActiveData);
 		this.rst4 = false;
 	}
 
@@ -1315,7 +1314,7 @@ public class BTSL0BehaveLibraryT48 : Tree
 	}
 
 	/// <summary>
-	/// Sequence for the dodge branch: check not dodging, run DataClass52, run DataClass39, then set
+	/// Sequence for the dodge branch: check not dodging, run ref3, run ref4, then set
 	/// dodging. A Failure from any child fails the whole sequence and resets it.
 	/// </summary>
 	private BehaveResult Tick6(Tree sender)
@@ -1341,15 +1340,14 @@ public class BTSL0BehaveLibraryT48 : Tree
                 this.Reset6(sender);
 				return BehaveResult.Success;
 		}
-		int num;
 		switch (behaveResult)
 		{
 			case BehaveResult.Success:
 				// After a child succeeds, the next child is ticked in the same pass rather than
 				// waiting for the next tick. Running from any child stops the pass and is resumed
 				// at idx6.
-				this.idx6 = (num = this.idx6 + 1);
-				if (num < 4)
+				this.idx6 = this.idx6 + 1;
+				if (this.idx6 < 4)
 				{
 					if (this.idx6 - 1 == 0)
 					{
@@ -1514,12 +1512,11 @@ public class BTSL0BehaveLibraryT48 : Tree
 				this.Reset10(sender);
 				return BehaveResult.Success;
 		}
-		int num;
 		switch (behaveResult)
 		{
 			case BehaveResult.Success:
-				this.idx10 = (num = this.idx10 + 1);
-				if (num < 2)
+				this.idx10 = this.idx10 + 1;
+				if (this.idx10 < 2)
 				{
 					if (this.idx10 - 1 == 0)
 					{
@@ -1603,14 +1600,13 @@ public class BTSL0BehaveLibraryT48 : Tree
 				this.Reset12(sender);
 				return BehaveResult.Failure;
 		}
-		int num;
 		switch (behaveResult)
 		{
 			case BehaveResult.Failure:
 				// A failed child moves the selector to the next child within the same pass.
 				// Success ends the selector at once.
-				this.idx12 = (num = this.idx12 + 1);
-				if (num < 2)
+				this.idx12 = this.idx12 + 1;
+				if (this.idx12 < 2)
 				{
 					if (this.idx12 - 1 == 0)
 					{
@@ -1651,15 +1647,15 @@ public class BTSL0BehaveLibraryT48 : Tree
 	{
 		this.rst13 = true;
 		this.SetActiveComponent(13);
-        this.DataClass61.c0p0 = "strafeNode";
-        this.DataClass61.c1p0 = "player";
-        this.DataClass61.c1p1 = 60f;
-        this.DataClass61.c2p0 = "strafeNode";
-        this.DataClass61.c2p1 = 360f;
-        this.DataClass61.c3p0 = "strafeNode";
-        this.DataClass61.c3p1 = 5f;
-        this.DataClass61.c4p0 = "strafeNode";
-        switch (this.DataClass61.Tick(sender.ActiveAgent, sender, sender.ActiveData))
+        this.ref13.c0p0 = "strafeNode";
+        this.ref13.c1p0 = "player";
+        this.ref13.c1p1 = 60f;
+        this.ref13.c2p0 = "strafeNode";
+        this.ref13.c2p1 = 360f;
+        this.ref13.c3p0 = "strafeNode";
+        this.ref13.c3p1 = 5f;
+        this.ref13.c4p0 = "strafeNode";
+        switch (this.ref13.Tick(sender.ActiveAgent, sender, sender.ActiveData))
 		{
 			case BehaveResult.Success:
                 this.Reset13(sender);
@@ -1677,7 +1673,7 @@ public class BTSL0BehaveLibraryT48 : Tree
 		{
 			return;
 		}
-        this.DataClass61.Reset(sender.ActiveAgent, sender, sender.ActiveData);
+        this.ref13.Reset(sender.ActiveAgent, sender, sender.ActiveData);
 		this.rst13 = false;
 	}
 
@@ -1805,12 +1801,11 @@ public class BTSL0BehaveLibraryT48 : Tree
                 this.Reset17(sender);
 				return BehaveResult.Success;
 		}
-		int num;
 		switch (behaveResult)
 		{
 			case BehaveResult.Success:
-				this.idx17 = (num = this.idx17 + 1);
-				if (num < 3)
+				this.idx17 = this.idx17 + 1;
+				if (this.idx17 < 3)
 				{
 					if (this.idx17 - 1 == 0)
 					{
@@ -1903,12 +1898,11 @@ public class BTSL0BehaveLibraryT48 : Tree
 				this.Reset19(sender);
 				return BehaveResult.Failure;
 		}
-		int num;
 		switch (behaveResult)
 		{
 			case BehaveResult.Failure:
-				this.idx19 = (num = this.idx19 + 1);
-				if (num < 2)
+				this.idx19 = this.idx19 + 1;
+				if (this.idx19 < 2)
 				{
 					if (this.idx19 - 1 == 0)
 					{
@@ -1968,12 +1962,11 @@ public class BTSL0BehaveLibraryT48 : Tree
 				this.Reset20(sender);
 				return BehaveResult.Success;
 		}
-		int num;
 		switch (behaveResult)
 		{
 			case BehaveResult.Success:
-				this.idx20 = (num = this.idx20 + 1);
-				if (num < 4)
+				this.idx20 = this.idx20 + 1;
+				if (this.idx20 < 4)
 				{
 					if (this.idx20 - 1 == 0)
 					{
@@ -2037,12 +2030,11 @@ public class BTSL0BehaveLibraryT48 : Tree
                 this.Reset21(sender);
 				return BehaveResult.Failure;
 		}
-		int num;
 		switch (behaveResult)
 		{
 			case BehaveResult.Failure:
-				this.idx21 = (num = this.idx21 + 1);
-				if (num < 2)
+				this.idx21 = this.idx21 + 1;
+				if (this.idx21 < 2)
 				{
 					if (this.idx21 - 1 == 0)
 					{
@@ -2076,7 +2068,7 @@ public class BTSL0BehaveLibraryT48 : Tree
 	}
 
 	/// <summary>
-	/// Root sequence: target the player, run DataClass44, then choose between dodge and strafe. A
+	/// Root sequence: target the player, run ref1, then choose between dodge and strafe. A
 	/// Failure anywhere resets the whole tree to child 0.
 	/// </summary>
 	private BehaveResult Tick22(Tree sender)
@@ -2101,12 +2093,11 @@ public class BTSL0BehaveLibraryT48 : Tree
                 this.Reset22(sender);
 				return BehaveResult.Success;
 		}
-		int num;
 		switch (behaveResult)
 		{
 			case BehaveResult.Success:
-				this.idx22 = (num = this.idx22 + 1);
-				if (num < 3)
+				this.idx22 = this.idx22 + 1;
+				if (this.idx22 < 3)
 				{
 					if (this.idx22 - 1 == 0)
 					{

@@ -34,7 +34,7 @@ public class BTSL0BehaveLibraryT50:Behave.Runtime.Tree
 {
 // 188 is used as the "no action active" marker for ActiveID and the last-ticked fields; TickAgent
 // and ResetAgent return ActiveID to this value when they finish.
-Behave.Runtime.Core.Init();base.ActiveCollection=collection;base.ActiveContext=85;const int st=188;base.LastTickedAction=st;base.LastTicked=st;base.ActiveID=st;base.LastTickedDecorator=189;ActiveComponent=-1;init0=true;init1=true;init2=true;base.TickInit=false;base.TickActive=false;Init(agent);if(reflectAgent)ReflectForwards(agent);
+Behave.Runtime.Core.Init();base.ActiveCollection=collection;base.ActiveContext=85;const int idleId=188;base.LastTickedAction=idleId;base.LastTicked=idleId;base.ActiveID=idleId;base.LastTickedDecorator=189;ActiveComponent=-1;init0=true;init1=true;init2=true;base.TickInit=false;base.TickActive=false;Init(agent);if(reflectAgent)ReflectForwards(agent);
 }internal BTSL0BehaveLibraryT50(Behave.Runtime.IAgent agent,Behave.Runtime.ICollection collection):this(agent,collection,true)
 {
 }
@@ -71,7 +71,7 @@ TickActive=true;ActiveAgent=agent;ActiveData=data;LastTickTime=Resources.Time;Be
 }public override void Reset(Behave.Runtime.IAgent agent,Behave.Runtime.Tree sender,object data){
 // Reset restores the same idle markers (188, 189, context 85) the constructor sets, so a reset
 // tree is indistinguishable from a freshly built one.
-if(TickActive){ResetRequest=true;return;}ResetRequest=false;ActiveAgent=agent;ActiveData=data;Reset4(sender);ActiveData=null;ActiveAgent=null;const int st=188;LastTickedAction=st;LastTicked=st;LastTickedDecorator=189;ActiveContext=85;
+if(TickActive){ResetRequest=true;return;}ResetRequest=false;ActiveAgent=agent;ActiveData=data;Reset4(sender);ActiveData=null;ActiveAgent=null;const int idleId=188;LastTickedAction=idleId;LastTicked=idleId;LastTickedDecorator=189;ActiveContext=85;
 }public override BehaveResult TickAgent(int id,bool init,Behave.Runtime.Tree sender,string stringParameter,float floatParameter)
 {
 BehaveResult r=BehaveResult.Success;ActiveID=id;TickInit=init;ActiveStringParameter=stringParameter;ActiveFloatParameter=floatParameter;switch(id){
@@ -99,7 +99,7 @@ if(init&&(object)AIFWeaponTargetInAngle!=null)r=AIFWeaponTargetInAngle(sender);i
 // An id outside the supported set is logged and treated as a failure rather than thrown, so one
 // bad id fails this branch of the tree only.
 Resources.LogError("Tree evaluation error: Invalid ID: "+id);r=BehaveResult.Failure;break;
-}}const int st=188;ActiveID=st;ActiveStringParameter=string.Empty;ActiveFloatParameter=0;return r;
+}}ActiveID=188;ActiveStringParameter=string.Empty;ActiveFloatParameter=0;return r;
 }public override void ResetAgent(int id,Behave.Runtime.Tree sender,string stringParameter,float floatParameter)
 {ActiveID=id;ActiveStringParameter=stringParameter;ActiveFloatParameter=floatParameter;switch(id){
 case 116:{
@@ -120,7 +120,7 @@ if((object)ARFStopShooting!=null)ARFStopShooting(sender);else sender.ActiveAgent
 if((object)ARFToggleShields!=null)ARFToggleShields(sender);else sender.ActiveAgent.Reset(sender);break;
 }case 187:{
 if((object)ARFWeaponTargetInAngle!=null)ARFWeaponTargetInAngle(sender);else sender.ActiveAgent.Reset(sender);break;
-}}const int st=188;ActiveID=st;ActiveStringParameter=string.Empty;ActiveFloatParameter=0;}public override bool SetInitForward(int id,Behave.Runtime.TickForward forward)
+}}ActiveID=188;ActiveStringParameter=string.Empty;ActiveFloatParameter=0;}public override bool SetInitForward(int id,Behave.Runtime.TickForward forward)
 {switch(id){
 case 116:{
 AIFHasField=forward;return true;
@@ -194,7 +194,7 @@ ReflectForwards(target,116,"HasFieldAction");ReflectForwards(target,119,"Interva
 private BehaveResult Tick0(Behave.Runtime.Tree sender){
 // init0 stays false while the action reports Running, so the init handler runs again only after
 // the action completes or is reset.
-rst0=true;SetActiveComponent(0);BehaveResult r=sender.TickAgent(156,init0,sender,"player",default(float));const int st=156;sender.LastTickedAction=st;sender.LastTicked=st;init0=r!=BehaveResult.Running;switch(r){
+rst0=true;SetActiveComponent(0);BehaveResult r=sender.TickAgent(156,init0,sender,"player",default(float));const int actionId=156;sender.LastTickedAction=actionId;sender.LastTicked=actionId;init0=r!=BehaveResult.Running;switch(r){
 case BehaveResult.Success:{
 Reset0(sender);return BehaveResult.Success;
 }case BehaveResult.Failure:{
@@ -210,7 +210,7 @@ private bool rst1=false;
 private BehaveResult Tick1(Behave.Runtime.Tree sender){
 // The hull turn takes float parameter 1 and the gun turn 0, with the same "player,2" string; the
 // handlers decide what these mean, so keep the pair consistent between Tick and Reset.
-rst1=true;SetActiveComponent(1);BehaveResult r=sender.TickAgent(150,init1,sender,"player,2",1);const int st=150;sender.LastTickedAction=st;sender.LastTicked=st;init1=r!=BehaveResult.Running;switch(r){
+rst1=true;SetActiveComponent(1);BehaveResult r=sender.TickAgent(150,init1,sender,"player,2",1);const int actionId=150;sender.LastTickedAction=actionId;sender.LastTicked=actionId;init1=r!=BehaveResult.Running;switch(r){
 case BehaveResult.Success:{
 Reset1(sender);return BehaveResult.Success;
 }case BehaveResult.Failure:{
@@ -222,7 +222,7 @@ if(!rst1)return;init1=true;sender.ResetAgent(150,sender,"player,2",1);rst1=false
 }
 private bool rst2=false;
 private BehaveResult Tick2(Behave.Runtime.Tree sender){
-rst2=true;SetActiveComponent(2);BehaveResult r=sender.TickAgent(149,init2,sender,"player,2",0);const int st=149;sender.LastTickedAction=st;sender.LastTicked=st;init2=r!=BehaveResult.Running;switch(r){
+rst2=true;SetActiveComponent(2);BehaveResult r=sender.TickAgent(149,init2,sender,"player,2",0);const int actionId=149;sender.LastTickedAction=actionId;sender.LastTicked=actionId;init2=r!=BehaveResult.Running;switch(r){
 case BehaveResult.Success:{
 Reset2(sender);return BehaveResult.Success;
 }case BehaveResult.Failure:{

@@ -96,10 +96,10 @@ public class BTSL0BehaveLibraryT51 : Behave.Runtime.Tree {
         ActiveContext = 85;
         // 188 and 189 mark "nothing ticked"; Reset writes the same values back, so keep them in
         // step.
-        var tick = LastTickedAction = LastTicked = ActiveID = 188;
+        LastTickedAction = LastTicked = ActiveID = 188;
         LastTickedDecorator = 189;
         ActiveComponent = -1;
-        bool ti = TickInit = TickActive = false;
+        TickInit = TickActive = false;
         Init(agent);
         if(reflectAgent) {
 			ReflectForwards(agent);
@@ -166,7 +166,7 @@ public class BTSL0BehaveLibraryT51 : Behave.Runtime.Tree {
         Reset11(sender);
         ActiveData = null;
         ActiveAgent = null;
-        var var = LastTickedAction = LastTicked = 188;
+        LastTickedAction = LastTicked = 188;
         LastTickedDecorator = 189;
         ActiveContext = 85;
     }
@@ -499,11 +499,11 @@ public class BTSL0BehaveLibraryT51 : Behave.Runtime.Tree {
     }
     private Behave.Runtime.BehaveResult Tick0(Behave.Runtime.Tree sender) {
         rst0 = true;
-        SetActiveComponent(0); var local0 = sender.TickAgent(156, init0, sender, "player", 0f);
+        SetActiveComponent(0); var result = sender.TickAgent(156, init0, sender, "player", 0f);
         sender.LastTickedAction = sender.LastTicked = 156;
         // init0 becomes true again only when the action stops running, so the agent's init handler
         // runs once per attempt and not on every Running tick.
-        switch((init0 = local0 != Behave.Runtime.BehaveResult.Running) ? local0 : Behave.Runtime.BehaveResult.Running) {
+        switch((init0 = result != Behave.Runtime.BehaveResult.Running) ? result : Behave.Runtime.BehaveResult.Running) {
             case Behave.Runtime.BehaveResult.Success: Reset0(sender); return Behave.Runtime.BehaveResult.Success;
             case Behave.Runtime.BehaveResult.Failure: Reset0(sender); return Behave.Runtime.BehaveResult.Failure;
             default: return Behave.Runtime.BehaveResult.Running;
@@ -563,9 +563,9 @@ public class BTSL0BehaveLibraryT51 : Behave.Runtime.Tree {
     }
     private Behave.Runtime.BehaveResult Tick3(Behave.Runtime.Tree sender) {
         rst3 = true;
-        SetActiveComponent(3); var local0 = sender.TickAgent(176, init3, sender, "player", 15f);
+        SetActiveComponent(3); var result = sender.TickAgent(176, init3, sender, "player", 15f);
         sender.LastTickedAction = sender.LastTicked = 176;
-        switch((init3 = local0 != Behave.Runtime.BehaveResult.Running) ? local0 : Behave.Runtime.BehaveResult.Running) {
+        switch((init3 = result != Behave.Runtime.BehaveResult.Running) ? result : Behave.Runtime.BehaveResult.Running) {
             // The distance check is inverted: "further than 15" succeeding makes this step fail,
             // so the close-in sequence only proceeds once the player is within 15 units. Example:
             // at 20 units the check succeeds, this returns Failure and the selector falls back to
@@ -583,9 +583,9 @@ public class BTSL0BehaveLibraryT51 : Behave.Runtime.Tree {
     }
     private Behave.Runtime.BehaveResult Tick4(Behave.Runtime.Tree sender) {
         rst4 = true;
-        SetActiveComponent(4); var local0 = sender.TickAgent(172, init4, sender, string.Empty, 0f);
+        SetActiveComponent(4); var result = sender.TickAgent(172, init4, sender, string.Empty, 0f);
         sender.LastTickedAction = sender.LastTicked = 172;
-        switch((init4 = local0 != Behave.Runtime.BehaveResult.Running) ? local0 : Behave.Runtime.BehaveResult.Running) {
+        switch((init4 = result != Behave.Runtime.BehaveResult.Running) ? result : Behave.Runtime.BehaveResult.Running) {
             case Behave.Runtime.BehaveResult.Success: Reset4(sender); return Behave.Runtime.BehaveResult.Success;
             case Behave.Runtime.BehaveResult.Failure: Reset4(sender); return Behave.Runtime.BehaveResult.Failure;
             default: return Behave.Runtime.BehaveResult.Running;
@@ -599,9 +599,9 @@ public class BTSL0BehaveLibraryT51 : Behave.Runtime.Tree {
     }
     private Behave.Runtime.BehaveResult Tick5(Behave.Runtime.Tree sender) {
         rst5 = true;
-        SetActiveComponent(5); var local0 = sender.TickAgent(183, init5, sender, string.Empty, 0f);
+        SetActiveComponent(5); var result = sender.TickAgent(183, init5, sender, string.Empty, 0f);
         sender.LastTickedAction = sender.LastTicked = 183;
-        switch((init5 = local0 != Behave.Runtime.BehaveResult.Running) ? local0 : Behave.Runtime.BehaveResult.Running) {
+        switch((init5 = result != Behave.Runtime.BehaveResult.Running) ? result : Behave.Runtime.BehaveResult.Running) {
             case Behave.Runtime.BehaveResult.Success: Reset5(sender); return Behave.Runtime.BehaveResult.Success;
             case Behave.Runtime.BehaveResult.Failure: Reset5(sender); return Behave.Runtime.BehaveResult.Failure;
             default: return Behave.Runtime.BehaveResult.Running;
@@ -631,9 +631,9 @@ public class BTSL0BehaveLibraryT51 : Behave.Runtime.Tree {
     }
     private Behave.Runtime.BehaveResult Tick7(Behave.Runtime.Tree sender) {
         rst7 = true;
-        SetActiveComponent(7); var local0 = sender.TickAgent(174, init7, sender, string.Empty, 0f);
+        SetActiveComponent(7); var result = sender.TickAgent(174, init7, sender, string.Empty, 0f);
         sender.LastTickedAction = sender.LastTicked = 174;
-        switch((init7 = local0 != Behave.Runtime.BehaveResult.Running) ? local0 : Behave.Runtime.BehaveResult.Running) {
+        switch((init7 = result != Behave.Runtime.BehaveResult.Running) ? result : Behave.Runtime.BehaveResult.Running) {
             case Behave.Runtime.BehaveResult.Success: Reset7(sender); return Behave.Runtime.BehaveResult.Success;
             case Behave.Runtime.BehaveResult.Failure: Reset7(sender); return Behave.Runtime.BehaveResult.Failure;
             default: return Behave.Runtime.BehaveResult.Running;
@@ -649,18 +649,18 @@ public class BTSL0BehaveLibraryT51 : Behave.Runtime.Tree {
         rst8 = true;
         // Sequence over the close-range steps: distance check, stop thrusting, toggle shields, the
         // subtree, then suicide. Any failure ends it with Failure.
-        SetActiveComponent(8); var local0 = Behave.Runtime.BehaveResult.Success;
+        SetActiveComponent(8); var result = Behave.Runtime.BehaveResult.Success;
         switch(idx8) {
-            case 0: local0 = Tick3(sender); break;
-            case 1: local0 = Tick4(sender); break;
-            case 2: local0 = Tick5(sender); break;
-            case 3: local0 = Tick6(sender); break;
-            case 4: local0 = Tick7(sender); break;
+            case 0: result = Tick3(sender); break;
+            case 1: result = Tick4(sender); break;
+            case 2: result = Tick5(sender); break;
+            case 3: result = Tick6(sender); break;
+            case 4: result = Tick7(sender); break;
             // An index past the last child means the sequence already completed, so it resets and
             // reports success.
             default: Reset8(sender); return Behave.Runtime.BehaveResult.Success;
         }
-        switch(local0) {
+        switch(result) {
             // A success moves to the next child and ticks it in the same frame, so a chain of
             // instant actions finishes in one tick; a Running child keeps idx8 so the next tick
             // resumes there. Note idx8 - 1 is never 0 here, so after the first child succeeds the
@@ -693,9 +693,9 @@ public class BTSL0BehaveLibraryT51 : Behave.Runtime.Tree {
     }
     private Behave.Runtime.BehaveResult Tick9(Behave.Runtime.Tree sender) {
         rst9 = true;
-        SetActiveComponent(9); var local0 = sender.TickAgent(173, init9, sender, string.Empty, 0f);
+        SetActiveComponent(9); var result = sender.TickAgent(173, init9, sender, string.Empty, 0f);
         sender.LastTickedAction = sender.LastTicked = 173;
-        switch((init9 = local0 != Behave.Runtime.BehaveResult.Running) ? local0 : Behave.Runtime.BehaveResult.Running) {
+        switch((init9 = result != Behave.Runtime.BehaveResult.Running) ? result : Behave.Runtime.BehaveResult.Running) {
             case Behave.Runtime.BehaveResult.Success: Reset9(sender); return Behave.Runtime.BehaveResult.Success;
             case Behave.Runtime.BehaveResult.Failure: Reset9(sender); return Behave.Runtime.BehaveResult.Failure;
             default: return Behave.Runtime.BehaveResult.Running;
@@ -712,13 +712,13 @@ public class BTSL0BehaveLibraryT51 : Behave.Runtime.Tree {
     /// </summary>
     private Behave.Runtime.BehaveResult Tick10(Behave.Runtime.Tree sender) {
         rst10 = true;
-        SetActiveComponent(10); var local0 = Behave.Runtime.BehaveResult.Success;
+        SetActiveComponent(10); var result = Behave.Runtime.BehaveResult.Success;
         switch(idx10) {
-            case 0: local0 = Tick8(sender); break;
-            case 1: local0 = Tick9(sender); break;
+            case 0: result = Tick8(sender); break;
+            case 1: result = Tick9(sender); break;
             default: Reset10(sender); return Behave.Runtime.BehaveResult.Failure;
         }
-        switch(local0) {
+        switch(result) {
             // Selector: a failing child moves on to the next, so failure of the close-range
             // sequence falls through to the success action; the first Success ends the selector
             // with Success.
@@ -745,15 +745,15 @@ public class BTSL0BehaveLibraryT51 : Behave.Runtime.Tree {
     /// </summary>
     private Behave.Runtime.BehaveResult Tick11(Behave.Runtime.Tree sender) {
         rst11 = true;
-        SetActiveComponent(11); var local0 = Behave.Runtime.BehaveResult.Success;
+        SetActiveComponent(11); var result = Behave.Runtime.BehaveResult.Success;
         switch(idx11) {
-            case 0: local0 = Tick0(sender); break;
-            case 1: local0 = Tick1(sender); break;
-            case 2: local0 = Tick2(sender); break;
-            case 3: local0 = Tick10(sender); break;
+            case 0: result = Tick0(sender); break;
+            case 1: result = Tick1(sender); break;
+            case 2: result = Tick2(sender); break;
+            case 3: result = Tick10(sender); break;
             default: Reset11(sender); return Behave.Runtime.BehaveResult.Success;
         }
-        switch(local0) {
+        switch(result) {
             case Behave.Runtime.BehaveResult.Success: if(++idx11 >= 4) { Reset11(sender); return Behave.Runtime.BehaveResult.Success; }
                         // Every index 0 to 3 recurses, so each instant success runs the next child
                         // in the same tick instead of waiting a frame.

@@ -29,16 +29,15 @@ public class BTSL0BehaveLibraryT54 : Tree
     Behave.Runtime.Core.Init();
     ActiveCollection = collection;
     ActiveContext = 85;
-    int temporaryVariable = 188;
-    LastTickedAction = temporaryVariable;
-    temporaryVariable = temporaryVariable;
-    LastTicked = temporaryVariable;
-    ActiveID = temporaryVariable;
+    int idleId = 188;
+    LastTickedAction = idleId;
+    LastTicked = idleId;
+    ActiveID = idleId;
     LastTickedDecorator = 189;
     ActiveComponent = -1;
-    bool temporaryVariable2 = false;
-    TickInit = temporaryVariable2;
-    TickActive = temporaryVariable2;
+    bool inactive = false;
+    TickInit = inactive;
+    TickActive = inactive;
     Init(agent);
     if (reflectAgent) ReflectForwards(agent);
   }
@@ -64,7 +63,6 @@ public class BTSL0BehaveLibraryT54 : Tree
   private void SetActiveComponent(int id)
   {
     ActiveComponent = id;
-    int temporaryVariable = id;
     ActiveReferenceTree = null;
   }
   public override BehaveResult Tick(IAgent agent, Tree sender, object data)
@@ -92,9 +90,9 @@ public class BTSL0BehaveLibraryT54 : Tree
     Reset3(sender);
     ActiveData = null;
     ActiveAgent = null;
-    int temporaryVariable = 188;
-    LastTickedAction = temporaryVariable;
-    LastTicked = temporaryVariable;
+    int idleId = 188;
+    LastTickedAction = idleId;
+    LastTicked = idleId;
     LastTickedDecorator = 189;
     ActiveContext = 85;
     // Restores the default target passed to MagnetWall in case it was changed between runs.
@@ -107,8 +105,7 @@ public class BTSL0BehaveLibraryT54 : Tree
     TickInit = init;
     ActiveStringParameter = stringParameter;
     ActiveFloatParameter = floatParameter;
-    int temporaryVariable = id;
-    switch(temporaryVariable)
+    switch(id)
     {
     case 114:
       // On the first tick of an attempt the init forward runs first; if it fails the tick forward
@@ -160,8 +157,7 @@ public class BTSL0BehaveLibraryT54 : Tree
     ActiveID = id;
     ActiveStringParameter = stringParameter;
     ActiveFloatParameter = floatParameter;
-    int temporaryVariable = id;
-    switch(temporaryVariable)
+    switch(id)
     {
     case 114:
       if (ARFGetNearestWallTarget != null) ARFGetNearestWallTarget(sender);
@@ -186,8 +182,7 @@ public class BTSL0BehaveLibraryT54 : Tree
   /// </summary>
   public override bool SetInitForward(int id, TickForward forward)
   {
-    int temporaryVariable = id;
-    switch(temporaryVariable)
+    switch(id)
     {
     case 114:
       AIFGetNearestWallTarget = forward;
@@ -205,8 +200,7 @@ public class BTSL0BehaveLibraryT54 : Tree
   }
   public override bool SetTickForward(int id, TickForward forward)
   {
-    int temporaryVariable = id;
-    switch(temporaryVariable)
+    switch(id)
     {
     case 114:
       ATFGetNearestWallTarget = forward;
@@ -224,8 +218,7 @@ public class BTSL0BehaveLibraryT54 : Tree
   }
   public override bool SetResetForward(int id, ResetForward forward)
   {
-    int temporaryVariable = id;
-    switch(temporaryVariable)
+    switch(id)
     {
     case 114:
       ARFGetNearestWallTarget = forward;
@@ -275,14 +268,13 @@ public class BTSL0BehaveLibraryT54 : Tree
     // The first step is GetNearestWallTarget (114) with "wall" and 100, the range of the search;
     // the second step below uses RotateToNearestWall (151) with 60, and the third MagnetWall (127)
     // with c2p0 and 2.
-    BehaveResult result0 = sender.TickAgent(114, init0, sender, "wall", 100f);
+    BehaveResult result = sender.TickAgent(114, init0, sender, "wall", 100f);
     sender.LastTickedAction = 114;
     sender.LastTicked = 114;
     // init0 stays false only while the action reports Running, so the init forward runs once per
     // attempt, not on every tick of a long-running action.
-    init0 = result0 != BehaveResult.Running;
-    BehaveResult action = result0;
-    switch (action) {
+    init0 = result != BehaveResult.Running;
+    switch (result) {
     case BehaveResult.Success:
       Reset0(sender);
       return BehaveResult.Success;
@@ -303,12 +295,11 @@ public class BTSL0BehaveLibraryT54 : Tree
   private BehaveResult Tick1(Tree sender) {
     rst1 = true;
     SetActiveComponent(1);
-    BehaveResult result0 = sender.TickAgent(151, init1, sender, "wall", 60f);
+    BehaveResult result = sender.TickAgent(151, init1, sender, "wall", 60f);
     sender.LastTickedAction = 151;
     sender.LastTicked = 151;
-    init1 = result0 != BehaveResult.Running;
-    BehaveResult action = result0;
-    switch (action) {
+    init1 = result != BehaveResult.Running;
+    switch (result) {
     case BehaveResult.Success:
       Reset1(sender);
       return BehaveResult.Success;
@@ -328,12 +319,11 @@ public class BTSL0BehaveLibraryT54 : Tree
   private BehaveResult Tick2(Tree sender) {
     rst2 = true;
     SetActiveComponent(2);
-    BehaveResult result0 = sender.TickAgent(127, init2, sender, c2p0, 2f);
+    BehaveResult result = sender.TickAgent(127, init2, sender, c2p0, 2f);
     sender.LastTickedAction = 127;
     sender.LastTicked = 127;
-    init2 = result0 != BehaveResult.Running;
-    BehaveResult action = result0;
-    switch (action) {
+    init2 = result != BehaveResult.Running;
+    switch (result) {
     case BehaveResult.Success:
       Reset2(sender);
       return BehaveResult.Success;
@@ -359,32 +349,28 @@ public class BTSL0BehaveLibraryT54 : Tree
   private BehaveResult Tick3(Tree sender) {
     rst3 = true;
     SetActiveComponent(3);
-    BehaveResult result0;
-    int index = idx3;
-    switch (index) {
+    BehaveResult result;
+    switch (idx3) {
     case 0:
-      result0 = Tick0(sender);
+      result = Tick0(sender);
       break;
     case 1:
-      result0 = Tick1(sender);
+      result = Tick1(sender);
       break;
     case 2:
-      result0 = Tick2(sender);
+      result = Tick2(sender);
       break;
     // An index outside 0..2 is treated as a finished sequence: reset and report success.
     default:
       Reset3(sender);
       return BehaveResult.Success;
     }
-    int num1;
-    BehaveResult action = result0;
-    switch (action) {
+    switch (result) {
     case BehaveResult.Success:
-      num1 = idx3 + 1;
-      idx3 = num1;
+      idx3 = idx3 + 1;
       // Only the third success (idx3 reaching 3) completes the sequence; earlier successes still
       // report Running so the caller ticks again.
-      if (num1 >= 3) {
+      if (idx3 >= 3) {
         Reset3(sender);
         return BehaveResult.Success;
       }

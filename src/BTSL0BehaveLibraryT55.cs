@@ -211,9 +211,9 @@ public class BTSL0BehaveLibraryT55 : Behave.Runtime.Tree
         ActiveData = null;
         ActiveAgent = null;
         // These values must match the constructor, so a reset tree ticks like a new one.
-        int initVar = 188;
-        LastTickedAction = initVar;
-        LastTicked = initVar;
+        int lastID = 188;
+        LastTickedAction = lastID;
+        LastTicked = lastID;
         LastTickedDecorator = 189;
         ActiveContext = 85;
         c2p0 = "120.0";
@@ -857,16 +857,15 @@ public class BTSL0BehaveLibraryT55 : Behave.Runtime.Tree
         // nothing while the flag is false.
         this.rst0 = true;
         this.SetActiveComponent(0);
-        BehaveResult ____result = sender.TickAgent(123, this.init0, sender,
+        BehaveResult result = sender.TickAgent(123, this.init0, sender,
             "alerted", 0f);
-        Tree ____senderVar = sender;
-        int ____lastTickedAction = 123;
-        sender.LastTickedAction = ____lastTickedAction;
-        ____senderVar.LastTicked = ____lastTickedAction;
+        int actionId = 123;
+        sender.LastTickedAction = actionId;
+        sender.LastTicked = actionId;
         // A leaf that returns Running keeps init false, so the next tick continues the action
         // instead of starting it again.
-        this.init0 = (____result != BehaveResult.Running);
-        switch (____result)
+        this.init0 = (result != BehaveResult.Running);
+        switch (result)
         {
             case BehaveResult.Success:
                 // A completed leaf resets itself at once, so its ARF delegate or the agent reset
@@ -896,14 +895,13 @@ public class BTSL0BehaveLibraryT55 : Behave.Runtime.Tree
     {
         this.rst1 = true;
         this.SetActiveComponent(1);
-        BehaveResult ____result = sender.TickAgent(134, this.init1, sender,
+        BehaveResult result = sender.TickAgent(134, this.init1, sender,
             "mobHit", 0f);
-        Tree ____senderVar = sender;
-        int ____lastTickedAction = 134;
-        sender.LastTickedAction = ____lastTickedAction;
-        ____senderVar.LastTicked = ____lastTickedAction;
-        this.init1 = (____result != BehaveResult.Running);
-        switch (____result)
+        int actionId = 134;
+        sender.LastTickedAction = actionId;
+        sender.LastTicked = actionId;
+        this.init1 = (result != BehaveResult.Running);
+        switch (result)
         {
             case BehaveResult.Success:
                 this.Reset1(sender);
@@ -932,14 +930,13 @@ public class BTSL0BehaveLibraryT55 : Behave.Runtime.Tree
     {
         this.rst2 = true;
         this.SetActiveComponent(2);
-        BehaveResult ____result = sender.TickAgent(136, this.init2, sender,
+        BehaveResult result = sender.TickAgent(136, this.init2, sender,
             c2p0, 100f);
-        Tree ____senderVar = sender;
-        int ____lastTickedAction = 136;
-        sender.LastTickedAction = ____lastTickedAction;
-        ____senderVar.LastTicked = ____lastTickedAction;
-        this.init2 = (____result != BehaveResult.Running);
-        switch (____result)
+        int actionId = 136;
+        sender.LastTickedAction = actionId;
+        sender.LastTicked = actionId;
+        this.init2 = (result != BehaveResult.Running);
+        switch (result)
         {
             case BehaveResult.Success:
                 this.Reset2(sender);
@@ -968,17 +965,17 @@ public class BTSL0BehaveLibraryT55 : Behave.Runtime.Tree
     {
         this.rst3 = true;
         this.SetActiveComponent(3);
-        BehaveResult ____result;
+        BehaveResult result;
         switch (this.idx3)
         {
             case 0:
-                ____result = this.Tick0(sender);
+                result = this.Tick0(sender);
                 break;
             case 1:
-                ____result = this.Tick1(sender);
+                result = this.Tick1(sender);
                 break;
             case 2:
-                ____result = this.Tick2(sender);
+                result = this.Tick2(sender);
                 break;
             // An index past the last child means the sequence has already finished. It resets and
             // reports Success.
@@ -986,7 +983,7 @@ public class BTSL0BehaveLibraryT55 : Behave.Runtime.Tree
                 this.Reset3(sender);
                 return BehaveResult.Success;
         }
-        switch (____result)
+        switch (result)
         {
             case BehaveResult.Success:
                 // After a child succeeds, the index moves on. Once every child has succeeded (idx3
@@ -1038,14 +1035,13 @@ public class BTSL0BehaveLibraryT55 : Behave.Runtime.Tree
     {
         this.rst4 = true;
         this.SetActiveComponent(4);
-        BehaveResult ____result = sender.TickAgent(123, this.init4, sender,
+        BehaveResult result = sender.TickAgent(123, this.init4, sender,
             "alerted", 1f);
-        Tree ____senderVar = sender;
-        int ____lastTickedAction = 123;
-        sender.LastTickedAction = ____lastTickedAction;
-        ____senderVar.LastTicked = ____lastTickedAction;
-        this.init4 = (____result != BehaveResult.Running);
-        switch (____result)
+        int actionId = 123;
+        sender.LastTickedAction = actionId;
+        sender.LastTicked = actionId;
+        this.init4 = (result != BehaveResult.Running);
+        switch (result)
         {
             case BehaveResult.Success:
                 this.Reset4(sender);
@@ -1073,14 +1069,13 @@ public class BTSL0BehaveLibraryT55 : Behave.Runtime.Tree
     {
         this.rst5 = true;
         this.SetActiveComponent(5);
-        BehaveResult ____result = sender.TickAgent(135, this.init5, sender,
+        BehaveResult result = sender.TickAgent(135, this.init5, sender,
             string.Empty, 100f);
-        Tree ____senderVar = sender;
-        int ____lastTickedAction = 135;
-        sender.LastTickedAction = ____lastTickedAction;
-        ____senderVar.LastTicked = ____lastTickedAction;
-        this.init5 = (____result != BehaveResult.Running);
-        switch (____result)
+        int actionId = 135;
+        sender.LastTickedAction = actionId;
+        sender.LastTicked = actionId;
+        this.init5 = (result != BehaveResult.Running);
+        switch (result)
         {
             case BehaveResult.Success:
                 this.Reset5(sender);
@@ -1108,20 +1103,20 @@ public class BTSL0BehaveLibraryT55 : Behave.Runtime.Tree
     {
         this.rst6 = true;
         this.SetActiveComponent(6);
-        BehaveResult ____result;
+        BehaveResult result;
         switch (this.idx6)
         {
             case 0:
-                ____result = this.Tick4(sender);
+                result = this.Tick4(sender);
                 break;
             case 1:
-                ____result = this.Tick5(sender);
+                result = this.Tick5(sender);
                 break;
             default:
                 this.Reset6(sender);
                 return BehaveResult.Success;
         }
-        switch (____result)
+        switch (result)
         {
             case BehaveResult.Success:
                 if (++this.idx6 >= 2)
@@ -1165,14 +1160,14 @@ public class BTSL0BehaveLibraryT55 : Behave.Runtime.Tree
     {
         this.rst7 = true;
         this.SetActiveComponent(7);
-        BehaveResult ____result;
+        BehaveResult result;
         switch (this.idx7)
         {
             case 0:
-                ____result = this.Tick3(sender);
+                result = this.Tick3(sender);
                 break;
             case 1:
-                ____result = this.Tick6(sender);
+                result = this.Tick6(sender);
                 break;
             // An index past the last child means every child already failed. The selector resets
             // and reports Failure.
@@ -1180,7 +1175,7 @@ public class BTSL0BehaveLibraryT55 : Behave.Runtime.Tree
                 this.Reset7(sender);
                 return BehaveResult.Failure;
         }
-        switch (____result)
+        switch (result)
         {
             case BehaveResult.Failure:
                 // Failure, not success, advances a selector. Once both children have failed (idx7
@@ -1226,14 +1221,13 @@ public class BTSL0BehaveLibraryT55 : Behave.Runtime.Tree
     {
         this.rst8 = true;
         this.SetActiveComponent(8);
-        BehaveResult ____result = sender.TickAgent(106, this.init8, sender,
+        BehaveResult result = sender.TickAgent(106, this.init8, sender,
             string.Empty, 0f);
-        Tree ____senderVar = sender;
-        int ____lastTickedAction = 106;
-        sender.LastTickedAction = ____lastTickedAction;
-        ____senderVar.LastTicked = ____lastTickedAction;
-        this.init8 = (____result != BehaveResult.Running);
-        switch (____result)
+        int actionId = 106;
+        sender.LastTickedAction = actionId;
+        sender.LastTicked = actionId;
+        this.init8 = (result != BehaveResult.Running);
+        switch (result)
         {
             case BehaveResult.Success:
                 this.Reset8(sender);
@@ -1262,14 +1256,13 @@ public class BTSL0BehaveLibraryT55 : Behave.Runtime.Tree
     {
         this.rst9 = true;
         this.SetActiveComponent(9);
-        BehaveResult ____result = sender.TickAgent(90, this.init9, sender,
+        BehaveResult result = sender.TickAgent(90, this.init9, sender,
             "mobHit", 0f);
-        Tree ____senderVar = sender;
-        int ____lastTickedAction = 90;
-        sender.LastTickedAction = ____lastTickedAction;
-        ____senderVar.LastTicked = ____lastTickedAction;
-        this.init9 = (____result != BehaveResult.Running);
-        switch (____result)
+        int actionId = 90;
+        sender.LastTickedAction = actionId;
+        sender.LastTicked = actionId;
+        this.init9 = (result != BehaveResult.Running);
+        switch (result)
         {
             case BehaveResult.Success:
                 this.Reset9(sender);
@@ -1298,14 +1291,13 @@ public class BTSL0BehaveLibraryT55 : Behave.Runtime.Tree
     {
         this.rst10 = true;
         this.SetActiveComponent(10);
-        BehaveResult ____result = sender.TickAgent(140, this.init10, sender,
+        BehaveResult result = sender.TickAgent(140, this.init10, sender,
             "playerVisible", 1f);
-        Tree ____senderVar = sender;
-        int ____lastTickedAction = 140;
-        sender.LastTickedAction = ____lastTickedAction;
-        ____senderVar.LastTicked = ____lastTickedAction;
-        this.init10 = (____result != BehaveResult.Running);
-        switch (____result)
+        int actionId = 140;
+        sender.LastTickedAction = actionId;
+        sender.LastTicked = actionId;
+        this.init10 = (result != BehaveResult.Running);
+        switch (result)
         {
             case BehaveResult.Success:
                 this.Reset10(sender);
@@ -1334,14 +1326,13 @@ public class BTSL0BehaveLibraryT55 : Behave.Runtime.Tree
     {
         this.rst11 = true;
         this.SetActiveComponent(11);
-        BehaveResult ____result = sender.TickAgent(123, this.init11, sender, "alerted", 0f
+        BehaveResult result = sender.TickAgent(123, this.init11, sender, "alerted", 0f
             );
-        Tree ____senderVar = sender;
-        int ____lastTickedAction = 123;
-        sender.LastTickedAction = ____lastTickedAction;
-        ____senderVar.LastTicked = ____lastTickedAction;
-        this.init11 = (____result != BehaveResult.Running);
-        switch (____result)
+        int actionId = 123;
+        sender.LastTickedAction = actionId;
+        sender.LastTicked = actionId;
+        this.init11 = (result != BehaveResult.Running);
+        switch (result)
         {
             case BehaveResult.Success:
                 this.Reset11(sender);
@@ -1369,14 +1360,13 @@ public class BTSL0BehaveLibraryT55 : Behave.Runtime.Tree
     {
         this.rst12 = true;
         this.SetActiveComponent(12);
-        BehaveResult ____result = sender.TickAgent(133, this.init12, sender,
+        BehaveResult result = sender.TickAgent(133, this.init12, sender,
             string.Empty, 1f);
-        Tree ____senderVar = sender;
-        int ____lastTickedAction = 133;
-        sender.LastTickedAction = ____lastTickedAction;
-        ____senderVar.LastTicked = ____lastTickedAction;
-        this.init12 = (____result != BehaveResult.Running);
-        switch (____result)
+        int actionId = 133;
+        sender.LastTickedAction = actionId;
+        sender.LastTicked = actionId;
+        this.init12 = (result != BehaveResult.Running);
+        switch (result)
         {
             case BehaveResult.Success:
                 this.Reset12(sender);
@@ -1404,14 +1394,13 @@ public class BTSL0BehaveLibraryT55 : Behave.Runtime.Tree
     {
         this.rst13 = true;
         this.SetActiveComponent(13);
-        BehaveResult ____result = sender.TickAgent(88, this.init13, sender,
+        BehaveResult result = sender.TickAgent(88, this.init13, sender,
             string.Empty, 35f);
-        Tree ____senderVar = sender;
-        int ____lastTickedAction = 88;
-        sender.LastTickedAction = ____lastTickedAction;
-        ____senderVar.LastTicked = ____lastTickedAction;
-        this.init13 = (____result != BehaveResult.Running);
-        switch (____result)
+        int actionId = 88;
+        sender.LastTickedAction = actionId;
+        sender.LastTicked = actionId;
+        this.init13 = (result != BehaveResult.Running);
+        switch (result)
         {
             case BehaveResult.Success:
                 this.Reset13(sender);
@@ -1439,14 +1428,13 @@ public class BTSL0BehaveLibraryT55 : Behave.Runtime.Tree
     {
         this.rst14 = true;
         this.SetActiveComponent(14);
-        BehaveResult ____result = sender.TickAgent(155, this.init14, sender,
+        BehaveResult result = sender.TickAgent(155, this.init14, sender,
             string.Empty, 1f);
-        Tree ____senderVar = sender;
-        int ____lastTickedAction = 155;
-        sender.LastTickedAction = ____lastTickedAction;
-        ____senderVar.LastTicked = ____lastTickedAction;
-        this.init14 = (____result != BehaveResult.Running);
-        switch (____result)
+        int actionId = 155;
+        sender.LastTickedAction = actionId;
+        sender.LastTicked = actionId;
+        this.init14 = (result != BehaveResult.Running);
+        switch (result)
         {
             case BehaveResult.Success:
                 this.Reset14(sender);
@@ -1475,14 +1463,13 @@ public class BTSL0BehaveLibraryT55 : Behave.Runtime.Tree
     {
         this.rst15 = true;
         this.SetActiveComponent(15);
-        BehaveResult ____result = sender.TickAgent(140, this.init15, sender,
+        BehaveResult result = sender.TickAgent(140, this.init15, sender,
             "alerted", 1f);
-        Tree ____senderVar = sender;
-        int ____lastTickedAction = 140;
-        sender.LastTickedAction = ____lastTickedAction;
-        ____senderVar.LastTicked = ____lastTickedAction;
-        this.init15 = (____result != BehaveResult.Running);
-        switch (____result)
+        int actionId = 140;
+        sender.LastTickedAction = actionId;
+        sender.LastTicked = actionId;
+        this.init15 = (result != BehaveResult.Running);
+        switch (result)
         {
             case BehaveResult.Success:
                 this.Reset15(sender);
@@ -1511,29 +1498,29 @@ public class BTSL0BehaveLibraryT55 : Behave.Runtime.Tree
     {
         this.rst16 = true;
         this.SetActiveComponent(16);
-        BehaveResult ____result;
+        BehaveResult result;
         switch (this.idx16)
         {
             case 0:
-                ____result = this.Tick11(sender);
+                result = this.Tick11(sender);
                 break;
             case 1:
-                ____result = this.Tick12(sender);
+                result = this.Tick12(sender);
                 break;
             case 2:
-                ____result = this.Tick13(sender);
+                result = this.Tick13(sender);
                 break;
             case 3:
-                ____result = this.Tick14(sender);
+                result = this.Tick14(sender);
                 break;
             case 4:
-                ____result = this.Tick15(sender);
+                result = this.Tick15(sender);
                 break;
             default:
                 this.Reset16(sender);
                 return BehaveResult.Success;
         }
-        switch (____result)
+        switch (result)
         {
             case BehaveResult.Success:
                 if (++this.idx16 >= 5)
@@ -1586,14 +1573,13 @@ public class BTSL0BehaveLibraryT55 : Behave.Runtime.Tree
     {
         this.rst17 = true;
         this.SetActiveComponent(17);
-        BehaveResult ____result = sender.TickAgent(185, this.init17, sender,
+        BehaveResult result = sender.TickAgent(185, this.init17, sender,
             "alertFriendsWait", 5f);
-        Tree ____senderVar = sender;
-        int ____lastTickedAction = 185;
-        sender.LastTickedAction = ____lastTickedAction;
-        ____senderVar.LastTicked = ____lastTickedAction;
-        this.init17 = (____result != BehaveResult.Running);
-        switch (____result)
+        int actionId = 185;
+        sender.LastTickedAction = actionId;
+        sender.LastTicked = actionId;
+        this.init17 = (result != BehaveResult.Running);
+        switch (result)
         {
             case BehaveResult.Success:
                 this.Reset17(sender);
@@ -1621,14 +1607,13 @@ public class BTSL0BehaveLibraryT55 : Behave.Runtime.Tree
     {
         this.rst18 = true;
         this.SetActiveComponent(18);
-        BehaveResult ____result = sender.TickAgent(88, this.init18, sender,
+        BehaveResult result = sender.TickAgent(88, this.init18, sender,
             string.Empty, 35f);
-        Tree ____senderVar = sender;
-        int ____lastTickedAction = 88;
-        sender.LastTickedAction = ____lastTickedAction;
-        ____senderVar.LastTicked = ____lastTickedAction;
-        this.init18 = (____result != BehaveResult.Running);
-        switch (____result)
+        int actionId = 88;
+        sender.LastTickedAction = actionId;
+        sender.LastTicked = actionId;
+        this.init18 = (result != BehaveResult.Running);
+        switch (result)
         {
             case BehaveResult.Success:
                 this.Reset18(sender);
@@ -1656,20 +1641,20 @@ public class BTSL0BehaveLibraryT55 : Behave.Runtime.Tree
     {
         this.rst19 = true;
         this.SetActiveComponent(19);
-        BehaveResult ____result;
+        BehaveResult result;
         switch (this.idx19)
         {
             case 0:
-                ____result = this.Tick17(sender);
+                result = this.Tick17(sender);
                 break;
             case 1:
-                ____result = this.Tick18(sender);
+                result = this.Tick18(sender);
                 break;
             default:
                 this.Reset19(sender);
                 return BehaveResult.Success;
         }
-        switch (____result)
+        switch (result)
         {
             case BehaveResult.Success:
                 if (++this.idx19 >= 2)
@@ -1710,14 +1695,13 @@ public class BTSL0BehaveLibraryT55 : Behave.Runtime.Tree
     {
         this.rst20 = true;
         this.SetActiveComponent(20);
-        BehaveResult ____result = sender.TickAgent(173, this.init20, sender,
+        BehaveResult result = sender.TickAgent(173, this.init20, sender,
             string.Empty, 0f);
-        Tree ____senderVar = sender;
-        int ____lastTickedAction = 173;
-        sender.LastTickedAction = ____lastTickedAction;
-        ____senderVar.LastTicked = ____lastTickedAction;
-        this.init20 = (____result != BehaveResult.Running);
-        switch (____result)
+        int actionId = 173;
+        sender.LastTickedAction = actionId;
+        sender.LastTicked = actionId;
+        this.init20 = (result != BehaveResult.Running);
+        switch (result)
         {
             case BehaveResult.Success:
                 this.Reset20(sender);
@@ -1747,20 +1731,20 @@ public class BTSL0BehaveLibraryT55 : Behave.Runtime.Tree
     {
         this.rst21 = true;
         this.SetActiveComponent(21);
-        BehaveResult ____result;
+        BehaveResult result;
         switch (this.idx21)
         {
             case 0:
-                ____result = this.Tick19(sender);
+                result = this.Tick19(sender);
                 break;
             case 1:
-                ____result = this.Tick20(sender);
+                result = this.Tick20(sender);
                 break;
             default:
                 this.Reset21(sender);
                 return BehaveResult.Failure;
         }
-        switch (____result)
+        switch (result)
         {
             case BehaveResult.Failure:
                 if (++this.idx21 >= 2)
@@ -1804,20 +1788,20 @@ public class BTSL0BehaveLibraryT55 : Behave.Runtime.Tree
     {
         this.rst22 = true;
         this.SetActiveComponent(22);
-        BehaveResult ____result;
+        BehaveResult result;
         switch (this.idx22)
         {
             case 0:
-                ____result = this.Tick16(sender);
+                result = this.Tick16(sender);
                 break;
             case 1:
-                ____result = this.Tick21(sender);
+                result = this.Tick21(sender);
                 break;
             default:
                 this.Reset22(sender);
                 return BehaveResult.Failure;
         }
-        switch (____result)
+        switch (result)
         {
             case BehaveResult.Failure:
                 if (++this.idx22 >= 2)
@@ -1862,26 +1846,26 @@ public class BTSL0BehaveLibraryT55 : Behave.Runtime.Tree
     {
         this.rst23 = true;
         this.SetActiveComponent(23);
-        BehaveResult ____result;
+        BehaveResult result;
         switch (this.idx23)
         {
             case 0:
-                ____result = this.Tick8(sender);
+                result = this.Tick8(sender);
                 break;
             case 1:
-                ____result = this.Tick9(sender);
+                result = this.Tick9(sender);
                 break;
             case 2:
-                ____result = this.Tick10(sender);
+                result = this.Tick10(sender);
                 break;
             case 3:
-                ____result = this.Tick22(sender);
+                result = this.Tick22(sender);
                 break;
             default:
                 this.Reset23(sender);
                 return BehaveResult.Success;
         }
-        switch (____result)
+        switch (result)
         {
             case BehaveResult.Success:
                 if (++this.idx23 >= 4)
@@ -1931,14 +1915,13 @@ public class BTSL0BehaveLibraryT55 : Behave.Runtime.Tree
     {
         this.rst24 = true;
         this.SetActiveComponent(24);
-        BehaveResult ____result = sender.TickAgent(140, this.init24, sender,
+        BehaveResult result = sender.TickAgent(140, this.init24, sender,
             "playerVisible", 0f);
-        Tree ____senderVar = sender;
-        int ____lastTickedAction = 140;
-        sender.LastTickedAction = ____lastTickedAction;
-        ____senderVar.LastTicked = ____lastTickedAction;
-        this.init24 = (____result != BehaveResult.Running);
-        switch (____result)
+        int actionId = 140;
+        sender.LastTickedAction = actionId;
+        sender.LastTicked = actionId;
+        this.init24 = (result != BehaveResult.Running);
+        switch (result)
         {
             case BehaveResult.Success:
                 this.Reset24(sender);
@@ -1967,20 +1950,20 @@ public class BTSL0BehaveLibraryT55 : Behave.Runtime.Tree
     {
         this.rst25 = true;
         this.SetActiveComponent(25);
-        BehaveResult ____result;
+        BehaveResult result;
         switch (this.idx25)
         {
             case 0:
-                ____result = this.Tick23(sender);
+                result = this.Tick23(sender);
                 break;
             case 1:
-                ____result = this.Tick24(sender);
+                result = this.Tick24(sender);
                 break;
             default:
                 this.Reset25(sender);
                 return BehaveResult.Failure;
         }
-        switch (____result)
+        switch (result)
         {
             case BehaveResult.Failure:
                 if (++this.idx25 >= 2)
@@ -2023,14 +2006,13 @@ public class BTSL0BehaveLibraryT55 : Behave.Runtime.Tree
     {
         this.rst26 = true;
         this.SetActiveComponent(26);
-        BehaveResult ____result = sender.TickAgent(123, this.init26, sender, "mobHit", 1f
+        BehaveResult result = sender.TickAgent(123, this.init26, sender, "mobHit", 1f
             );
-        Tree ____senderVar = sender;
-        int ____lastTickedAction = 123;
-        sender.LastTickedAction = ____lastTickedAction;
-        ____senderVar.LastTicked = ____lastTickedAction;
-        this.init26 = (____result != BehaveResult.Running);
-        switch (____result)
+        int actionId = 123;
+        sender.LastTickedAction = actionId;
+        sender.LastTicked = actionId;
+        this.init26 = (result != BehaveResult.Running);
+        switch (result)
         {
             case BehaveResult.Success:
                 this.Reset26(sender);
@@ -2059,14 +2041,13 @@ public class BTSL0BehaveLibraryT55 : Behave.Runtime.Tree
     {
         this.rst27 = true;
         this.SetActiveComponent(27);
-        BehaveResult ____result = sender.TickAgent(140, this.init27, sender,
+        BehaveResult result = sender.TickAgent(140, this.init27, sender,
             "alerted", 1f);
-        Tree ____senderVar = sender;
-        int ____lastTickedAction = 140;
-        sender.LastTickedAction = ____lastTickedAction;
-        ____senderVar.LastTicked = ____lastTickedAction;
-        this.init27 = (____result != BehaveResult.Running);
-        switch (____result)
+        int actionId = 140;
+        sender.LastTickedAction = actionId;
+        sender.LastTicked = actionId;
+        this.init27 = (result != BehaveResult.Running);
+        switch (result)
         {
             case BehaveResult.Success:
                 this.Reset27(sender);
@@ -2094,20 +2075,20 @@ public class BTSL0BehaveLibraryT55 : Behave.Runtime.Tree
     {
         this.rst28 = true;
         this.SetActiveComponent(28);
-        BehaveResult ____result;
+        BehaveResult result;
         switch (this.idx28)
         {
             case 0:
-                ____result = this.Tick26(sender);
+                result = this.Tick26(sender);
                 break;
             case 1:
-                ____result = this.Tick27(sender);
+                result = this.Tick27(sender);
                 break;
             default:
                 this.Reset28(sender);
                 return BehaveResult.Success;
         }
-        switch (____result)
+        switch (result)
         {
             case BehaveResult.Success:
                 if (++this.idx28 >= 2)
@@ -2150,14 +2131,13 @@ public class BTSL0BehaveLibraryT55 : Behave.Runtime.Tree
     {
         this.rst29 = true;
         this.SetActiveComponent(29);
-        BehaveResult ____result = sender.TickAgent(173, this.init29, sender,
+        BehaveResult result = sender.TickAgent(173, this.init29, sender,
             string.Empty, 0f);
-        Tree ____senderVar = sender;
-        int ____lastTickedAction = 173;
-        sender.LastTickedAction = ____lastTickedAction;
-        ____senderVar.LastTicked = ____lastTickedAction;
-        this.init29 = (____result != BehaveResult.Running);
-        switch (____result)
+        int actionId = 173;
+        sender.LastTickedAction = actionId;
+        sender.LastTicked = actionId;
+        this.init29 = (result != BehaveResult.Running);
+        switch (result)
         {
             case BehaveResult.Success:
                 this.Reset29(sender);
@@ -2186,20 +2166,20 @@ public class BTSL0BehaveLibraryT55 : Behave.Runtime.Tree
     {
         this.rst30 = true;
         this.SetActiveComponent(30);
-        BehaveResult ____result;
+        BehaveResult result;
         switch (this.idx30)
         {
             case 0:
-                ____result = this.Tick28(sender);
+                result = this.Tick28(sender);
                 break;
             case 1:
-                ____result = this.Tick29(sender);
+                result = this.Tick29(sender);
                 break;
             default:
                 this.Reset30(sender);
                 return BehaveResult.Failure;
         }
-        switch (____result)
+        switch (result)
         {
             case BehaveResult.Failure:
                 if (++this.idx30 >= 2)
@@ -2244,17 +2224,17 @@ public class BTSL0BehaveLibraryT55 : Behave.Runtime.Tree
     {
         this.rst31 = true;
         this.SetActiveComponent(31);
-        BehaveResult ____result;
+        BehaveResult result;
         switch (this.idx31)
         {
             case 0:
-                ____result = this.Tick7(sender);
+                result = this.Tick7(sender);
                 break;
             case 1:
-                ____result = this.Tick25(sender);
+                result = this.Tick25(sender);
                 break;
             case 2:
-                ____result = this.Tick30(sender);
+                result = this.Tick30(sender);
                 break;
             default:
                 this.Reset31(sender);
@@ -2262,7 +2242,7 @@ public class BTSL0BehaveLibraryT55 : Behave.Runtime.Tree
                 // of indexing out of range.
                 return BehaveResult.Success;
         }
-        switch (____result)
+        switch (result)
         {
             case BehaveResult.Success:
                 // When all three children succeed, the root resets. Each Tick that completes

@@ -2,7 +2,7 @@ using System;
 
 using Behave.Runtime;
 
-using id = BLSL0BehaveLibrary.ActionType;
+using ActionType = BLSL0BehaveLibrary.ActionType;
 using BC = Behave.Runtime.Core;
 using BR = Behave.Runtime.BehaveResult;
 
@@ -75,7 +75,7 @@ public class BTSL0BehaveLibraryT57 : Behave.Runtime.Tree
     /// </summary>
     private static int[] sa = new int[] { 94, 105, 155, 156, 168, 170, 171, 172, 176, 184 };
 
-    public override Type LibraryActions { get { return typeof(id); } }
+    public override Type LibraryActions { get { return typeof(ActionType); } }
     public override int[] SupportedActions { get { return sa; } }
     public override float Frequency { get { return 1f; } }
     public override string Name { get { return "SL0/1Behaviours/OutOfRange"; } }
@@ -438,8 +438,8 @@ public class BTSL0BehaveLibraryT57 : Behave.Runtime.Tree
         // The parameter is written before every tick, so the sub-tree always sees 150 even if
         // something else changed the shared instance.
         ref0.c1p0 = 150f;
-        BR rst = ref0.Tick(sender.ActiveAgent, sender, sender.ActiveData);
-        switch (rst)
+        BR result = ref0.Tick(sender.ActiveAgent, sender, sender.ActiveData);
+        switch (result)
         {
             // The sub-tree is reset on either finished outcome, so its next run starts fresh.
             // Running leaves rst0 set, so a later Reset3 can still reset it.
@@ -463,8 +463,8 @@ public class BTSL0BehaveLibraryT57 : Behave.Runtime.Tree
     private BR Tick1(Tree sender)
     {
         rst1 = true; SetActiveComponent(1);
-        BR rst = ref1.Tick(sender.ActiveAgent, sender, sender.ActiveData);
-        switch (rst)
+        BR result = ref1.Tick(sender.ActiveAgent, sender, sender.ActiveData);
+        switch (result)
         {
             case BR.Success: Reset1(sender); return BR.Success;
             case BR.Failure: Reset1(sender); return BR.Failure;
@@ -487,13 +487,13 @@ public class BTSL0BehaveLibraryT57 : Behave.Runtime.Tree
     private BR Tick2(Tree sender)
     {
         rst2 = true; SetActiveComponent(2);
-        BR rst = sender.TickAgent(155, init2, sender, string.Empty, 0.0f);
+        BR result = sender.TickAgent(155, init2, sender, string.Empty, 0.0f);
         // The sender's last ticked action is recorded as 155 whatever the result was.
         sender.LastTickedAction = sender.LastTicked = 155;
         // After Running, the next tick continues the same run without init. After Success or
         // Failure, init2 goes back to true so the next run starts with init again.
-        init2 = (rst != BR.Running);
-        switch (rst)
+        init2 = (result != BR.Running);
+        switch (result)
         {
             case BR.Success: Reset2(sender); return BR.Success;
             case BR.Failure: Reset2(sender); return BR.Failure;
@@ -522,17 +522,17 @@ public class BTSL0BehaveLibraryT57 : Behave.Runtime.Tree
     private BR Tick3(Tree sender)
     {
         rst3 = true; SetActiveComponent(3);
-        BR rst;
+        BR result;
         switch (idx3)
         {
-            case 0: rst = Tick0(sender); break;
-            case 1: rst = Tick1(sender); break;
-            case 2: rst = Tick2(sender); break;
+            case 0: result = Tick0(sender); break;
+            case 1: result = Tick1(sender); break;
+            case 2: result = Tick2(sender); break;
             // An out-of-range index is treated as a finished sequence: state is cleared and
             // Success is returned.
             default: Reset3(sender); return BR.Success;
         }
-        switch (rst)
+        switch (result)
         {
             // After the third child succeeds, idx3 reaches 3, the sequence resets and reports
             // Success. Example: the range check fails, then the second sub-behaviour succeeds,

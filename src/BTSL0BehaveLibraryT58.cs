@@ -155,8 +155,8 @@
 		}
 		
 		/// <summary>
-		/// Dispatches one action by ID (the hex cases equal the values in sa: 0x72=114, 0x7C=124,
-		/// 0x84=132, 0x8E=142, 0xAD=173). On the first tick of an action the init forward runs
+		/// Dispatches one action by ID (the cases equal the values in sa: 114, 124,
+		/// 132, 142, 173). On the first tick of an action the init forward runs
 		/// first; if it fails the tick forward is skipped and Failure is returned. Without a bound
 		/// forward the agent's own Tick handles the action.
 		/// </summary>
@@ -169,27 +169,27 @@
 			ActiveFloatParameter = floatParameter;
 			switch(id)
 			{
-				case 0x72: /* GetNearestWallTarget */
+				case 114: /* GetNearestWallTarget */
 					if (init) { if (AIFGetNearestWallTarget != null){ result = AIFGetNearestWallTarget(sender); } if (result == Behave.Runtime.BehaveResult.Failure){ break; } }
 					if (ATFGetNearestWallTarget != null){ result = ATFGetNearestWallTarget(sender); }
 					else {result = sender.ActiveAgent.Tick(sender); }
 					break; 
-				case 0x7C: /* IsPermBool */
+				case 124: /* IsPermBool */
 					if (init) { if (AIFIsPermBool != null){ result = AIFIsPermBool(sender); } if (result == Behave.Runtime.BehaveResult.Failure){ break; } }
 					if (ATFIsPermBool != null){ result = ATFIsPermBool(sender); }
 					else {result = sender.ActiveAgent.Tick(sender); }
 					break; 
-				case 0x84: /* PlaceOnWallTarget */
+				case 132: /* PlaceOnWallTarget */
 					if (init) { if (AIFPlaceOnWallTarget != null){ result = AIFPlaceOnWallTarget(sender); } if (result == Behave.Runtime.BehaveResult.Failure){ break; } }
 					if (ATFPlaceOnWallTarget != null){ result = ATFPlaceOnWallTarget(sender); }
 					else {result = sender.ActiveAgent.Tick(sender); }
 					break; 
-				case 0x8E: /* PutPermBool */
+				case 142: /* PutPermBool */
 					if (init) { if (AIFPutPermBool != null){ result = AIFPutPermBool(sender); } if (result == Behave.Runtime.BehaveResult.Failure){ break; } }
 					if (ATFPutPermBool != null){ result = ATFPutPermBool(sender); }
 					else {result = sender.ActiveAgent.Tick(sender); }
 					break; 
-				case 0xAD: /* Success */
+				case 173: /* Success */
 					if (init) { if (AIFSuccess != null){ result = AIFSuccess(sender); } if (result == Behave.Runtime.BehaveResult.Failure){ break; } }
 					if (ATFSuccess != null){ result = ATFSuccess(sender); }
 					else {result = sender.ActiveAgent.Tick(sender); }
@@ -216,23 +216,23 @@
 			ActiveFloatParameter = floatParameter;
 			switch(id)
 			{
-				case 0x72: /* GetNearestWallTarget */
+				case 114: /* GetNearestWallTarget */
 					if (ARFGetNearestWallTarget != null){ ARFGetNearestWallTarget(sender); }
 					else { sender.ActiveAgent.Reset(sender); }
 					break; 
-				case 0x7C: /* IsPermBool */
+				case 124: /* IsPermBool */
 					if (ARFIsPermBool != null){ ARFIsPermBool(sender); }
 					else { sender.ActiveAgent.Reset(sender); }
 					break; 
-				case 0x84: /* PlaceOnWallTarget */
+				case 132: /* PlaceOnWallTarget */
 					if (ARFPlaceOnWallTarget != null){ ARFPlaceOnWallTarget(sender); }
 					else { sender.ActiveAgent.Reset(sender); }
 					break; 
-				case 0x8E: /* PutPermBool */
+				case 142: /* PutPermBool */
 					if (ARFPutPermBool != null){ ARFPutPermBool(sender); }
 					else { sender.ActiveAgent.Reset(sender); }
 					break; 
-				case 0xAD: /* Success */
+				case 173: /* Success */
 					if (ARFSuccess != null){ ARFSuccess(sender); }
 					else { sender.ActiveAgent.Reset(sender); }
 					break; 
@@ -249,19 +249,19 @@
 		{		
 			switch(id)
 			{
-				case 0x72: /* GetNearestWallTarget */
+				case 114: /* GetNearestWallTarget */
 					AIFGetNearestWallTarget = forward;
 					break; 
-				case 0x7C: /* IsPermBool */
+				case 124: /* IsPermBool */
 					AIFIsPermBool = forward;
 					break; 
-				case 0x84: /* PlaceOnWallTarget */
+				case 132: /* PlaceOnWallTarget */
 					AIFPlaceOnWallTarget = forward;
 					break; 
-				case 0x8E: /* PutPermBool */
+				case 142: /* PutPermBool */
 					AIFPutPermBool = forward;
 					break; 
-				case 0xAD: /* Success */
+				case 173: /* Success */
 					AIFSuccess = forward;
 					break; 
 				default:
@@ -274,19 +274,19 @@
 		{		
 			switch(id)
 			{
-				case 0x72: /* GetNearestWallTarget */
+				case 114: /* GetNearestWallTarget */
 					ATFGetNearestWallTarget = forward;
 					break; 
-				case 0x7C: /* IsPermBool */
+				case 124: /* IsPermBool */
 					ATFIsPermBool = forward;
 					break; 
-				case 0x84: /* PlaceOnWallTarget */
+				case 132: /* PlaceOnWallTarget */
 					ATFPlaceOnWallTarget = forward;
 					break; 
-				case 0x8E: /* PutPermBool */
+				case 142: /* PutPermBool */
 					ATFPutPermBool = forward;
 					break; 
-				case 0xAD: /* Success */
+				case 173: /* Success */
 					ATFSuccess = forward;
 					break; 
 				default:
@@ -299,19 +299,19 @@
 		{		
 			switch(id)
 			{
-				case 0x72: /* GetNearestWallTarget */
+				case 114: /* GetNearestWallTarget */
 					ARFGetNearestWallTarget = forward;
 					break; 
-				case 0x7C: /* IsPermBool */
+				case 124: /* IsPermBool */
 					ARFIsPermBool = forward;
 					break; 
-				case 0x84: /* PlaceOnWallTarget */
+				case 132: /* PlaceOnWallTarget */
 					ARFPlaceOnWallTarget = forward;
 					break; 
-				case 0x8E: /* PutPermBool */
+				case 142: /* PutPermBool */
 					ARFPutPermBool = forward;
 					break; 
-				case 0xAD: /* Success */
+				case 173: /* Success */
 					ARFSuccess = forward;
 					break; 
 				default:
@@ -352,11 +352,11 @@
 		{	
 			if (target != null)
 			{
-				base.ReflectForwards(target, 0x72, "GetNearestWallTargetAction");
-				base.ReflectForwards(target, 0x7C, "IsPermBoolAction");
-				base.ReflectForwards(target, 0x84, "PlaceOnWallTargetAction");
-				base.ReflectForwards(target, 0x8E, "PutPermBoolAction");
-				base.ReflectForwards(target, 0xAD, "SuccessAction");
+				base.ReflectForwards(target, 114, "GetNearestWallTargetAction");
+				base.ReflectForwards(target, 124, "IsPermBoolAction");
+				base.ReflectForwards(target, 132, "PlaceOnWallTargetAction");
+				base.ReflectForwards(target, 142, "PutPermBoolAction");
+				base.ReflectForwards(target, 173, "SuccessAction");
 			}
 		}
 		

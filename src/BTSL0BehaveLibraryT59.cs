@@ -31,7 +31,7 @@ public class BTSL0BehaveLibraryT59 : Tree
 		base.LastTicked = 188;
 		base.ActiveID = 188;
 		base.LastTickedDecorator = 189;
-		ActiveComponent = (int)-1;
+		ActiveComponent = -1;
 		TickInit = false;
 		TickActive = false;
 		Init(agent);
@@ -80,7 +80,7 @@ public class BTSL0BehaveLibraryT59 : Tree
 	
 	private void SetActiveComponent (int id)
 	{
-		ActiveComponent = (int)id;
+		ActiveComponent = id;
 		ActiveReferenceTree = (Tree)null;
 	}
 	
@@ -116,22 +116,22 @@ public class BTSL0BehaveLibraryT59 : Tree
 		BehaveResult result = Tick2(sender);
 		
 		// Restore the state:
-		ActiveID = (int)cachedActiveID;
-		TickInit = (bool)cachedTickInit;
-		ActiveStringParameter = (string)cachedActiveStringParameter;
-		ActiveFloatParameter = (float)cachedActiveFloatParameter;
-		ActiveAgent = (IAgent)cachedActiveAgent;
-		ActiveData = (object)cachedActiveData;
-		LastTickTime = (float)cachedLastTickTime;
-		ActiveComponent = (int)cachedActiveComponent;
-		LastTickedAction = (int)cachedLastTickedAction;
-		LastTicked = (int)cachedLastTicked;
-		LastTickedDecorator = (int)cachedLastTickedDecorator;
-		ActiveCollection = (ICollection)cachedActiveCollection;
-		ActiveReferenceTree = (Tree)cachedActiveReferenceTree;
-		VariableParameters = (string[])cachedVariableParameters;
-		ActiveContext = (int)cachedActiveContext;
-		ActiveSender = (Tree)cachedActiveSender;
+		ActiveID = cachedActiveID;
+		TickInit = cachedTickInit;
+		ActiveStringParameter = cachedActiveStringParameter;
+		ActiveFloatParameter = cachedActiveFloatParameter;
+		ActiveAgent = cachedActiveAgent;
+		ActiveData = cachedActiveData;
+		LastTickTime = cachedLastTickTime;
+		ActiveComponent = cachedActiveComponent;
+		LastTickedAction = cachedLastTickedAction;
+		LastTicked = cachedLastTicked;
+		LastTickedDecorator = cachedLastTickedDecorator;
+		ActiveCollection = cachedActiveCollection;
+		ActiveReferenceTree = cachedActiveReferenceTree;
+		VariableParameters = cachedVariableParameters;
+		ActiveContext = cachedActiveContext;
+		ActiveSender = cachedActiveSender;
 		
 		// Agent and data are only held for the duration of a call, so they are cleared after
 		// restoring.
@@ -183,22 +183,22 @@ public class BTSL0BehaveLibraryT59 : Tree
 		Reset2(sender);
 		
 		// Restore the state:
-		ActiveID = (int)cachedActiveID;
-		TickInit = (bool)cachedTickInit;
-		ActiveStringParameter = (string)cachedActiveStringParameter;
-		ActiveFloatParameter = (float)cachedActiveFloatParameter;
-		ActiveAgent = (IAgent)cachedActiveAgent;
-		ActiveData = (object)cachedActiveData;
-		LastTickTime = (float)cachedLastTickTime;
-		ActiveComponent = (int)cachedActiveComponent;
-		LastTickedAction = (int)cachedLastTickedAction;
-		LastTicked = (int)cachedLastTicked;
-		LastTickedDecorator = (int)cachedLastTickedDecorator;
-		ActiveCollection = (ICollection)cachedActiveCollection;
-		ActiveReferenceTree = (Tree)cachedActiveReferenceTree;
-		VariableParameters = (string[])cachedVariableParameters;
-		ActiveContext = (int)cachedActiveContext;
-		ActiveSender = (Tree)cachedActiveSender;
+		ActiveID = cachedActiveID;
+		TickInit = cachedTickInit;
+		ActiveStringParameter = cachedActiveStringParameter;
+		ActiveFloatParameter = cachedActiveFloatParameter;
+		ActiveAgent = cachedActiveAgent;
+		ActiveData = cachedActiveData;
+		LastTickTime = cachedLastTickTime;
+		ActiveComponent = cachedActiveComponent;
+		LastTickedAction = cachedLastTickedAction;
+		LastTicked = cachedLastTicked;
+		LastTickedDecorator = cachedLastTickedDecorator;
+		ActiveCollection = cachedActiveCollection;
+		ActiveReferenceTree = cachedActiveReferenceTree;
+		VariableParameters = cachedVariableParameters;
+		ActiveContext = cachedActiveContext;
+		ActiveSender = cachedActiveSender;
 		
 		ActiveData = null;
 		ActiveAgent = null;
@@ -259,9 +259,9 @@ public class BTSL0BehaveLibraryT59 : Tree
 		}
 		// Per-action parameters are cleared after each call so they do not leak into the next
 		// action.
-		ActiveID = (int)188;
-		ActiveStringParameter = (string)string.Empty;
-		ActiveFloatParameter = (float)0f;
+		ActiveID = 188;
+		ActiveStringParameter = string.Empty;
+		ActiveFloatParameter = 0f;
 		return tickResponse;
 	}
 	
@@ -285,9 +285,9 @@ public class BTSL0BehaveLibraryT59 : Tree
 					sender.ActiveAgent.Reset(sender);
 				break;
 		}
-		ActiveID = (int)188;
-		ActiveStringParameter = (string)string.Empty;
-		ActiveFloatParameter = (float)0f;
+		ActiveID = 188;
+		ActiveStringParameter = string.Empty;
+		ActiveFloatParameter = 0f;
 	}
 	
 	public override bool SetInitForward(int id, TickForward forward)
@@ -366,8 +366,8 @@ public class BTSL0BehaveLibraryT59 : Tree
 		rst0 = true;
 		SetActiveComponent(0);
 		BehaveResult result = sender.TickAgent(156, init0, sender, "distanceCheck", 0);
-		sender.LastTickedAction = (int)156;
-		sender.LastTicked = (int)156;
+		sender.LastTickedAction = 156;
+		sender.LastTicked = 156;
 		// init0 stays false only while the action keeps returning Running, so the init callback
 		// fires again on the next fresh start after Success or Failure.
 		init0 = (result != BehaveResult.Running) ? true : false;
@@ -400,8 +400,8 @@ public class BTSL0BehaveLibraryT59 : Tree
 		// c1p0 is passed as the float parameter and is the range the distance is compared against,
 		// for example 100.
 		BehaveResult result = sender.TickAgent(176, init1, sender, "distanceCheck", c1p0);
-		sender.LastTickedAction = (int)176;
-		sender.LastTicked = (int)176;
+		sender.LastTickedAction = 176;
+		sender.LastTicked = 176;
 		init1 = (result != BehaveResult.Running) ? true : false;
 		switch(result)
 		{
@@ -452,12 +452,11 @@ public class BTSL0BehaveLibraryT59 : Tree
 				return BehaveResult.Success;
 		}
 		
-		int num1;
 		switch(result)
 		{
 		case BehaveResult.Success:
-			idx2 = (num1 = idx2 + 1);
-			if (num1 >= 2)
+			idx2 = idx2 + 1;
+			if (idx2 >= 2)
 			{
 				Reset2(sender);
 				return BehaveResult.Success;
