@@ -58,9 +58,7 @@ public class BTSL0BehaveLibraryT62 : Behave.Runtime.Tree
         Behave.Runtime.Core.Init();
         this.ActiveCollection = collection;
         this.ActiveContext = 85;
-        int a;this.LastTickedAction = (a = 188);
-        this.LastTicked = a;
-        this.ActiveID = a;
+        this.LastTickedAction = this.LastTicked = this.ActiveID = 188;
         this.LastTickedDecorator = 189;
         this.ActiveComponent = -1;
         this.TickInit = this.TickActive = false;
@@ -186,8 +184,7 @@ public class BTSL0BehaveLibraryT62 : Behave.Runtime.Tree
         
         this.ActiveData = null;
         this.ActiveAgent = null;
-        int a;this.LastTickedAction = (a = 188);
-        this.LastTicked = a;
+        this.LastTickedAction = this.LastTicked = 188;
         this.LastTickedDecorator = 189;
         this.ActiveContext = 85;
         // The exposed parameters go back to their declared defaults here. Any value game code
@@ -220,49 +217,49 @@ public class BTSL0BehaveLibraryT62 : Behave.Runtime.Tree
             case 116:
                 if (init)
                 {
-                    if (this.AIFHasField != null) r = (BehaveResult)this.AIFHasField(sender);
+                    if (this.AIFHasField != null) r = this.AIFHasField(sender);
                     if (r == BehaveResult.Failure) break; }
-                if (this.ATFHasField != null) r = (BehaveResult)this.ATFHasField(sender);
+                if (this.ATFHasField != null) r = this.ATFHasField(sender);
                 else r = sender.ActiveAgent.Tick(sender);
                 break;
             case 152:
                 if (init)
                 {
-                    if (this.AIFRotateToTarget != null) r = (BehaveResult)this.AIFRotateToTarget(sender);
+                    if (this.AIFRotateToTarget != null) r = this.AIFRotateToTarget(sender);
                     if (r == BehaveResult.Failure) break; }
-                if (this.ATFRotateToTarget != null) r = (BehaveResult)this.ATFRotateToTarget(sender);
+                if (this.ATFRotateToTarget != null) r = this.ATFRotateToTarget(sender);
                 else r = sender.ActiveAgent.Tick(sender);
                 break;
             case 172:
                 if (init)
                 {
-                    if (this.AIFStopThrusting != null) r = (BehaveResult)this.AIFStopThrusting(sender);
+                    if (this.AIFStopThrusting != null) r = this.AIFStopThrusting(sender);
                     if (r == BehaveResult.Failure) break; }
-                if (this.ATFStopThrusting != null) r = (BehaveResult)this.ATFStopThrusting(sender);
+                if (this.ATFStopThrusting != null) r = this.ATFStopThrusting(sender);
                 else r = sender.ActiveAgent.Tick(sender);
                 break;
             case 176:
                 if (init)
                 {
-                    if (this.AIFTargetDistanceGreaterThan != null) r = (BehaveResult)this.AIFTargetDistanceGreaterThan(sender);
+                    if (this.AIFTargetDistanceGreaterThan != null) r = this.AIFTargetDistanceGreaterThan(sender);
                     if (r == BehaveResult.Failure) break; }
-                if (this.ATFTargetDistanceGreaterThan != null) r = (BehaveResult)this.ATFTargetDistanceGreaterThan(sender);
+                if (this.ATFTargetDistanceGreaterThan != null) r = this.ATFTargetDistanceGreaterThan(sender);
                 else r = sender.ActiveAgent.Tick(sender);
                 break;
             case 177:
                 if (init)
                 {
-                    if (this.AIFTargetInAngle != null) r = (BehaveResult)this.AIFTargetInAngle(sender);
+                    if (this.AIFTargetInAngle != null) r = this.AIFTargetInAngle(sender);
                     if (r == BehaveResult.Failure) break; }
-                if (this.ATFTargetInAngle != null) r = (BehaveResult)this.ATFTargetInAngle(sender);
+                if (this.ATFTargetInAngle != null) r = this.ATFTargetInAngle(sender);
                 else r = sender.ActiveAgent.Tick(sender);
                 break;
             case 182:
                 if (init)
                 {
-                    if (this.AIFThrustToTarget != null) r = (BehaveResult)this.AIFThrustToTarget(sender);
+                    if (this.AIFThrustToTarget != null) r = this.AIFThrustToTarget(sender);
                     if (r == BehaveResult.Failure) break; }
-                if (this.ATFThrustToTarget != null) r = (BehaveResult)this.ATFThrustToTarget(sender);
+                if (this.ATFThrustToTarget != null) r = this.ATFThrustToTarget(sender);
                 else r = sender.ActiveAgent.Tick(sender);
                 break;
             // An id this tree does not know is logged and counts as Failure, which fails the
@@ -414,13 +411,11 @@ public class BTSL0BehaveLibraryT62 : Behave.Runtime.Tree
         // The int passed to TickAgent selects the action; it must be one of the ids listed in sa
         // and handled in TickAgent's switch.
         BehaveResult c0r0 = sender.TickAgent(116, this.init0, sender, this.c0p0, 0f);
-        int a;sender.LastTickedAction = (a = 116);
-        sender.LastTicked = a;
+        sender.LastTickedAction = sender.LastTicked = 116;
         // init0 is cleared only while the action reports Running. The init handler therefore runs
         // once when the action starts, and then again only after it finishes or is reset.
         this.init0 = !(c0r0 == BehaveResult.Running);
-        BehaveResult dog0 = c0r0;
-        switch (dog0)
+        switch (c0r0)
         {
             case BehaveResult.Success:
                 Reset0(sender);
@@ -451,11 +446,9 @@ public class BTSL0BehaveLibraryT62 : Behave.Runtime.Tree
         // c1p1 (default 60) travels to RotateToTarget as the float parameter, next to the target
         // name in c1p0.
         BehaveResult c1r0 = sender.TickAgent(152, this.init1, sender, this.c1p0, this.c1p1);
-        int a;sender.LastTickedAction = (a = 152);
-        sender.LastTicked = a;
+        sender.LastTickedAction = sender.LastTicked = 152;
         this.init1 = !(c1r0 == BehaveResult.Running);
-        BehaveResult dog1 = c1r0;
-        switch (dog1)
+        switch (c1r0)
         {
             case BehaveResult.Success:
                 Reset1(sender);
@@ -484,11 +477,9 @@ public class BTSL0BehaveLibraryT62 : Behave.Runtime.Tree
         // TargetInAngle receives c2p1 (default 20), and TargetDistanceGreaterThan in Tick3
         // receives c3p1 (default 20). Each can be tuned on its own.
         BehaveResult c2r0 = sender.TickAgent(177, this.init2, sender, this.c2p0, this.c2p1);
-        int a;sender.LastTickedAction = (a = 177);
-        sender.LastTicked = a;
+        sender.LastTickedAction = sender.LastTicked = 177;
         this.init2 = !(c2r0 == BehaveResult.Running);
-        BehaveResult dog2 = c2r0;
-        switch (dog2)
+        switch (c2r0)
         {
             case BehaveResult.Success:
                 Reset2(sender);
@@ -515,11 +506,9 @@ public class BTSL0BehaveLibraryT62 : Behave.Runtime.Tree
         this.rst3 = true;
         SetActiveComponent(3);
         BehaveResult c3r0 = sender.TickAgent(176, this.init3, sender, this.c3p0, this.c3p1);
-        int a;sender.LastTickedAction = (a = 176);
-        sender.LastTicked = a;
+        sender.LastTickedAction = sender.LastTicked = 176;
         this.init3 = !(c3r0 == BehaveResult.Running);
-        BehaveResult dog3 = c3r0;
-        switch (dog3)
+        switch (c3r0)
         {
             case BehaveResult.Success:
                 Reset3(sender);
@@ -548,11 +537,9 @@ public class BTSL0BehaveLibraryT62 : Behave.Runtime.Tree
         // ThrustToTarget gets a fixed 10 that is not one of the exposed fields, so setting a c4
         // float has no effect here. Reset4 has to pass the same value.
         BehaveResult c4r0 = sender.TickAgent(182, this.init4, sender, this.c4p0, 10f);
-        int a;sender.LastTickedAction = (a = 182);
-        sender.LastTicked = a;
+        sender.LastTickedAction = sender.LastTicked = 182;
         this.init4 = !(c4r0 == BehaveResult.Running);
-        BehaveResult dog4 = c4r0;
-        switch (dog4)
+        switch (c4r0)
         {
             case BehaveResult.Success:
                 Reset4(sender);
@@ -599,11 +586,10 @@ public class BTSL0BehaveLibraryT62 : Behave.Runtime.Tree
                 Reset5(sender);
                 return BehaveResult.Success;
         }
-        int a;BehaveResult dog5 = sr5;
-        switch (dog5)
+        switch (sr5)
         {
             case BehaveResult.Success:
-                if ((a = ++this.idx5) >= 3)
+                if (++this.idx5 >= 3)
                 {
                     Reset5(sender);
                     return BehaveResult.Success;
@@ -635,11 +621,9 @@ public class BTSL0BehaveLibraryT62 : Behave.Runtime.Tree
         SetActiveComponent(6);
         // StopThrusting takes no target name and no number; it is given an empty string and 0.
         BehaveResult c5r0 = sender.TickAgent(172, this.init6, sender, string.Empty, 0f);
-        int a;sender.LastTickedAction = (a = 172);
-        sender.LastTicked = a;
+        sender.LastTickedAction = sender.LastTicked = 172;
         this.init6 = !(c5r0 == BehaveResult.Running);
-        BehaveResult dog6 = c5r0;
-        switch (dog6)
+        switch (c5r0)
         {
             case BehaveResult.Success:
                 Reset6(sender);
@@ -682,11 +666,10 @@ public class BTSL0BehaveLibraryT62 : Behave.Runtime.Tree
                 Reset7(sender);
                 return BehaveResult.Failure;
         }
-        int a;BehaveResult dog7 = sr7;
-        switch (dog7)
+        switch (sr7)
         {
             case BehaveResult.Failure:
-                if ((a = ++this.idx7) >= 2)
+                if (++this.idx7 >= 2)
                 {
                     Reset7(sender);
                     return BehaveResult.Failure;
@@ -746,11 +729,10 @@ public class BTSL0BehaveLibraryT62 : Behave.Runtime.Tree
                 Reset8(sender);
                 return BehaveResult.Success;
         }
-        int a;BehaveResult dog8 = sr8;
-        switch (dog8)
+        switch (sr8)
         {
             case BehaveResult.Success:
-                if ((a = ++this.idx8) >= 3)
+                if (++this.idx8 >= 3)
                 {
                     Reset8(sender);
                     return BehaveResult.Success;

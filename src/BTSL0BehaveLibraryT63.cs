@@ -40,15 +40,10 @@ public class BTSL0BehaveLibraryT63 : Behave.Runtime.Tree {
     Behave.Runtime.Core.Init();
     ActiveCollection = collection;
     ActiveContext = 85;
-    var idleId = 188;
-    LastTickedAction = idleId;
-    LastTicked = idleId;
-    ActiveID = idleId;
+    LastTickedAction = LastTicked = ActiveID = 188;
     LastTickedDecorator = 189;
     ActiveComponent = -1;
-    var inactive = false;
-    TickInit = inactive;
-    TickActive = inactive;
+    TickInit = TickActive = false;
     // Init runs before ReflectForwards, so forwards found by reflection are bound on top of
     // whatever Init set up.
     Init(agent);
@@ -150,9 +145,7 @@ public class BTSL0BehaveLibraryT63 : Behave.Runtime.Tree {
     Reset7(sender);
     ActiveData = null;
     ActiveAgent = null;
-    var idleId = 188;
-    LastTickedAction = idleId;
-    LastTicked = idleId;
+    LastTickedAction = LastTicked = 188;
     LastTickedDecorator = 189;
     ActiveContext = 85;
   } //Reset
@@ -362,9 +355,7 @@ public class BTSL0BehaveLibraryT63 : Behave.Runtime.Tree {
     rst0 = true;
     SetActiveComponent(0);
     var result = sender.TickAgent(105, init0, sender, string.Empty, 0.0f);
-    var actionId = 105;
-    sender.LastTickedAction = actionId;
-    sender.LastTicked = actionId;
+    sender.LastTickedAction = sender.LastTicked = 105;
     // init0 stays false while the action returns Running, so the init handler runs only on the
     // first tick of each run; any finished result sets it back to true.
     init0 = result != Behave.Runtime.BehaveResult.Running;
@@ -391,9 +382,7 @@ public class BTSL0BehaveLibraryT63 : Behave.Runtime.Tree {
     rst1 = true;
     SetActiveComponent(1);
     var result = sender.TickAgent(156, init1, sender, "enginePlayer", 0.0f);
-    var actionId = 156;
-    sender.LastTickedAction = actionId;
-    sender.LastTicked = actionId;
+    sender.LastTickedAction = sender.LastTicked = 156;
     init1 = result != Behave.Runtime.BehaveResult.Running;
     switch (result) {
       case Behave.Runtime.BehaveResult.Success:
@@ -418,9 +407,7 @@ public class BTSL0BehaveLibraryT63 : Behave.Runtime.Tree {
     // ActiveFloatParameter; Reset2 must pass the same value so the reset handler sees the same
     // parameters.
     var result = sender.TickAgent(176, init2, sender, "enginePlayer", 50.0f);
-    var actionId = 176;
-    sender.LastTickedAction = actionId;
-    sender.LastTicked = actionId;
+    sender.LastTickedAction = sender.LastTicked = 176;
     init2 = result != Behave.Runtime.BehaveResult.Running;
     switch (result) {
       case Behave.Runtime.BehaveResult.Success:
@@ -447,9 +434,7 @@ public class BTSL0BehaveLibraryT63 : Behave.Runtime.Tree {
     // Float 1.0 here and 0.0 in Tick5 are the only difference between the two uses of action 184;
     // the handler reads ActiveFloatParameter to tell them apart.
     var result = sender.TickAgent(184, init3, sender, string.Empty, 1.0f);
-    var actionId = 184;
-    sender.LastTickedAction = actionId;
-    sender.LastTicked = actionId;
+    sender.LastTickedAction = sender.LastTicked = 184;
     init3 = result != Behave.Runtime.BehaveResult.Running;
     switch (result) {
       case Behave.Runtime.BehaveResult.Success:
@@ -533,9 +518,7 @@ public class BTSL0BehaveLibraryT63 : Behave.Runtime.Tree {
     // Reached only when Tick4 fails, for example when action 176 reports Success (distance above
     // 50), which the inverter turns into Failure.
     var result = sender.TickAgent(184, init5, sender, string.Empty, 0.0f);
-    var actionId = 184;
-    sender.LastTickedAction = actionId;
-    sender.LastTicked = actionId;
+    sender.LastTickedAction = sender.LastTicked = 184;
     init5 = result != Behave.Runtime.BehaveResult.Running;
     switch (result) {
       case Behave.Runtime.BehaveResult.Success:

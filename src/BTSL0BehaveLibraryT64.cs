@@ -53,8 +53,7 @@ public class BTSL0BehaveLibraryT64 : Tree
 		Behave.Runtime.Core.Init();
 		ActiveCollection = collection;
 		ActiveContext = 85;
-		int idCount = 188;
-		LastTickedAction = LastTicked = ActiveID = idCount;
+		LastTickedAction = LastTicked = ActiveID = 188;
 		LastTickedDecorator = 189;
 		ActiveComponent = -1;
 		TickInit = TickActive = false;
@@ -167,8 +166,7 @@ public class BTSL0BehaveLibraryT64 : Tree
 		ActiveData = null;
 		ActiveAgent = null;
 		// 188 is the idle id and 189 the idle decorator id, the same values the constructor sets.
-		int idCount = 188;
-		LastTickedAction = LastTicked = ActiveID = idCount;
+		LastTickedAction = LastTicked = ActiveID = 188;
 		LastTickedDecorator = 189;
 		ActiveContext = 85;
 		// Puts the instantiator parameters back to their defaults, undoing any change made to them
@@ -282,8 +280,7 @@ public class BTSL0BehaveLibraryT64 : Tree
 		ActiveID = id;
 		ActiveStringParameter = stringParameter;
 		ActiveFloatParameter = floatParameter;
-		int ida5 = id;
-		switch (ida5)
+		switch (id)
 		{
 			case 116: // HasField
 				if (ARFHasField != null)
@@ -330,8 +327,7 @@ public class BTSL0BehaveLibraryT64 : Tree
 	/** Forwards (Behaviour) **/
 	public override bool SetInitForward(int id, Behave.Runtime.TickForward forward)
 	{
-		int ida6 = id;
-		switch (ida6)
+		switch (id)
 		{
 			case 116: // HasField
 				AIFHasField = forward;
@@ -358,8 +354,7 @@ public class BTSL0BehaveLibraryT64 : Tree
 	}
 	public override bool SetTickForward(int id, Behave.Runtime.TickForward forward)
 	{
-		int ida7 = id;
-		switch (ida7)
+		switch (id)
 		{
 			case 116: // HasField
 				ATFHasField = forward;
@@ -386,8 +381,7 @@ public class BTSL0BehaveLibraryT64 : Tree
 	}
 	public override bool SetResetForward(int id, Behave.Runtime.ResetForward forward)
 	{
-		int ida8 = id;
-		switch (ida8)
+		switch (id)
 		{
 			case 116: // HasField
 				ARFHasField = forward;
@@ -454,7 +448,7 @@ public class BTSL0BehaveLibraryT64 : Tree
 	{
 		rst0 = true;
 		SetActiveComponent(0);
-		BehaveResult bhvc0 = sender.TickAgent(/* ID     */ 116,
+		BehaveResult result = sender.TickAgent(/* ID     */ 116,
                                            /* INIT   */ init0,
                                            /* SENDER */ sender,
                                            /* STRING */ c0p0,
@@ -462,8 +456,8 @@ public class BTSL0BehaveLibraryT64 : Tree
 		sender.LastTickedAction = sender.LastTicked = 116;
 		// The init flag stays false only while the action is Running, so the action's init forward
 		// fires once per run and again on the next start.
-		init0 = !(bhvc0 == BehaveResult.Running);
-		switch (bhvc0)
+		init0 = !(result == BehaveResult.Running);
+		switch (result)
 		{
 			case BehaveResult.Success:
 				Reset0(sender);
@@ -491,14 +485,14 @@ public class BTSL0BehaveLibraryT64 : Tree
 	{
 		rst1 = true;
 		SetActiveComponent(1);
-		BehaveResult bhvc1 = sender.TickAgent(/* ID     */ 119,
+		BehaveResult result = sender.TickAgent(/* ID     */ 119,
                                            /* INIT   */ init1,
                                            /* SENDER */ sender,
                                            /* STRING */ "shoot",
                                            /* FLOAT  */ c1p0);
 		sender.LastTickedAction = sender.LastTicked = 119;
-		init1 = !(bhvc1 == BehaveResult.Running);
-		switch (bhvc1)
+		init1 = !(result == BehaveResult.Running);
+		switch (result)
 		{
 			case BehaveResult.Success:
 				Reset1(sender);
@@ -524,14 +518,14 @@ public class BTSL0BehaveLibraryT64 : Tree
 	{
 		rst2 = true;
 		SetActiveComponent(2);
-		BehaveResult bhvc2 = sender.TickAgent(/* ID     */ 183,
+		BehaveResult result = sender.TickAgent(/* ID     */ 183,
                                            /* INIT   */ init2,
                                            /* SENDER */ sender,
                                            /* STRING */ "",
                                            /* FLOAT  */ 0f);
 		sender.LastTickedAction = sender.LastTicked = 183;
-		init2 = !(bhvc2 == BehaveResult.Running);
-		switch (bhvc2)
+		init2 = !(result == BehaveResult.Running);
+		switch (result)
 		{
 			case BehaveResult.Success:
 				Reset2(sender);
@@ -557,14 +551,14 @@ public class BTSL0BehaveLibraryT64 : Tree
 	{
 		rst3 = true;
 		SetActiveComponent(3);
-		BehaveResult bhvc3 = sender.TickAgent(/* ID     */ 187,
+		BehaveResult result = sender.TickAgent(/* ID     */ 187,
                                            /* INIT   */ init3,
                                            /* SENDER */ sender,
                                            /* STRING */ c3p1,
                                            /* FLOAT  */ c3p0);
 		sender.LastTickedAction = sender.LastTicked = 187;
-		init3 = !(bhvc3 == BehaveResult.Running);
-		switch (bhvc3)
+		init3 = !(result == BehaveResult.Running);
+		switch (result)
 		{
 			case BehaveResult.Success:
 				Reset3(sender);
@@ -590,14 +584,14 @@ public class BTSL0BehaveLibraryT64 : Tree
 	{
 		rst4 = true;
 		SetActiveComponent(4);
-		BehaveResult bhvc4 = sender.TickAgent(/* ID     */ 167,
+		BehaveResult result = sender.TickAgent(/* ID     */ 167,
                                            /* INIT   */ init4,
                                            /* SENDER */ sender,
                                            /* STRING */ "",
                                            /* FLOAT  */ 0f);
 		sender.LastTickedAction = sender.LastTicked = 167;
-		init4 = !(bhvc4 == BehaveResult.Running);
-		switch (bhvc4)
+		init4 = !(result == BehaveResult.Running);
+		switch (result)
 		{
 			case BehaveResult.Success:
 				Reset4(sender);
@@ -625,14 +619,14 @@ public class BTSL0BehaveLibraryT64 : Tree
 		SetActiveComponent(5);
 		// idx5 0 is the angle check, 1 is StartShooting; any other value ends the sequence as
 		// Success.
-		BehaveResult bhvc5; switch(idx5){
-			case 0: bhvc5 = Tick3(sender); break;
-			case 1: bhvc5 = Tick4(sender); break;
+		BehaveResult result; switch(idx5){
+			case 0: result = Tick3(sender); break;
+			case 1: result = Tick4(sender); break;
 			default:
 				Reset5(sender);
 				return BehaveResult.Success;
 		}
-	    switch (bhvc5)
+	    switch (result)
 		{
 		    case BehaveResult.Success: 
 				if (++idx5 >= 2)
@@ -670,14 +664,14 @@ public class BTSL0BehaveLibraryT64 : Tree
 	{
 		rst6 = true;
 		SetActiveComponent(6);
-		BehaveResult bhvc6 = sender.TickAgent(/* ID     */ 171,
+		BehaveResult result = sender.TickAgent(/* ID     */ 171,
                                            /* INIT   */ init6,
                                            /* SENDER */ sender,
                                            /* STRING */ "",
                                            /* FLOAT  */ 0f);
 		sender.LastTickedAction = sender.LastTicked = 171;
-		init6 = !(bhvc6 == BehaveResult.Running);
-		switch (bhvc6)
+		init6 = !(result == BehaveResult.Running);
+		switch (result)
 		{
 			case BehaveResult.Success:
 				Reset6(sender);
@@ -705,14 +699,14 @@ public class BTSL0BehaveLibraryT64 : Tree
 		SetActiveComponent(7);
 		// Selector over the shooting sequence and StopShooting; running out of children counts as
 		// Failure, the selector's empty result.
-		BehaveResult bhvc7; switch(idx7){
-			case 0: bhvc7 = Tick5(sender); break;
-			case 1: bhvc7 = Tick6(sender); break;
+		BehaveResult result; switch(idx7){
+			case 0: result = Tick5(sender); break;
+			case 1: result = Tick6(sender); break;
 			default:
 				Reset7(sender);
 				return BehaveResult.Failure;
 		}
-	    switch (bhvc7)
+	    switch (result)
 		{
 		    case BehaveResult.Failure: 
 				if (++idx7 >= 2)
@@ -750,16 +744,16 @@ public class BTSL0BehaveLibraryT64 : Tree
 		SetActiveComponent(8);
 		// Sequence order matters: target check, timed switch, raise shields, then shoot or stop; a
 		// failure at any step resets all four.
-		BehaveResult bhvc8; switch(idx8){
-			case 0: bhvc8 = Tick0(sender); break;
-			case 1: bhvc8 = Tick1(sender); break;
-			case 2: bhvc8 = Tick2(sender); break;
-			case 3: bhvc8 = Tick7(sender); break;
+		BehaveResult result; switch(idx8){
+			case 0: result = Tick0(sender); break;
+			case 1: result = Tick1(sender); break;
+			case 2: result = Tick2(sender); break;
+			case 3: result = Tick7(sender); break;
 			default:
 				Reset8(sender);
 				return BehaveResult.Success;
 		}
-	    switch (bhvc8)
+	    switch (result)
 		{
 		    case BehaveResult.Success: 
 				if (++idx8 >= 4)
@@ -798,14 +792,14 @@ public class BTSL0BehaveLibraryT64 : Tree
 	{
 		rst9 = true;
 		SetActiveComponent(9);
-		BehaveResult bhvc9 = sender.TickAgent(/* ID     */ 171,
+		BehaveResult result = sender.TickAgent(/* ID     */ 171,
                                            /* INIT   */ init9,
                                            /* SENDER */ sender,
                                            /* STRING */ "",
                                            /* FLOAT  */ 0f);
 		sender.LastTickedAction = sender.LastTicked = 171;
-		init9 = !(bhvc9 == BehaveResult.Running);
-		switch (bhvc9)
+		init9 = !(result == BehaveResult.Running);
+		switch (result)
 		{
 			case BehaveResult.Success:
 				Reset9(sender);
@@ -831,14 +825,14 @@ public class BTSL0BehaveLibraryT64 : Tree
 	{
 		rst10 = true;
 		SetActiveComponent(10);
-		BehaveResult bhvc10 = sender.TickAgent(/* ID     */ 183,
+		BehaveResult result = sender.TickAgent(/* ID     */ 183,
                                            /* INIT   */ init10,
                                            /* SENDER */ sender,
                                            /* STRING */ "",
                                            /* FLOAT  */ 1f);
 		sender.LastTickedAction = sender.LastTicked = 183;
-		init10 = !(bhvc10 == BehaveResult.Running);
-		switch (bhvc10)
+		init10 = !(result == BehaveResult.Running);
+		switch (result)
 		{
 			case BehaveResult.Success:
 				Reset10(sender);
@@ -865,14 +859,14 @@ public class BTSL0BehaveLibraryT64 : Tree
 		rst11 = true;
 		SetActiveComponent(11);
 		// Sequence for the no-target case: StopShooting first, then ToggleShields with float 1.
-		BehaveResult bhvc11; switch(idx11){
-			case 0: bhvc11 = Tick9(sender); break;
-			case 1: bhvc11 = Tick10(sender); break;
+		BehaveResult result; switch(idx11){
+			case 0: result = Tick9(sender); break;
+			case 1: result = Tick10(sender); break;
 			default:
 				Reset11(sender);
 				return BehaveResult.Success;
 		}
-	    switch (bhvc11)
+	    switch (result)
 		{
 		    case BehaveResult.Success: 
 				if (++idx11 >= 2)
@@ -907,14 +901,14 @@ public class BTSL0BehaveLibraryT64 : Tree
 		SetActiveComponent(12);
 		// Root selector: branch 0 needs a target, branch 1 is the no-target fallback; Failure only
 		// when both fail.
-		BehaveResult bhvc12; switch(idx12){
-			case 0: bhvc12 = Tick8(sender); break;
-			case 1: bhvc12 = Tick11(sender); break;
+		BehaveResult result; switch(idx12){
+			case 0: result = Tick8(sender); break;
+			case 1: result = Tick11(sender); break;
 			default:
 				Reset12(sender);
 				return BehaveResult.Failure;
 		}
-	    switch (bhvc12)
+	    switch (result)
 		{
 		    case BehaveResult.Failure: 
 				if (++idx12 >= 2)

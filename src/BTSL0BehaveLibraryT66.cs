@@ -139,15 +139,15 @@ public class BTSL0BehaveLibraryT66 : Tree {
         ActiveAgent = agent;
         ActiveData = data;
         LastTickTime = Resources.Time;
-        BehaveResult __result;
-        __result = Tick9(sender);
+        BehaveResult result;
+        result = Tick9(sender);
         ActiveData = null;
         ActiveAgent = null;
         TickActive = false;
         // The deferred reset must run after TickActive is cleared. Otherwise Reset would only set
         // the flag again and never take effect.
         if(ResetRequest) Reset(agent, sender, data);
-        return __result;
+        return result;
     }
 
     public override void Reset(IAgent agent, Tree sender, object data) {
@@ -177,7 +177,7 @@ public class BTSL0BehaveLibraryT66 : Tree {
     }
 
     public override BehaveResult TickAgent(int id, bool init, Tree sender, string stringParameter, float floatParameter) {
-        BehaveResult __result = BehaveResult.Success;
+        BehaveResult result = BehaveResult.Success;
         ActiveID = id;
         TickInit = init;
         ActiveStringParameter = stringParameter;
@@ -189,176 +189,176 @@ public class BTSL0BehaveLibraryT66 : Tree {
                 // bound, the result stays Success, so the tick step always runs.
                 if(init) {
                     if(AIFHasField != null)
-                        __result = AIFHasField(sender);
-                    if(__result == BehaveResult.Failure)
+                        result = AIFHasField(sender);
+                    if(result == BehaveResult.Failure)
                         break;
                 }
                 if(ATFHasField != null)
-                    __result = ATFHasField(sender);
+                    result = ATFHasField(sender);
                 else
-                    __result = sender.ActiveAgent.Tick(sender);
+                    result = sender.ActiveAgent.Tick(sender);
                 break;
             case 122:
                 if(init) {
                     if(AIFIsDead != null)
-                        __result = AIFIsDead(sender);
-                    if(__result == BehaveResult.Failure)
+                        result = AIFIsDead(sender);
+                    if(result == BehaveResult.Failure)
                         break;
                 }
                 if(ATFIsDead != null)
-                    __result = ATFIsDead(sender);
+                    result = ATFIsDead(sender);
                 else
-                    __result = sender.ActiveAgent.Tick(sender);
+                    result = sender.ActiveAgent.Tick(sender);
                 break;
             case 133:
                 if(init) {
                     if(AIFPlayMobSound != null)
-                        __result = AIFPlayMobSound(sender);
-                    if(__result == BehaveResult.Failure)
+                        result = AIFPlayMobSound(sender);
+                    if(result == BehaveResult.Failure)
                         break;
                 }
                 if(ATFPlayMobSound != null)
-                    __result = ATFPlayMobSound(sender);
+                    result = ATFPlayMobSound(sender);
                 else
-                    __result = sender.ActiveAgent.Tick(sender);
+                    result = sender.ActiveAgent.Tick(sender);
                 break;
             case 139:
                 if(init) {
                     if(AIFPreFire != null)
-                        __result = AIFPreFire(sender);
-                    if(__result == BehaveResult.Failure)
+                        result = AIFPreFire(sender);
+                    if(result == BehaveResult.Failure)
                         break;
                 }
                 if(ATFPreFire != null)
-                    __result = ATFPreFire(sender);
+                    result = ATFPreFire(sender);
                 else
-                    __result = sender.ActiveAgent.Tick(sender);
+                    result = sender.ActiveAgent.Tick(sender);
                 break;
             case 152:
                 if(init) {
                     if(AIFRotateToTarget != null)
-                        __result = AIFRotateToTarget(sender);
-                    if(__result == BehaveResult.Failure)
+                        result = AIFRotateToTarget(sender);
+                    if(result == BehaveResult.Failure)
                         break;
                 }
                 if(ATFRotateToTarget != null)
-                    __result = ATFRotateToTarget(sender);
+                    result = ATFRotateToTarget(sender);
                 else
-                    __result = sender.ActiveAgent.Tick(sender);
+                    result = sender.ActiveAgent.Tick(sender);
                 break;
             case 156:
                 if(init) {
                     if(AIFSetTargetAsPlayer != null)
-                        __result = AIFSetTargetAsPlayer(sender);
-                    if(__result == BehaveResult.Failure)
+                        result = AIFSetTargetAsPlayer(sender);
+                    if(result == BehaveResult.Failure)
                         break;
                 }
                 if(ATFSetTargetAsPlayer != null)
-                    __result = ATFSetTargetAsPlayer(sender);
+                    result = ATFSetTargetAsPlayer(sender);
                 else
-                    __result = sender.ActiveAgent.Tick(sender);
+                    result = sender.ActiveAgent.Tick(sender);
                 break;
             case 167:
                 if(init) {
                     if(AIFStartShooting != null)
-                        __result = AIFStartShooting(sender);
-                    if(__result == BehaveResult.Failure)
+                        result = AIFStartShooting(sender);
+                    if(result == BehaveResult.Failure)
                         break;
                 }
                 if(ATFStartShooting != null)
-                    __result = ATFStartShooting(sender);
+                    result = ATFStartShooting(sender);
                 else
-                    __result = sender.ActiveAgent.Tick(sender);
+                    result = sender.ActiveAgent.Tick(sender);
                 break;
             case 170:
                 if(init) {
                     if(AIFStopRotating != null)
-                        __result = AIFStopRotating(sender);
-                    if(__result == BehaveResult.Failure)
+                        result = AIFStopRotating(sender);
+                    if(result == BehaveResult.Failure)
                         break;
                 }
                 if(ATFStopRotating != null)
-                    __result = ATFStopRotating(sender);
+                    result = ATFStopRotating(sender);
                 else
-                    __result = sender.ActiveAgent.Tick(sender);
+                    result = sender.ActiveAgent.Tick(sender);
                 break;
             case 171:
                 if(init) {
                     if(AIFStopShooting != null)
-                        __result = AIFStopShooting(sender);
-                    if(__result == BehaveResult.Failure)
+                        result = AIFStopShooting(sender);
+                    if(result == BehaveResult.Failure)
                         break;
                 }
                 if(ATFStopShooting != null)
-                    __result = ATFStopShooting(sender);
+                    result = ATFStopShooting(sender);
                 else
-                    __result = sender.ActiveAgent.Tick(sender);
+                    result = sender.ActiveAgent.Tick(sender);
                 break;
             case 172:
                 if(init) {
                     if(AIFStopThrusting != null)
-                        __result = AIFStopThrusting(sender);
-                    if(__result == BehaveResult.Failure)
+                        result = AIFStopThrusting(sender);
+                    if(result == BehaveResult.Failure)
                         break;
                 }
                 if(ATFStopThrusting != null)
-                    __result = ATFStopThrusting(sender);
+                    result = ATFStopThrusting(sender);
                 else
-                    __result = sender.ActiveAgent.Tick(sender);
+                    result = sender.ActiveAgent.Tick(sender);
                 break;
             case 179:
                 if(init) {
                     if(AIFTargetVisible != null)
-                        __result = AIFTargetVisible(sender);
-                    if(__result == BehaveResult.Failure)
+                        result = AIFTargetVisible(sender);
+                    if(result == BehaveResult.Failure)
                         break;
                 }
                 if(ATFTargetVisible != null)
-                    __result = ATFTargetVisible(sender);
+                    result = ATFTargetVisible(sender);
                 else
-                    __result = sender.ActiveAgent.Tick(sender);
+                    result = sender.ActiveAgent.Tick(sender);
                 break;
             case 183:
                 if(init) {
                     if(AIFToggleShields != null)
-                        __result = AIFToggleShields(sender);
-                    if(__result == BehaveResult.Failure)
+                        result = AIFToggleShields(sender);
+                    if(result == BehaveResult.Failure)
                         break;
                 }
                 if(ATFToggleShields != null)
-                    __result = ATFToggleShields(sender);
+                    result = ATFToggleShields(sender);
                 else
-                    __result = sender.ActiveAgent.Tick(sender);
+                    result = sender.ActiveAgent.Tick(sender);
                 break;
             case 185:
                 if(init) {
                     if(AIFWait != null)
-                        __result = AIFWait(sender);
-                    if(__result == BehaveResult.Failure)
+                        result = AIFWait(sender);
+                    if(result == BehaveResult.Failure)
                         break;
                 }
                 if(ATFWait != null)
-                    __result = ATFWait(sender);
+                    result = ATFWait(sender);
                 else
-                    __result = sender.ActiveAgent.Tick(sender);
+                    result = sender.ActiveAgent.Tick(sender);
                 break;
             case 187:
                 if(init) {
                     if(AIFWeaponTargetInAngle != null)
-                        __result = AIFWeaponTargetInAngle(sender);
-                    if(__result == BehaveResult.Failure)
+                        result = AIFWeaponTargetInAngle(sender);
+                    if(result == BehaveResult.Failure)
                         break;
                 }
                 if(ATFWeaponTargetInAngle != null)
-                    __result = ATFWeaponTargetInAngle(sender);
+                    result = ATFWeaponTargetInAngle(sender);
                 else
-                    __result = sender.ActiveAgent.Tick(sender);
+                    result = sender.ActiveAgent.Tick(sender);
                 break;
             default:
                 // Any ID outside the supported list is logged and treated as Failure, so the
                 // enclosing sequence fails rather than stalling.
                 Resources.LogError("Tree evaluation error: Invalid ID: " + id);
-                __result = BehaveResult.Failure;
+                result = BehaveResult.Failure;
                 break;
         }
         // Whatever branch ran, the active ID and parameters go back to their idle values. Leftover
@@ -367,7 +367,7 @@ public class BTSL0BehaveLibraryT66 : Tree {
         ActiveStringParameter = string.Empty;
         ActiveFloatParameter = 0.000000F;
 
-        return __result;
+        return result;
     }
 
     public override void ResetAgent(int id, Tree sender, string stringParameter, float floatParameter) {
@@ -609,12 +609,12 @@ public class BTSL0BehaveLibraryT66 : Tree {
         SetActiveComponent(0);
         // The call goes through sender, not this tree. When this tree runs as a subtree, it is the
         // sender's bound forwards and agent that handle the action.
-        BehaveResult __result = sender.TickAgent(116, init0, sender, c0p0, 0.000000F);
+        BehaveResult result = sender.TickAgent(116, init0, sender, c0p0, 0.000000F);
         sender.LastTicked = sender.LastTickedAction = 116;
         // The init flag stays false only while the action is Running. Any finished result arms the
         // init forward again for the next activation.
-        init0 = (__result != BehaveResult.Running);
-        switch(__result) {
+        init0 = (result != BehaveResult.Running);
+        switch(result) {
             case BehaveResult.Success: Reset0(sender); return BehaveResult.Success;
             case BehaveResult.Failure: Reset0(sender); return BehaveResult.Failure;
             default: return BehaveResult.Running;
@@ -636,10 +636,10 @@ public class BTSL0BehaveLibraryT66 : Tree {
         SetActiveComponent(1);
         // The weapon-angle check gets the target name as its string and c1p0, 10 by default, as
         // its float parameter.
-        BehaveResult __result = sender.TickAgent(187, init1, sender, c1p1, c1p0);
+        BehaveResult result = sender.TickAgent(187, init1, sender, c1p1, c1p0);
         sender.LastTicked = sender.LastTickedAction = 187;
-        init1 = (__result != BehaveResult.Running);
-        switch(__result) {
+        init1 = (result != BehaveResult.Running);
+        switch(result) {
             case BehaveResult.Success: Reset1(sender); return BehaveResult.Success;
             case BehaveResult.Failure: Reset1(sender); return BehaveResult.Failure;
             default: return BehaveResult.Running;
@@ -657,10 +657,10 @@ public class BTSL0BehaveLibraryT66 : Tree {
     BehaveResult Tick2(Tree sender) {
         rst2 = true;
         SetActiveComponent(2);
-        BehaveResult __result = sender.TickAgent(183, init2, sender, string.Empty, 0.000000F);
+        BehaveResult result = sender.TickAgent(183, init2, sender, string.Empty, 0.000000F);
         sender.LastTicked = sender.LastTickedAction = 183;
-        init2 = (__result != BehaveResult.Running);
-        switch(__result) {
+        init2 = (result != BehaveResult.Running);
+        switch(result) {
             case BehaveResult.Success: Reset2(sender); return BehaveResult.Success;
             case BehaveResult.Failure: Reset2(sender); return BehaveResult.Failure;
             default: return BehaveResult.Running;
@@ -702,10 +702,10 @@ public class BTSL0BehaveLibraryT66 : Tree {
     BehaveResult Tick4(Tree sender) {
         rst4 = true;
         SetActiveComponent(4);
-        BehaveResult __result = sender.TickAgent(167, init4, sender, string.Empty, 0.000000F);
+        BehaveResult result = sender.TickAgent(167, init4, sender, string.Empty, 0.000000F);
         sender.LastTicked = sender.LastTickedAction = 167;
-        init4 = (__result != BehaveResult.Running);
-        switch(__result) {
+        init4 = (result != BehaveResult.Running);
+        switch(result) {
             case BehaveResult.Success: Reset4(sender); return BehaveResult.Success;
             case BehaveResult.Failure: Reset4(sender); return BehaveResult.Failure;
             default: return BehaveResult.Running;
@@ -725,10 +725,10 @@ public class BTSL0BehaveLibraryT66 : Tree {
         SetActiveComponent(5);
         // The sound action always receives 3 as its float parameter. The same value is passed
         // again on reset.
-        BehaveResult __result = sender.TickAgent(133, init5, sender, string.Empty, 3.000000F);
+        BehaveResult result = sender.TickAgent(133, init5, sender, string.Empty, 3.000000F);
         sender.LastTicked = sender.LastTickedAction = 133;
-        init5 = (__result != BehaveResult.Running);
-        switch(__result) {
+        init5 = (result != BehaveResult.Running);
+        switch(result) {
             case BehaveResult.Success: Reset5(sender); return BehaveResult.Success;
             case BehaveResult.Failure: Reset5(sender); return BehaveResult.Failure;
             default: return BehaveResult.Running;
@@ -748,10 +748,10 @@ public class BTSL0BehaveLibraryT66 : Tree {
         SetActiveComponent(6);
         // Action 171 is also used by Tick8. Each use keeps its own init and rst flags, so the two
         // activations do not share state.
-        BehaveResult __result = sender.TickAgent(171, init6, sender, string.Empty, 0.000000F);
+        BehaveResult result = sender.TickAgent(171, init6, sender, string.Empty, 0.000000F);
         sender.LastTicked = sender.LastTickedAction = 171;
-        init6 = (__result != BehaveResult.Running);
-        switch(__result) {
+        init6 = (result != BehaveResult.Running);
+        switch(result) {
             case BehaveResult.Success: Reset6(sender); return BehaveResult.Success;
             case BehaveResult.Failure: Reset6(sender); return BehaveResult.Failure;
             default: return BehaveResult.Running;
@@ -850,10 +850,10 @@ public class BTSL0BehaveLibraryT66 : Tree {
         rst8 = true;
         SetActiveComponent(8);
         // The second use of StopShooting, run only after the main sequence has failed.
-        BehaveResult __result = sender.TickAgent(171, init8, sender, string.Empty, 0.000000F);
+        BehaveResult result = sender.TickAgent(171, init8, sender, string.Empty, 0.000000F);
         sender.LastTicked = sender.LastTickedAction = 171;
-        init8 = (__result != BehaveResult.Running);
-        switch(__result) {
+        init8 = (result != BehaveResult.Running);
+        switch(result) {
             // This is an inverter. A successful StopShooting becomes Failure, so a failed sequence
             // stays a failure for the caller after firing has stopped. Only a failed StopShooting
             // makes this child, and so the whole tree, report Success.

@@ -121,8 +121,6 @@ public class BTSL0BehaveLibraryT68 : Tree
 	private void SetActiveComponent(int id)
 	{
 	ActiveComponent = id;
-	// temp is assigned but never read.
-	int temp = id;
 	ActiveReferenceTree = null;
 	}
 

@@ -90,9 +90,7 @@ public class BTSL0BehaveLibraryT70 : Tree
 		LastTickedDecorator = 189;
 		ActiveComponent = -1;
 	
-		const bool b = false;		
-		TickInit = b;
-		TickActive = b;		
+		TickInit = TickActive = false;
 		// Init runs before ReflectForwards, so the agent is set up before any delegate lookup
 		// happens by name.
 		Init(agent);
@@ -894,16 +892,12 @@ public class BTSL0BehaveLibraryT70 : Tree
 		rst0 = true;
 		SetActiveComponent ( 0 );
 		
-		BehaveResult c67p0 = sender.TickAgent (156, init0, sender, "player" , 0 );
-		Tree c67p1 = sender;
+		BehaveResult result = sender.TickAgent (156, init0, sender, "player" , 0 );
 		
-		int c67p2 = 156;
-		
-		sender.LastTickedAction = c67p2;
-		c67p1.LastTicked = c67p2;
-		init0 = !(c67p0 == BehaveResult.Running);
+		sender.LastTickedAction = sender.LastTicked = 156;
+		init0 = !(result == BehaveResult.Running);
 
-		switch (c67p0) {
+		switch (result) {
 		case BehaveResult.Success:
 			Reset0(sender);
 			
@@ -966,16 +960,12 @@ public class BTSL0BehaveLibraryT70 : Tree
 		rst2 = true;
 		SetActiveComponent ( 2 );
 		
-		BehaveResult c67p0 = sender.TickAgent (123, init2, sender, "dodging" , 0 );
-		Tree c67p1 = sender;
+		BehaveResult result = sender.TickAgent (123, init2, sender, "dodging" , 0 );
 		
-		int c67p2 = 123;
-		
-		sender.LastTickedAction = c67p2;
-		c67p1.LastTicked = c67p2;
-		init2 = !(c67p0 == BehaveResult.Running);
+		sender.LastTickedAction = sender.LastTicked = 123;
+		init2 = !(result == BehaveResult.Running);
 
-		switch (c67p0) {
+		switch (result) {
 		case BehaveResult.Success:
 			Reset2(sender);
 			
@@ -1042,16 +1032,12 @@ public class BTSL0BehaveLibraryT70 : Tree
 		rst4 = true;
 		SetActiveComponent ( 4 );
 		
-		BehaveResult c67p0 = sender.TickAgent (185, init4, sender, "kiteTime" , 1.5f );
-		Tree c67p1 = sender;
+		BehaveResult result = sender.TickAgent (185, init4, sender, "kiteTime" , 1.5f );
 		
-		int c67p2 = 185;
-		
-		sender.LastTickedAction = c67p2;
-		c67p1.LastTicked = c67p2;
-		init4 = !(c67p0 == BehaveResult.Running);
+		sender.LastTickedAction = sender.LastTicked = 185;
+		init4 = !(result == BehaveResult.Running);
 
-		switch (c67p0) {
+		switch (result) {
 		case BehaveResult.Success:
 			Reset4(sender);
 			
@@ -1078,16 +1064,12 @@ public class BTSL0BehaveLibraryT70 : Tree
 		rst5 = true;
 		SetActiveComponent ( 5 );
 		
-		BehaveResult c67p0 = sender.TickAgent (140, init5, sender, "dodging" , 1 );
-		Tree c67p1 = sender;
+		BehaveResult result = sender.TickAgent (140, init5, sender, "dodging" , 1 );
 		
-		int c67p2 = 140;
-		
-		sender.LastTickedAction = c67p2;
-		c67p1.LastTicked = c67p2;
-		init5 = !(c67p0 == BehaveResult.Running);
+		sender.LastTickedAction = sender.LastTicked = 140;
+		init5 = !(result == BehaveResult.Running);
 
-		switch (c67p0) {
+		switch (result) {
 		case BehaveResult.Success:
 			Reset5(sender);
 			
@@ -1170,16 +1152,12 @@ public class BTSL0BehaveLibraryT70 : Tree
 		rst7 = true;
 		SetActiveComponent ( 7 );
 		
-		BehaveResult c67p0 = sender.TickAgent (173, init7, sender, string.Empty , 0 );
-		Tree c67p1 = sender;
+		BehaveResult result = sender.TickAgent (173, init7, sender, string.Empty , 0 );
 		
-		int c67p2 = 173;
-		
-		sender.LastTickedAction = c67p2;
-		c67p1.LastTicked = c67p2;
-		init7 = !(c67p0 == BehaveResult.Running);
+		sender.LastTickedAction = sender.LastTicked = 173;
+		init7 = !(result == BehaveResult.Running);
 
-		switch (c67p0) {
+		switch (result) {
 		case BehaveResult.Success:
 			Reset7(sender);
 			
@@ -1314,16 +1292,12 @@ public class BTSL0BehaveLibraryT70 : Tree
 		rst10 = true;
 		SetActiveComponent ( 10 );
 		
-		BehaveResult c67p0 = sender.TickAgent (123, init10, sender, "dodging" , 1 );
-		Tree c67p1 = sender;
+		BehaveResult result = sender.TickAgent (123, init10, sender, "dodging" , 1 );
 		
-		int c67p2 = 123;
-		
-		sender.LastTickedAction = c67p2;
-		c67p1.LastTicked = c67p2;
-		init10 = !(c67p0 == BehaveResult.Running);
+		sender.LastTickedAction = sender.LastTicked = 123;
+		init10 = !(result == BehaveResult.Running);
 
-		switch (c67p0) {
+		switch (result) {
 		case BehaveResult.Success:
 			Reset10(sender);
 			
@@ -1350,18 +1324,14 @@ public class BTSL0BehaveLibraryT70 : Tree
 		rst11 = true;
 		SetActiveComponent ( 11 );
 		
-		BehaveResult c67p0 = sender.TickAgent (116, init11, sender, "strafeNode" , 0 );
-		Tree c67p1 = sender;
+		BehaveResult result = sender.TickAgent (116, init11, sender, "strafeNode" , 0 );
 		
-		int c67p2 = 116;
-		
-		sender.LastTickedAction = c67p2;
-		c67p1.LastTicked = c67p2;
-		init11 = !(c67p0 == BehaveResult.Running);
+		sender.LastTickedAction = sender.LastTicked = 116;
+		init11 = !(result == BehaveResult.Running);
 
 		// Result is inverted. HasField success becomes Failure and HasField failure becomes
 		// Success, so Tick13 goes on to pick a node only when "strafeNode" is absent.
-		switch (c67p0) {
+		switch (result) {
 		case BehaveResult.Success:
 			Reset11(sender);
 			
@@ -1388,16 +1358,12 @@ public class BTSL0BehaveLibraryT70 : Tree
 		rst12 = true;
 		SetActiveComponent ( 12 );
 		
-		BehaveResult c67p0 = sender.TickAgent (158, init12, sender, "strafeNode" , 60 );
-		Tree c67p1 = sender;
+		BehaveResult result = sender.TickAgent (158, init12, sender, "strafeNode" , 60 );
 		
-		int c67p2 = 158;
-		
-		sender.LastTickedAction = c67p2;
-		c67p1.LastTicked = c67p2;
-		init12 = !(c67p0 == BehaveResult.Running);
+		sender.LastTickedAction = sender.LastTicked = 158;
+		init12 = !(result == BehaveResult.Running);
 
-		switch (c67p0) {
+		switch (result) {
 		case BehaveResult.Success:
 			Reset12(sender);
 			
@@ -1472,16 +1438,12 @@ public class BTSL0BehaveLibraryT70 : Tree
 		rst14 = true;
 		SetActiveComponent ( 14 );
 		
-		BehaveResult c67p0 = sender.TickAgent (173, init14, sender, string.Empty , 0 );
-		Tree c67p1 = sender;
+		BehaveResult result = sender.TickAgent (173, init14, sender, string.Empty , 0 );
 		
-		int c67p2 = 173;
-		
-		sender.LastTickedAction = c67p2;
-		c67p1.LastTicked = c67p2;
-		init14 = !(c67p0 == BehaveResult.Running);
+		sender.LastTickedAction = sender.LastTicked = 173;
+		init14 = !(result == BehaveResult.Running);
 
-		switch (c67p0) {
+		switch (result) {
 		case BehaveResult.Success:
 			Reset14(sender);
 			
@@ -1600,16 +1562,12 @@ public class BTSL0BehaveLibraryT70 : Tree
 		// Unknown.
 		sender.ActiveContext = (int) c17p0;
 		
-		BehaveResult c67p0 = sender.TickAgent (185, init17, sender, "strafeTime" , 1 );
-		Tree c67p1 = sender;
+		BehaveResult result = sender.TickAgent (185, init17, sender, "strafeTime" , 1 );
 		
-		int c67p2 = 185;
-		
-		sender.LastTickedAction = c67p2;
-		c67p1.LastTicked = c67p2;
-		init17 = !(c67p0 == BehaveResult.Running);
+		sender.LastTickedAction = sender.LastTicked = 185;
+		init17 = !(result == BehaveResult.Running);
 
-		switch (c67p0) {
+		switch (result) {
 		case BehaveResult.Success:
 			Reset17(sender);
 			
@@ -1636,16 +1594,12 @@ public class BTSL0BehaveLibraryT70 : Tree
 		rst18 = true;
 		SetActiveComponent ( 18 );
 		
-		BehaveResult c67p0 = sender.TickAgent (140, init18, sender, "dodging" , 0 );
-		Tree c67p1 = sender;
+		BehaveResult result = sender.TickAgent (140, init18, sender, "dodging" , 0 );
 		
-		int c67p2 = 140;
-		
-		sender.LastTickedAction = c67p2;
-		c67p1.LastTicked = c67p2;
-		init18 = !(c67p0 == BehaveResult.Running);
+		sender.LastTickedAction = sender.LastTicked = 140;
+		init18 = !(result == BehaveResult.Running);
 
-		switch (c67p0) {
+		switch (result) {
 		case BehaveResult.Success:
 			Reset18(sender);
 			
@@ -1672,16 +1626,12 @@ public class BTSL0BehaveLibraryT70 : Tree
 		rst19 = true;
 		SetActiveComponent ( 19 );
 		
-		BehaveResult c67p0 = sender.TickAgent (146, init19, sender, "strafeNode" , 0 );
-		Tree c67p1 = sender;
+		BehaveResult result = sender.TickAgent (146, init19, sender, "strafeNode" , 0 );
 		
-		int c67p2 = 146;
-		
-		sender.LastTickedAction = c67p2;
-		c67p1.LastTicked = c67p2;
-		init19 = !(c67p0 == BehaveResult.Running);
+		sender.LastTickedAction = sender.LastTicked = 146;
+		init19 = !(result == BehaveResult.Running);
 
-		switch (c67p0) {
+		switch (result) {
 		case BehaveResult.Success:
 			Reset19(sender);
 			
@@ -1760,16 +1710,12 @@ public class BTSL0BehaveLibraryT70 : Tree
 		rst21 = true;
 		SetActiveComponent ( 21 );
 		
-		BehaveResult c67p0 = sender.TickAgent (173, init21, sender, string.Empty , 0 );
-		Tree c67p1 = sender;
+		BehaveResult result = sender.TickAgent (173, init21, sender, string.Empty , 0 );
 		
-		int c67p2 = 173;
-		
-		sender.LastTickedAction = c67p2;
-		c67p1.LastTicked = c67p2;
-		init21 = !(c67p0 == BehaveResult.Running);
+		sender.LastTickedAction = sender.LastTicked = 173;
+		init21 = !(result == BehaveResult.Running);
 
-		switch (c67p0) {
+		switch (result) {
 		case BehaveResult.Success:
 			Reset21(sender);
 			

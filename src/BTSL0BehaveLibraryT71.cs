@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Behave.Runtime;
-using action = BLSL0BehaveLibrary.ActionType;
+using ActionType = BLSL0BehaveLibrary.ActionType;
 
 public class BTSL0BehaveLibraryT71 : Tree
 {
@@ -43,7 +43,7 @@ public class BTSL0BehaveLibraryT71 : Tree
 		171,
 		173,
 		185};
-	public override System.Type LibraryActions  { get { return typeof(action); } }
+	public override System.Type LibraryActions  { get { return typeof(ActionType); } }
 	public override int[] SupportedActions  { get { return sa; } }
 	public override float Frequency { get { return 1.0f; } }
 	public override string Name { get { return "SL0/1Behaviours/Stun"; } }

@@ -203,8 +203,8 @@ public class BTSL0BehaveLibraryT72 : Tree
 
 	/// <summary>
 	/// Ids are dispatched through three switches; each supported id ends at an action label. Ids in
-	/// the range that have no action, and any unknown id, fall to ld*. These log an error and
-	/// return Failure.
+	/// the range that have no action, and any unknown id, fall to the invalid* labels. These log an
+	/// error and return Failure.
 	/// </summary>
 	public override BehaveResult TickAgent(int id, bool init, Tree sender, string stringParameter, float floatParameter)
 	{
@@ -215,17 +215,17 @@ public class BTSL0BehaveLibraryT72 : Tree
 		ActiveFloatParameter = floatParameter;
 		switch (id)
 		{
-			case 165: goto lr5; case 166: goto ld6; case 167: goto lr6; case 168: goto lr7;
-			case 169: goto ld7; case 170: goto ld8; case 171: goto lr8; case 172: goto lr9;
-			case 173: goto lr10; case 174: goto ld9; case 175: goto ld10; case 176: goto lr11;
-			case 177: goto lr12; case 178: goto ld11; case 179: goto ld12; case 180: goto lr13;
-			case 181: goto ld13; case 182: goto lr14; case 183: goto lr15; case 184: goto ld14;
-			case 185: goto lr16; case 186: goto ld15; case 187: goto lr17;
+			case 165: goto startBoosting; case 166: goto invalid166; case 167: goto startShooting; case 168: goto stopBoosting;
+			case 169: goto invalid169; case 170: goto invalid170; case 171: goto stopShooting; case 172: goto stopThrusting;
+			case 173: goto success; case 174: goto invalid174; case 175: goto invalid175; case 176: goto targetDistanceGreaterThan;
+			case 177: goto targetInAngle; case 178: goto invalid178; case 179: goto invalid179; case 180: goto thrustAwayFromTarget;
+			case 181: goto invalid181; case 182: goto thrustToTarget; case 183: goto toggleShields; case 184: goto invalid184;
+			case 185: goto wait; case 186: goto invalid186; case 187: goto weaponTargetInAngle;
 		}
 		switch (id)
 		{
-			case 140: goto lp0; case 141: goto lp1; case 142: goto ld0; case 143: goto lp2;
-			case 144: goto ld1; case 145: goto ld2; case 146: goto lp3;
+			case 140: goto putFieldBool; case 141: goto putFieldFloat; case 142: goto invalid142; case 143: goto randomWait;
+			case 144: goto invalid144; case 145: goto invalid145; case 146: goto removeField;
 		}
 		switch (id)
 		{
@@ -233,60 +233,60 @@ public class BTSL0BehaveLibraryT72 : Tree
 			// With no tick forward bound, the agent's own Tick handles the action. The same
 			// pattern repeats for every action below.
 			case 116: if (init && AIFHasField != null) result = AIFHasField(sender); if (result != BehaveResult.Failure)
-						{if (ATFHasField != null) result = ATFHasField(sender); else result = sender.ActiveAgent.Tick(sender);} goto lr1;
+						{if (ATFHasField != null) result = ATFHasField(sender); else result = sender.ActiveAgent.Tick(sender);} goto done116;
 			case 119: if (init && AIFIntervalSwitch != null) result = AIFIntervalSwitch(sender); if (result != BehaveResult.Failure)
-						{if (ATFIntervalSwitch != null) result = ATFIntervalSwitch(sender); else result = sender.ActiveAgent.Tick(sender);} goto lr2;
+						{if (ATFIntervalSwitch != null) result = ATFIntervalSwitch(sender); else result = sender.ActiveAgent.Tick(sender);} goto done119;
 			case 123: if (init && AIFIsFieldBool != null) result = AIFIsFieldBool(sender); if (result != BehaveResult.Failure)
-						{if (ATFIsFieldBool != null) result = ATFIsFieldBool(sender); else result = sender.ActiveAgent.Tick(sender);} goto lr3;
+						{if (ATFIsFieldBool != null) result = ATFIsFieldBool(sender); else result = sender.ActiveAgent.Tick(sender);} goto done123;
 			case 125: if (init && AIFIsPlayerFiring != null) result = AIFIsPlayerFiring(sender); if (result != BehaveResult.Failure)
-						{if (ATFIsPlayerFiring != null) result = ATFIsPlayerFiring(sender); else result = sender.ActiveAgent.Tick(sender);} goto lr4;
+						{if (ATFIsPlayerFiring != null) result = ATFIsPlayerFiring(sender); else result = sender.ActiveAgent.Tick(sender);} goto done125;
 			case 156: if (init && AIFSetTargetAsPlayer != null) result = AIFSetTargetAsPlayer(sender); if (result != BehaveResult.Failure)
-						{if (ATFSetTargetAsPlayer != null) result = ATFSetTargetAsPlayer(sender); else result = sender.ActiveAgent.Tick(sender);} goto lr18;
+						{if (ATFSetTargetAsPlayer != null) result = ATFSetTargetAsPlayer(sender); else result = sender.ActiveAgent.Tick(sender);} goto done156;
 			case 158: if (init && AIFSetTargetAsRandomPathnode != null) result = AIFSetTargetAsRandomPathnode(sender); if (result != BehaveResult.Failure)
-						{if (ATFSetTargetAsRandomPathnode != null) result = ATFSetTargetAsRandomPathnode(sender); else result = sender.ActiveAgent.Tick(sender);} goto lr19;
-			case 152: goto l4;
-			default: goto ld17;
+						{if (ATFSetTargetAsRandomPathnode != null) result = ATFSetTargetAsRandomPathnode(sender); else result = sender.ActiveAgent.Tick(sender);} goto done158;
+			case 152: goto rotateToTarget;
+			default: goto invalid;
 		}
-		lp0: if (init && AIFPutFieldBool != null) result = AIFPutFieldBool(sender); if (result != BehaveResult.Failure)
-		{if (ATFPutFieldBool != null) result = ATFPutFieldBool(sender); else result = sender.ActiveAgent.Tick(sender);} goto lr20;
-		lp1: if (init && AIFPutFieldFloat != null) result = AIFPutFieldFloat(sender); if (result != BehaveResult.Failure)
-		{if (ATFPutFieldFloat != null) result = ATFPutFieldFloat(sender); else result = sender.ActiveAgent.Tick(sender);} goto lr21;
-		lp2: if (init && AIFRandomWait != null) result = AIFRandomWait(sender); if (result != BehaveResult.Failure)
-		{if (ATFRandomWait != null) result = ATFRandomWait(sender); else result = sender.ActiveAgent.Tick(sender);} goto lr22;
-		lp3: if (init && AIFRemoveField != null) result = AIFRemoveField(sender); if (result != BehaveResult.Failure)
-		{if (ATFRemoveField != null) result = ATFRemoveField(sender); else result = sender.ActiveAgent.Tick(sender);} goto lr23;
-		l4: if (init && AIFRotateToTarget != null) result = AIFRotateToTarget(sender); if (result != BehaveResult.Failure)
-		{if (ATFRotateToTarget != null) result = ATFRotateToTarget(sender); else result = sender.ActiveAgent.Tick(sender);} goto lr24;
-		lr5: if (init && AIFStartBoosting != null) result = AIFStartBoosting(sender); if (result != BehaveResult.Failure)
-		{if (ATFStartBoosting != null) result = ATFStartBoosting(sender); else result = sender.ActiveAgent.Tick(sender);} goto lr25;
-		lr6: if (init && AIFStartShooting != null) result = AIFStartShooting(sender); if (result != BehaveResult.Failure)
-		{if (ATFStartShooting != null) result = ATFStartShooting(sender); else result = sender.ActiveAgent.Tick(sender);} goto lr26;
-		lr7: if (init && AIFStopBoosting != null) result = AIFStopBoosting(sender); if (result != BehaveResult.Failure)
-		{if (ATFStopBoosting != null) result = ATFStopBoosting(sender); else result = sender.ActiveAgent.Tick(sender);} goto lr27;
-		lr8: if (init && AIFStopShooting != null) result = AIFStopShooting(sender); if (result != BehaveResult.Failure)
-		{if (ATFStopShooting != null) result = ATFStopShooting(sender); else result = sender.ActiveAgent.Tick(sender);} goto lr28;
-		lr9: if (init && AIFStopThrusting != null) result = AIFStopThrusting(sender); if (result != BehaveResult.Failure)
-		{if (ATFStopThrusting != null) result = ATFStopThrusting(sender); else result = sender.ActiveAgent.Tick(sender);} goto lr29;
-		lr10: if (init && AIFSuccess != null) result = AIFSuccess(sender); if (result != BehaveResult.Failure)
-		{if (ATFSuccess != null) result = ATFSuccess(sender); else result = sender.ActiveAgent.Tick(sender);} goto lr30;
-		lr11: if (init && AIFTargetDistanceGreaterThan != null) result = AIFTargetDistanceGreaterThan(sender); if (result != BehaveResult.Failure)
-		{if (ATFTargetDistanceGreaterThan != null) result = ATFTargetDistanceGreaterThan(sender); else result = sender.ActiveAgent.Tick(sender);} goto lr31;
-		lr12: if (init && AIFTargetInAngle != null) result = AIFTargetInAngle(sender); if (result != BehaveResult.Failure)
-		{if (ATFTargetInAngle != null) result = ATFTargetInAngle(sender); else result = sender.ActiveAgent.Tick(sender);} goto lr32;
-		lr13: if (init && AIFThrustAwayFromTarget != null) result = AIFThrustAwayFromTarget(sender); if (result != BehaveResult.Failure)
-		{if (ATFThrustAwayFromTarget != null) result = ATFThrustAwayFromTarget(sender); else result = sender.ActiveAgent.Tick(sender);} goto lr33;
-		lr14: if (init && AIFThrustToTarget != null) result = AIFThrustToTarget(sender); if (result != BehaveResult.Failure)
-		{if (ATFThrustToTarget != null) result = ATFThrustToTarget(sender); else result = sender.ActiveAgent.Tick(sender);} goto lr34;
-		lr15: if (init && AIFToggleShields != null) result = AIFToggleShields(sender); if (result != BehaveResult.Failure)
-		{if (ATFToggleShields != null) result = ATFToggleShields(sender); else result = sender.ActiveAgent.Tick(sender);} goto lr35;
-		lr16: if (init && AIFWait != null) result = AIFWait(sender); if (result != BehaveResult.Failure)
-		{if (ATFWait != null) result = ATFWait(sender); else result = sender.ActiveAgent.Tick(sender);} goto lr36;
-		lr17: if (init && AIFWeaponTargetInAngle != null) result = AIFWeaponTargetInAngle(sender); if (result != BehaveResult.Failure)
-		{if (ATFWeaponTargetInAngle != null) result = ATFWeaponTargetInAngle(sender); else result = sender.ActiveAgent.Tick(sender);} goto lr37;
-		ld0: ld1: ld2: ld6: ld7: ld8: ld9: ld10: ld11: ld12: ld13: ld14: ld15: ld17: Resources.LogError("Tree evaluation error: Invalid ID: " + id); result = BehaveResult.Failure; goto lr; // INVALID NODE
-		lr1: lr2: lr3: lr4: lr18: lr19:
-		lr20: lr21: lr22: lr23: lr24: lr25: lr26: lr27: lr28: lr29: lr30: lr31: lr32: lr33: lr34: lr35: lr36: lr37: // ACTION
-		lr: ;
+		putFieldBool: if (init && AIFPutFieldBool != null) result = AIFPutFieldBool(sender); if (result != BehaveResult.Failure)
+		{if (ATFPutFieldBool != null) result = ATFPutFieldBool(sender); else result = sender.ActiveAgent.Tick(sender);} goto done140;
+		putFieldFloat: if (init && AIFPutFieldFloat != null) result = AIFPutFieldFloat(sender); if (result != BehaveResult.Failure)
+		{if (ATFPutFieldFloat != null) result = ATFPutFieldFloat(sender); else result = sender.ActiveAgent.Tick(sender);} goto done141;
+		randomWait: if (init && AIFRandomWait != null) result = AIFRandomWait(sender); if (result != BehaveResult.Failure)
+		{if (ATFRandomWait != null) result = ATFRandomWait(sender); else result = sender.ActiveAgent.Tick(sender);} goto done143;
+		removeField: if (init && AIFRemoveField != null) result = AIFRemoveField(sender); if (result != BehaveResult.Failure)
+		{if (ATFRemoveField != null) result = ATFRemoveField(sender); else result = sender.ActiveAgent.Tick(sender);} goto done146;
+		rotateToTarget: if (init && AIFRotateToTarget != null) result = AIFRotateToTarget(sender); if (result != BehaveResult.Failure)
+		{if (ATFRotateToTarget != null) result = ATFRotateToTarget(sender); else result = sender.ActiveAgent.Tick(sender);} goto done152;
+		startBoosting: if (init && AIFStartBoosting != null) result = AIFStartBoosting(sender); if (result != BehaveResult.Failure)
+		{if (ATFStartBoosting != null) result = ATFStartBoosting(sender); else result = sender.ActiveAgent.Tick(sender);} goto done165;
+		startShooting: if (init && AIFStartShooting != null) result = AIFStartShooting(sender); if (result != BehaveResult.Failure)
+		{if (ATFStartShooting != null) result = ATFStartShooting(sender); else result = sender.ActiveAgent.Tick(sender);} goto done167;
+		stopBoosting: if (init && AIFStopBoosting != null) result = AIFStopBoosting(sender); if (result != BehaveResult.Failure)
+		{if (ATFStopBoosting != null) result = ATFStopBoosting(sender); else result = sender.ActiveAgent.Tick(sender);} goto done168;
+		stopShooting: if (init && AIFStopShooting != null) result = AIFStopShooting(sender); if (result != BehaveResult.Failure)
+		{if (ATFStopShooting != null) result = ATFStopShooting(sender); else result = sender.ActiveAgent.Tick(sender);} goto done171;
+		stopThrusting: if (init && AIFStopThrusting != null) result = AIFStopThrusting(sender); if (result != BehaveResult.Failure)
+		{if (ATFStopThrusting != null) result = ATFStopThrusting(sender); else result = sender.ActiveAgent.Tick(sender);} goto done172;
+		success: if (init && AIFSuccess != null) result = AIFSuccess(sender); if (result != BehaveResult.Failure)
+		{if (ATFSuccess != null) result = ATFSuccess(sender); else result = sender.ActiveAgent.Tick(sender);} goto done173;
+		targetDistanceGreaterThan: if (init && AIFTargetDistanceGreaterThan != null) result = AIFTargetDistanceGreaterThan(sender); if (result != BehaveResult.Failure)
+		{if (ATFTargetDistanceGreaterThan != null) result = ATFTargetDistanceGreaterThan(sender); else result = sender.ActiveAgent.Tick(sender);} goto done176;
+		targetInAngle: if (init && AIFTargetInAngle != null) result = AIFTargetInAngle(sender); if (result != BehaveResult.Failure)
+		{if (ATFTargetInAngle != null) result = ATFTargetInAngle(sender); else result = sender.ActiveAgent.Tick(sender);} goto done177;
+		thrustAwayFromTarget: if (init && AIFThrustAwayFromTarget != null) result = AIFThrustAwayFromTarget(sender); if (result != BehaveResult.Failure)
+		{if (ATFThrustAwayFromTarget != null) result = ATFThrustAwayFromTarget(sender); else result = sender.ActiveAgent.Tick(sender);} goto done180;
+		thrustToTarget: if (init && AIFThrustToTarget != null) result = AIFThrustToTarget(sender); if (result != BehaveResult.Failure)
+		{if (ATFThrustToTarget != null) result = ATFThrustToTarget(sender); else result = sender.ActiveAgent.Tick(sender);} goto done182;
+		toggleShields: if (init && AIFToggleShields != null) result = AIFToggleShields(sender); if (result != BehaveResult.Failure)
+		{if (ATFToggleShields != null) result = ATFToggleShields(sender); else result = sender.ActiveAgent.Tick(sender);} goto done183;
+		wait: if (init && AIFWait != null) result = AIFWait(sender); if (result != BehaveResult.Failure)
+		{if (ATFWait != null) result = ATFWait(sender); else result = sender.ActiveAgent.Tick(sender);} goto done185;
+		weaponTargetInAngle: if (init && AIFWeaponTargetInAngle != null) result = AIFWeaponTargetInAngle(sender); if (result != BehaveResult.Failure)
+		{if (ATFWeaponTargetInAngle != null) result = ATFWeaponTargetInAngle(sender); else result = sender.ActiveAgent.Tick(sender);} goto done187;
+		invalid142: invalid144: invalid145: invalid166: invalid169: invalid170: invalid174: invalid175: invalid178: invalid179: invalid181: invalid184: invalid186: invalid: Resources.LogError("Tree evaluation error: Invalid ID: " + id); result = BehaveResult.Failure; goto end; // INVALID NODE
+		done116: done119: done123: done125: done156: done158:
+		done140: done141: done143: done146: done152: done165: done167: done168: done171: done172: done173: done176: done177: done180: done182: done183: done185: done187: // ACTION
+		end: ;
 		// 188 is the idle value that the constructor and Reset also use. It is restored after
 		// every call, together with the cleared parameters, so leftover values are not seen
 		// outside the action call.
@@ -307,51 +307,51 @@ public class BTSL0BehaveLibraryT72 : Tree
 		ActiveFloatParameter = floatParameter;
 		switch (id)
 		{
-			case 165: goto lr5; case 166: goto ld6; case 167: goto lr6; case 168: goto lr7;
-			case 169: goto ld7; case 170: goto ld8; case 171: goto lr8; case 172: goto lr9;
-			case 173: goto lr10; case 174: goto ld9; case 175: goto ld10; case 176: goto lr11;
-			case 177: goto lr12; case 178: goto ld11; case 179: goto ld12; case 180: goto lr13;
-			case 181: goto ld13; case 182: goto lr14; case 183: goto lr15; case 184: goto ld14;
-			case 185: goto lr16; case 186: goto ld15; case 187: goto lr17;
+			case 165: goto startBoosting; case 166: goto invalid166; case 167: goto startShooting; case 168: goto stopBoosting;
+			case 169: goto invalid169; case 170: goto invalid170; case 171: goto stopShooting; case 172: goto stopThrusting;
+			case 173: goto success; case 174: goto invalid174; case 175: goto invalid175; case 176: goto targetDistanceGreaterThan;
+			case 177: goto targetInAngle; case 178: goto invalid178; case 179: goto invalid179; case 180: goto thrustAwayFromTarget;
+			case 181: goto invalid181; case 182: goto thrustToTarget; case 183: goto toggleShields; case 184: goto invalid184;
+			case 185: goto wait; case 186: goto invalid186; case 187: goto weaponTargetInAngle;
 		}
 		switch (id)
 		{
-			case 140: goto lp0; case 141: goto lp1; case 142: goto ld0; case 143: goto lp2;
-			case 144: goto ld1; case 145: goto ld2; case 146: goto lp3;
+			case 140: goto putFieldBool; case 141: goto putFieldFloat; case 142: goto invalid142; case 143: goto randomWait;
+			case 144: goto invalid144; case 145: goto invalid145; case 146: goto removeField;
 		}
 		switch (id)
 		{
-			case 116: if (ARFHasField != null) ARFHasField(sender); else sender.ActiveAgent.Reset(sender); goto lr1;
-			case 119: if (ARFIntervalSwitch != null) ARFIntervalSwitch(sender); else sender.ActiveAgent.Reset(sender); goto lr2;
-			case 123: if (ARFIsFieldBool != null) ARFIsFieldBool(sender); else sender.ActiveAgent.Reset(sender); goto lr3;
-			case 125: if (ARFIsPlayerFiring != null) ARFIsPlayerFiring(sender); else sender.ActiveAgent.Reset(sender); goto lr4;
-			case 156: if (ARFSetTargetAsPlayer != null) ARFSetTargetAsPlayer(sender); else sender.ActiveAgent.Reset(sender); goto lr18;
-			case 158: if (ARFSetTargetAsRandomPathnode != null) ARFSetTargetAsRandomPathnode(sender); else sender.ActiveAgent.Reset(sender); goto lr19;
-			case 152: goto l4;
-			default: goto ld17;
+			case 116: if (ARFHasField != null) ARFHasField(sender); else sender.ActiveAgent.Reset(sender); goto done116;
+			case 119: if (ARFIntervalSwitch != null) ARFIntervalSwitch(sender); else sender.ActiveAgent.Reset(sender); goto done119;
+			case 123: if (ARFIsFieldBool != null) ARFIsFieldBool(sender); else sender.ActiveAgent.Reset(sender); goto done123;
+			case 125: if (ARFIsPlayerFiring != null) ARFIsPlayerFiring(sender); else sender.ActiveAgent.Reset(sender); goto done125;
+			case 156: if (ARFSetTargetAsPlayer != null) ARFSetTargetAsPlayer(sender); else sender.ActiveAgent.Reset(sender); goto done156;
+			case 158: if (ARFSetTargetAsRandomPathnode != null) ARFSetTargetAsRandomPathnode(sender); else sender.ActiveAgent.Reset(sender); goto done158;
+			case 152: goto rotateToTarget;
+			default: goto invalid;
 		}
-		lp0: if (ARFPutFieldBool != null) ARFPutFieldBool(sender); else sender.ActiveAgent.Reset(sender); goto lr20;
-		lp1: if (ARFPutFieldFloat != null) ARFPutFieldFloat(sender); else sender.ActiveAgent.Reset(sender); goto lr21;
-		lp2: if (ARFRandomWait != null) ARFRandomWait(sender); else sender.ActiveAgent.Reset(sender); goto lr22;
-		lp3: if (ARFRemoveField != null) ARFRemoveField(sender); else sender.ActiveAgent.Reset(sender); goto lr23;
-		l4: if (ARFRotateToTarget != null) ARFRotateToTarget(sender); else sender.ActiveAgent.Reset(sender); goto lr24;
-		lr5: if (ARFStartBoosting != null) ARFStartBoosting(sender); else sender.ActiveAgent.Reset(sender); goto lr25;
-		lr6: if (ARFStartShooting != null) ARFStartShooting(sender); else sender.ActiveAgent.Reset(sender); goto lr26;
-		lr7: if (ARFStopBoosting != null) ARFStopBoosting(sender); else sender.ActiveAgent.Reset(sender); goto lr27;
-		lr8: if (ARFStopShooting != null) ARFStopShooting(sender); else sender.ActiveAgent.Reset(sender); goto lr28;
-		lr9: if (ARFStopThrusting != null) ARFStopThrusting(sender); else sender.ActiveAgent.Reset(sender); goto lr29;
-		lr10: if (ARFSuccess != null) ARFSuccess(sender); else sender.ActiveAgent.Reset(sender); goto lr30;
-		lr11: if (ARFTargetDistanceGreaterThan != null) ARFTargetDistanceGreaterThan(sender); else sender.ActiveAgent.Reset(sender); goto lr31;
-		lr12: if (ARFTargetInAngle != null) ARFTargetInAngle(sender); else sender.ActiveAgent.Reset(sender); goto lr32;
-		lr13: if (ARFThrustAwayFromTarget != null) ARFThrustAwayFromTarget(sender); else sender.ActiveAgent.Reset(sender); goto lr33;
-		lr14: if (ARFThrustToTarget != null) ARFThrustToTarget(sender); else sender.ActiveAgent.Reset(sender); goto lr34;
-		lr15: if (ARFToggleShields != null) ARFToggleShields(sender); else sender.ActiveAgent.Reset(sender); goto lr35;
-		lr16: if (ARFWait != null) ARFWait(sender); else sender.ActiveAgent.Reset(sender); goto lr36;
-		lr17: if (ARFWeaponTargetInAngle != null) ARFWeaponTargetInAngle(sender); else sender.ActiveAgent.Reset(sender); goto lr37;
-		ld0: ld1: ld2: ld6: ld7: ld8: ld9: ld10: ld11: ld12: ld13: ld14: ld15: ld17: goto lr; // INVALID NODE
-		lr1: lr2: lr3: lr4: lr18: lr19:
-		lr20: lr21: lr22: lr23: lr24: lr25: lr26: lr27: lr28: lr29: lr30: lr31: lr32: lr33: lr34: lr35: lr36: lr37: goto lr; // ACTION
-		lr: ;
+		putFieldBool: if (ARFPutFieldBool != null) ARFPutFieldBool(sender); else sender.ActiveAgent.Reset(sender); goto done140;
+		putFieldFloat: if (ARFPutFieldFloat != null) ARFPutFieldFloat(sender); else sender.ActiveAgent.Reset(sender); goto done141;
+		randomWait: if (ARFRandomWait != null) ARFRandomWait(sender); else sender.ActiveAgent.Reset(sender); goto done143;
+		removeField: if (ARFRemoveField != null) ARFRemoveField(sender); else sender.ActiveAgent.Reset(sender); goto done146;
+		rotateToTarget: if (ARFRotateToTarget != null) ARFRotateToTarget(sender); else sender.ActiveAgent.Reset(sender); goto done152;
+		startBoosting: if (ARFStartBoosting != null) ARFStartBoosting(sender); else sender.ActiveAgent.Reset(sender); goto done165;
+		startShooting: if (ARFStartShooting != null) ARFStartShooting(sender); else sender.ActiveAgent.Reset(sender); goto done167;
+		stopBoosting: if (ARFStopBoosting != null) ARFStopBoosting(sender); else sender.ActiveAgent.Reset(sender); goto done168;
+		stopShooting: if (ARFStopShooting != null) ARFStopShooting(sender); else sender.ActiveAgent.Reset(sender); goto done171;
+		stopThrusting: if (ARFStopThrusting != null) ARFStopThrusting(sender); else sender.ActiveAgent.Reset(sender); goto done172;
+		success: if (ARFSuccess != null) ARFSuccess(sender); else sender.ActiveAgent.Reset(sender); goto done173;
+		targetDistanceGreaterThan: if (ARFTargetDistanceGreaterThan != null) ARFTargetDistanceGreaterThan(sender); else sender.ActiveAgent.Reset(sender); goto done176;
+		targetInAngle: if (ARFTargetInAngle != null) ARFTargetInAngle(sender); else sender.ActiveAgent.Reset(sender); goto done177;
+		thrustAwayFromTarget: if (ARFThrustAwayFromTarget != null) ARFThrustAwayFromTarget(sender); else sender.ActiveAgent.Reset(sender); goto done180;
+		thrustToTarget: if (ARFThrustToTarget != null) ARFThrustToTarget(sender); else sender.ActiveAgent.Reset(sender); goto done182;
+		toggleShields: if (ARFToggleShields != null) ARFToggleShields(sender); else sender.ActiveAgent.Reset(sender); goto done183;
+		wait: if (ARFWait != null) ARFWait(sender); else sender.ActiveAgent.Reset(sender); goto done185;
+		weaponTargetInAngle: if (ARFWeaponTargetInAngle != null) ARFWeaponTargetInAngle(sender); else sender.ActiveAgent.Reset(sender); goto done187;
+		invalid142: invalid144: invalid145: invalid166: invalid169: invalid170: invalid174: invalid175: invalid178: invalid179: invalid181: invalid184: invalid186: invalid: goto end; // INVALID NODE
+		done116: done119: done123: done125: done156: done158:
+		done140: done141: done143: done146: done152: done165: done167: done168: done171: done172: done173: done176: done177: done180: done182: done183: done185: done187: goto end; // ACTION
+		end: ;
 		ActiveID = 188;
 		ActiveStringParameter = string.Empty;
 		ActiveFloatParameter = 0;
@@ -365,50 +365,50 @@ public class BTSL0BehaveLibraryT72 : Tree
 	{
 		switch (id)
 		{
-			case 165: goto lr5; case 166: goto ld6; case 167: goto lr6; case 168: goto lr7;
-			case 169: goto ld7; case 170: goto ld8; case 171: goto lr8; case 172: goto lr9;
-			case 173: goto lr10; case 174: goto ld9; case 175: goto ld10; case 176: goto lr11;
-			case 177: goto lr12; case 178: goto ld11; case 179: goto ld12; case 180: goto lr13;
-			case 181: goto ld13; case 182: goto lr14; case 183: goto lr15; case 184: goto ld14;
-			case 185: goto lr16; case 186: goto ld15; case 187: goto lr17;
+			case 165: goto startBoosting; case 166: goto invalid166; case 167: goto startShooting; case 168: goto stopBoosting;
+			case 169: goto invalid169; case 170: goto invalid170; case 171: goto stopShooting; case 172: goto stopThrusting;
+			case 173: goto success; case 174: goto invalid174; case 175: goto invalid175; case 176: goto targetDistanceGreaterThan;
+			case 177: goto targetInAngle; case 178: goto invalid178; case 179: goto invalid179; case 180: goto thrustAwayFromTarget;
+			case 181: goto invalid181; case 182: goto thrustToTarget; case 183: goto toggleShields; case 184: goto invalid184;
+			case 185: goto wait; case 186: goto invalid186; case 187: goto weaponTargetInAngle;
 		}
 		switch (id)
 		{
-			case 140: goto lp0; case 141: goto lp1; case 142: goto ld0; case 143: goto lp2;
-			case 144: goto ld1; case 145: goto ld2; case 146: goto lp3;
+			case 140: goto putFieldBool; case 141: goto putFieldFloat; case 142: goto invalid142; case 143: goto randomWait;
+			case 144: goto invalid144; case 145: goto invalid145; case 146: goto removeField;
 		}
 		switch (id)
 		{
-			case 116: AIFHasField = forward; goto lr1;
-			case 119: AIFIntervalSwitch = forward; goto lr2;
-			case 123: AIFIsFieldBool = forward; goto lr3;
-			case 125: AIFIsPlayerFiring = forward; goto lr4;
-			case 156: AIFSetTargetAsPlayer = forward; goto lr18;
-			case 158: AIFSetTargetAsRandomPathnode = forward; goto lr19;
-			case 152: goto l4;
-			default: goto ld17;
+			case 116: AIFHasField = forward; goto done116;
+			case 119: AIFIntervalSwitch = forward; goto done119;
+			case 123: AIFIsFieldBool = forward; goto done123;
+			case 125: AIFIsPlayerFiring = forward; goto done125;
+			case 156: AIFSetTargetAsPlayer = forward; goto done156;
+			case 158: AIFSetTargetAsRandomPathnode = forward; goto done158;
+			case 152: goto rotateToTarget;
+			default: goto invalid;
 		}
-		lp0: AIFPutFieldBool = forward; goto lr20;
-		lp1: AIFPutFieldFloat = forward; goto lr21;
-		lp2: AIFRandomWait = forward; goto lr22;
-		lp3: AIFRemoveField = forward; goto lr23;
-		l4: AIFRotateToTarget = forward; goto lr24;
-		lr5: AIFStartBoosting = forward; goto lr25;
-		lr6: AIFStartShooting = forward; goto lr26;
-		lr7: AIFStopBoosting = forward; goto lr27;
-		lr8: AIFStopShooting = forward; goto lr28;
-		lr9: AIFStopThrusting = forward; goto lr29;
-		lr10: AIFSuccess = forward; goto lr30;
-		lr11: AIFTargetDistanceGreaterThan = forward; goto lr31;
-		lr12: AIFTargetInAngle = forward; goto lr32;
-		lr13: AIFThrustAwayFromTarget = forward; goto lr33;
-		lr14: AIFThrustToTarget = forward; goto lr34;
-		lr15: AIFToggleShields = forward; goto lr35;
-		lr16: AIFWait = forward; goto lr36;
-		lr17: AIFWeaponTargetInAngle = forward; goto lr37;
-		ld0: ld1: ld2: ld6: ld7: ld8: ld9: ld10: ld11: ld12: ld13: ld14: ld15: ld17: return false; // INVALID NODE
-		lr1: lr2: lr3: lr4: lr18: lr19:
-		lr20: lr21: lr22: lr23: lr24: lr25: lr26: lr27: lr28: lr29: lr30: lr31: lr32: lr33: lr34: lr35: lr36: lr37: // ACTION
+		putFieldBool: AIFPutFieldBool = forward; goto done140;
+		putFieldFloat: AIFPutFieldFloat = forward; goto done141;
+		randomWait: AIFRandomWait = forward; goto done143;
+		removeField: AIFRemoveField = forward; goto done146;
+		rotateToTarget: AIFRotateToTarget = forward; goto done152;
+		startBoosting: AIFStartBoosting = forward; goto done165;
+		startShooting: AIFStartShooting = forward; goto done167;
+		stopBoosting: AIFStopBoosting = forward; goto done168;
+		stopShooting: AIFStopShooting = forward; goto done171;
+		stopThrusting: AIFStopThrusting = forward; goto done172;
+		success: AIFSuccess = forward; goto done173;
+		targetDistanceGreaterThan: AIFTargetDistanceGreaterThan = forward; goto done176;
+		targetInAngle: AIFTargetInAngle = forward; goto done177;
+		thrustAwayFromTarget: AIFThrustAwayFromTarget = forward; goto done180;
+		thrustToTarget: AIFThrustToTarget = forward; goto done182;
+		toggleShields: AIFToggleShields = forward; goto done183;
+		wait: AIFWait = forward; goto done185;
+		weaponTargetInAngle: AIFWeaponTargetInAngle = forward; goto done187;
+		invalid142: invalid144: invalid145: invalid166: invalid169: invalid170: invalid174: invalid175: invalid178: invalid179: invalid181: invalid184: invalid186: invalid: return false; // INVALID NODE
+		done116: done119: done123: done125: done156: done158:
+		done140: done141: done143: done146: done152: done165: done167: done168: done171: done172: done173: done176: done177: done180: done182: done183: done185: done187: // ACTION
 		return true;;
 	}
 
@@ -420,50 +420,50 @@ public class BTSL0BehaveLibraryT72 : Tree
 	{
 		switch (id)
 		{
-			case 165: goto lr5; case 166: goto ld6; case 167: goto lr6; case 168: goto lr7;
-			case 169: goto ld7; case 170: goto ld8; case 171: goto lr8; case 172: goto lr9;
-			case 173: goto lr10; case 174: goto ld9; case 175: goto ld10; case 176: goto lr11;
-			case 177: goto lr12; case 178: goto ld11; case 179: goto ld12; case 180: goto lr13;
-			case 181: goto ld13; case 182: goto lr14; case 183: goto lr15; case 184: goto ld14;
-			case 185: goto lr16; case 186: goto ld15; case 187: goto lr17;
+			case 165: goto startBoosting; case 166: goto invalid166; case 167: goto startShooting; case 168: goto stopBoosting;
+			case 169: goto invalid169; case 170: goto invalid170; case 171: goto stopShooting; case 172: goto stopThrusting;
+			case 173: goto success; case 174: goto invalid174; case 175: goto invalid175; case 176: goto targetDistanceGreaterThan;
+			case 177: goto targetInAngle; case 178: goto invalid178; case 179: goto invalid179; case 180: goto thrustAwayFromTarget;
+			case 181: goto invalid181; case 182: goto thrustToTarget; case 183: goto toggleShields; case 184: goto invalid184;
+			case 185: goto wait; case 186: goto invalid186; case 187: goto weaponTargetInAngle;
 		}
 		switch (id)
 		{
-			case 140: goto lp0; case 141: goto lp1; case 142: goto ld0; case 143: goto lp2;
-			case 144: goto ld1; case 145: goto ld2; case 146: goto lp3;
+			case 140: goto putFieldBool; case 141: goto putFieldFloat; case 142: goto invalid142; case 143: goto randomWait;
+			case 144: goto invalid144; case 145: goto invalid145; case 146: goto removeField;
 		}
 		switch (id)
 		{
-			case 116: ATFHasField = forward; goto lr1;
-			case 119: ATFIntervalSwitch = forward; goto lr2;
-			case 123: ATFIsFieldBool = forward; goto lr3;
-			case 125: ATFIsPlayerFiring = forward; goto lr4;
-			case 156: ATFSetTargetAsPlayer = forward; goto lr18;
-			case 158: ATFSetTargetAsRandomPathnode = forward; goto lr19;
-			case 152: goto l4;
-			default: goto ld17;
+			case 116: ATFHasField = forward; goto done116;
+			case 119: ATFIntervalSwitch = forward; goto done119;
+			case 123: ATFIsFieldBool = forward; goto done123;
+			case 125: ATFIsPlayerFiring = forward; goto done125;
+			case 156: ATFSetTargetAsPlayer = forward; goto done156;
+			case 158: ATFSetTargetAsRandomPathnode = forward; goto done158;
+			case 152: goto rotateToTarget;
+			default: goto invalid;
 		}
-		lp0: ATFPutFieldBool = forward; goto lr20;
-		lp1: ATFPutFieldFloat = forward; goto lr21;
-		lp2: ATFRandomWait = forward; goto lr22;
-		lp3: ATFRemoveField = forward; goto lr23;
-		l4: ATFRotateToTarget = forward; goto lr24;
-		lr5: ATFStartBoosting = forward; goto lr25;
-		lr6: ATFStartShooting = forward; goto lr26;
-		lr7: ATFStopBoosting = forward; goto lr27;
-		lr8: ATFStopShooting = forward; goto lr28;
-		lr9: ATFStopThrusting = forward; goto lr29;
-		lr10: ATFSuccess = forward; goto lr30;
-		lr11: ATFTargetDistanceGreaterThan = forward; goto lr31;
-		lr12: ATFTargetInAngle = forward; goto lr32;
-		lr13: ATFThrustAwayFromTarget = forward; goto lr33;
-		lr14: ATFThrustToTarget = forward; goto lr34;
-		lr15: ATFToggleShields = forward; goto lr35;
-		lr16: ATFWait = forward; goto lr36;
-		lr17: ATFWeaponTargetInAngle = forward; goto lr37;
-		ld0: ld1: ld2: ld6: ld7: ld8: ld9: ld10: ld11: ld12: ld13: ld14: ld15: ld17: return false; // INVALID NODE
-		lr1: lr2: lr3: lr4: lr18: lr19:
-		lr20: lr21: lr22: lr23: lr24: lr25: lr26: lr27: lr28: lr29: lr30: lr31: lr32: lr33: lr34: lr35: lr36: lr37: // ACTION
+		putFieldBool: ATFPutFieldBool = forward; goto done140;
+		putFieldFloat: ATFPutFieldFloat = forward; goto done141;
+		randomWait: ATFRandomWait = forward; goto done143;
+		removeField: ATFRemoveField = forward; goto done146;
+		rotateToTarget: ATFRotateToTarget = forward; goto done152;
+		startBoosting: ATFStartBoosting = forward; goto done165;
+		startShooting: ATFStartShooting = forward; goto done167;
+		stopBoosting: ATFStopBoosting = forward; goto done168;
+		stopShooting: ATFStopShooting = forward; goto done171;
+		stopThrusting: ATFStopThrusting = forward; goto done172;
+		success: ATFSuccess = forward; goto done173;
+		targetDistanceGreaterThan: ATFTargetDistanceGreaterThan = forward; goto done176;
+		targetInAngle: ATFTargetInAngle = forward; goto done177;
+		thrustAwayFromTarget: ATFThrustAwayFromTarget = forward; goto done180;
+		thrustToTarget: ATFThrustToTarget = forward; goto done182;
+		toggleShields: ATFToggleShields = forward; goto done183;
+		wait: ATFWait = forward; goto done185;
+		weaponTargetInAngle: ATFWeaponTargetInAngle = forward; goto done187;
+		invalid142: invalid144: invalid145: invalid166: invalid169: invalid170: invalid174: invalid175: invalid178: invalid179: invalid181: invalid184: invalid186: invalid: return false; // INVALID NODE
+		done116: done119: done123: done125: done156: done158:
+		done140: done141: done143: done146: done152: done165: done167: done168: done171: done172: done173: done176: done177: done180: done182: done183: done185: done187: // ACTION
 		return true;;
 	}
 
@@ -474,50 +474,50 @@ public class BTSL0BehaveLibraryT72 : Tree
 	{
 		switch (id)
 		{
-			case 165: goto lr5; case 166: goto ld6; case 167: goto lr6; case 168: goto lr7;
-			case 169: goto ld7; case 170: goto ld8; case 171: goto lr8; case 172: goto lr9;
-			case 173: goto lr10; case 174: goto ld9; case 175: goto ld10; case 176: goto lr11;
-			case 177: goto lr12; case 178: goto ld11; case 179: goto ld12; case 180: goto lr13;
-			case 181: goto ld13; case 182: goto lr14; case 183: goto lr15; case 184: goto ld14;
-			case 185: goto lr16; case 186: goto ld15; case 187: goto lr17;
+			case 165: goto startBoosting; case 166: goto invalid166; case 167: goto startShooting; case 168: goto stopBoosting;
+			case 169: goto invalid169; case 170: goto invalid170; case 171: goto stopShooting; case 172: goto stopThrusting;
+			case 173: goto success; case 174: goto invalid174; case 175: goto invalid175; case 176: goto targetDistanceGreaterThan;
+			case 177: goto targetInAngle; case 178: goto invalid178; case 179: goto invalid179; case 180: goto thrustAwayFromTarget;
+			case 181: goto invalid181; case 182: goto thrustToTarget; case 183: goto toggleShields; case 184: goto invalid184;
+			case 185: goto wait; case 186: goto invalid186; case 187: goto weaponTargetInAngle;
 		}
 		switch (id)
 		{
-			case 140: goto lp0; case 141: goto lp1; case 142: goto ld0; case 143: goto lp2;
-			case 144: goto ld1; case 145: goto ld2; case 146: goto lp3;
+			case 140: goto putFieldBool; case 141: goto putFieldFloat; case 142: goto invalid142; case 143: goto randomWait;
+			case 144: goto invalid144; case 145: goto invalid145; case 146: goto removeField;
 		}
 		switch (id)
 		{
-			case 116: ARFHasField = forward; goto lr1;
-			case 119: ARFIntervalSwitch = forward; goto lr2;
-			case 123: ARFIsFieldBool = forward; goto lr3;
-			case 125: ARFIsPlayerFiring = forward; goto lr4;
-			case 156: ARFSetTargetAsPlayer = forward; goto lr18;
-			case 158: ARFSetTargetAsRandomPathnode = forward; goto lr19;
-			case 152: goto l4;
-			default: goto ld17;
+			case 116: ARFHasField = forward; goto done116;
+			case 119: ARFIntervalSwitch = forward; goto done119;
+			case 123: ARFIsFieldBool = forward; goto done123;
+			case 125: ARFIsPlayerFiring = forward; goto done125;
+			case 156: ARFSetTargetAsPlayer = forward; goto done156;
+			case 158: ARFSetTargetAsRandomPathnode = forward; goto done158;
+			case 152: goto rotateToTarget;
+			default: goto invalid;
 		}
-		lp0: ARFPutFieldBool = forward; goto lr20;
-		lp1: ARFPutFieldFloat = forward; goto lr21;
-		lp2: ARFRandomWait = forward; goto lr22;
-		lp3: ARFRemoveField = forward; goto lr23;
-		l4: ARFRotateToTarget = forward; goto lr24;
-		lr5: ARFStartBoosting = forward; goto lr25;
-		lr6: ARFStartShooting = forward; goto lr26;
-		lr7: ARFStopBoosting = forward; goto lr27;
-		lr8: ARFStopShooting = forward; goto lr28;
-		lr9: ARFStopThrusting = forward; goto lr29;
-		lr10: ARFSuccess = forward; goto lr30;
-		lr11: ARFTargetDistanceGreaterThan = forward; goto lr31;
-		lr12: ARFTargetInAngle = forward; goto lr32;
-		lr13: ARFThrustAwayFromTarget = forward; goto lr33;
-		lr14: ARFThrustToTarget = forward; goto lr34;
-		lr15: ARFToggleShields = forward; goto lr35;
-		lr16: ARFWait = forward; goto lr36;
-		lr17: ARFWeaponTargetInAngle = forward; goto lr37;
-		ld0: ld1: ld2: ld6: ld7: ld8: ld9: ld10: ld11: ld12: ld13: ld14: ld15: ld17: return false; // INVALID NODE
-		lr1: lr2: lr3: lr4: lr18: lr19:
-		lr20: lr21: lr22: lr23: lr24: lr25: lr26: lr27: lr28: lr29: lr30: lr31: lr32: lr33: lr34: lr35: lr36: lr37: // ACTION
+		putFieldBool: ARFPutFieldBool = forward; goto done140;
+		putFieldFloat: ARFPutFieldFloat = forward; goto done141;
+		randomWait: ARFRandomWait = forward; goto done143;
+		removeField: ARFRemoveField = forward; goto done146;
+		rotateToTarget: ARFRotateToTarget = forward; goto done152;
+		startBoosting: ARFStartBoosting = forward; goto done165;
+		startShooting: ARFStartShooting = forward; goto done167;
+		stopBoosting: ARFStopBoosting = forward; goto done168;
+		stopShooting: ARFStopShooting = forward; goto done171;
+		stopThrusting: ARFStopThrusting = forward; goto done172;
+		success: ARFSuccess = forward; goto done173;
+		targetDistanceGreaterThan: ARFTargetDistanceGreaterThan = forward; goto done176;
+		targetInAngle: ARFTargetInAngle = forward; goto done177;
+		thrustAwayFromTarget: ARFThrustAwayFromTarget = forward; goto done180;
+		thrustToTarget: ARFThrustToTarget = forward; goto done182;
+		toggleShields: ARFToggleShields = forward; goto done183;
+		wait: ARFWait = forward; goto done185;
+		weaponTargetInAngle: ARFWeaponTargetInAngle = forward; goto done187;
+		invalid142: invalid144: invalid145: invalid166: invalid169: invalid170: invalid174: invalid175: invalid178: invalid179: invalid181: invalid184: invalid186: invalid: return false; // INVALID NODE
+		done116: done119: done123: done125: done156: done158:
+		done140: done141: done143: done146: done152: done165: done167: done168: done171: done172: done173: done176: done177: done180: done182: done183: done185: done187: // ACTION
 		return true;;
 	}
 
