@@ -2242,8 +2242,8 @@ public class BTSL0BehaveLibraryT12 : Tree
 		{
 			case BehaveResult.Success:
 			{
-				// When a child succeeds, the next child is ticked in the same frame through
-				// recursion instead of waiting a tick.
+				// When the range check succeeds, ref9 is ticked in the same frame through
+				// recursion. When the visibility check succeeds, the range check waits a tick.
 				if(++idx10 >= 3)
 				{
 					Reset10(sender);

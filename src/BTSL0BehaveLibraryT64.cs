@@ -634,8 +634,8 @@ public class BTSL0BehaveLibraryT64 : Tree
 					Reset5(sender);
 					return BehaveResult.Success;
 				}
-				// Only reached after idx5 moved from 0 to 1: once the angle check succeeds,
-				// StartShooting is ticked in the same frame instead of waiting a tick.
+				// Once the angle check succeeds, idx5 - 1 is 0, so Running is returned and
+				// StartShooting is ticked on the next tick, as after other angle checks.
 				if (idx5 - 1 == 1) return Tick5(sender);
 				break;
 		    case BehaveResult.Failure:
