@@ -142,14 +142,14 @@ public class BTSL0BehaveLibraryT21 : Tree
 		ActiveComponent = id;
 		switch (id)
 		{
-			case 0: ActiveReferenceTree = __ref_0; break;
-			case 1: ActiveReferenceTree = __ref_1; break;
-			case 2: ActiveReferenceTree = __ref_2; break;
-			case 3: ActiveReferenceTree = __ref_3; break;
-			case 4: ActiveReferenceTree = __ref_4; break;
-			case 8: ActiveReferenceTree = __ref_8; break;
-			case 13: ActiveReferenceTree = __ref_13; break;
-			case 18: ActiveReferenceTree = __ref_18; break;
+			case 0: ActiveReferenceTree = ref0; break;
+			case 1: ActiveReferenceTree = ref1; break;
+			case 2: ActiveReferenceTree = ref2; break;
+			case 3: ActiveReferenceTree = ref3; break;
+			case 4: ActiveReferenceTree = ref4; break;
+			case 8: ActiveReferenceTree = ref8; break;
+			case 13: ActiveReferenceTree = ref13; break;
+			case 18: ActiveReferenceTree = ref18; break;
 			default: ActiveReferenceTree = null; break;
 		}
 	}
@@ -1367,33 +1367,33 @@ public class BTSL0BehaveLibraryT21 : Tree
 	}
 
 	/// <summary>
-	/// __rst_N is set when node N is entered and cleared once it has been reset. Resets of nodes
+	/// rstN is set when node N is entered and cleared once it has been reset. Resets of nodes
 	/// that never ran therefore do nothing.
 	/// </summary>
-	bool __rst_0;
-	BTSL0BehaveLibraryT37 __ref_0 = new BTSL0BehaveLibraryT37();
+	bool rst0;
+	BTSL0BehaveLibraryT37 ref0 = new BTSL0BehaveLibraryT37();
 	/// <summary>
 	/// The first branch of the root selector, the death wait in the nested tree. Its parameters are
 	/// written before every tick, so values set by anyone else do not survive to the next tick.
 	/// </summary>
 	private BehaveResult Tick0(Tree sender)
 	{
-		__rst_0 = true;
+		rst0 = true;
 		SetActiveComponent(0);
 		// The same figure is passed twice, once as a float and once as text, because the nested
 		// tree takes both forms.
-		__ref_0.c4p0 = (float)2000.0;
-		__ref_0.c4p1 = "2000";
-		__ref_0.c8p0 = (float)1.5;
+		ref0.c4p0 = (float)2000.0;
+		ref0.c4p1 = "2000";
+		ref0.c8p0 = (float)1.5;
 		// A string parameter passed unchanged to the nested tree. Its format is defined there.
-		__ref_0.c8p1 = "waitForDead,0";
-		__ref_0.c13p0 = (float)0.0;
-		__ref_0.c16p0 = (float)0.0;
-		__ref_0.c11p0 = (float)0.0;
+		ref0.c8p1 = "waitForDead,0";
+		ref0.c13p0 = (float)0.0;
+		ref0.c16p0 = (float)0.0;
+		ref0.c11p0 = (float)0.0;
 		// The nested tree runs with this tree's agent and data, so its actions reach the same
 		// handlers. It is reset as soon as it succeeds or fails, so it starts fresh on its next
 		// entry.
-		switch (__ref_0.Tick(sender.ActiveAgent, sender, sender.ActiveData))
+		switch (ref0.Tick(sender.ActiveAgent, sender, sender.ActiveData))
 		{
 			case BehaveResult.Success: Reset0(sender); return BehaveResult.Success;
 			case BehaveResult.Failure: Reset0(sender); return BehaveResult.Failure;
@@ -1404,23 +1404,23 @@ public class BTSL0BehaveLibraryT21 : Tree
 	}
 	private void Reset0(Tree sender)
 	{
-		if (__rst_0 == false)
+		if (rst0 == false)
 			return;
-		__ref_0.Reset(sender.ActiveAgent, sender, sender.ActiveData);
-		__rst_0 = false;
+		ref0.Reset(sender.ActiveAgent, sender, sender.ActiveData);
+		rst0 = false;
 	}
 
-	bool __rst_1;
-	BTSL0BehaveLibraryT57 __ref_1 = new BTSL0BehaveLibraryT57();
+	bool rst1;
+	BTSL0BehaveLibraryT57 ref1 = new BTSL0BehaveLibraryT57();
 	/// <summary>
 	/// The second branch of the root selector. It is reached only after Tick0 has failed in the
 	/// same pass.
 	/// </summary>
 	private BehaveResult Tick1(Tree sender)
 	{
-		__rst_1 = true;
+		rst1 = true;
 		SetActiveComponent(1);
-		switch (__ref_1.Tick(sender.ActiveAgent, sender, sender.ActiveData))
+		switch (ref1.Tick(sender.ActiveAgent, sender, sender.ActiveData))
 		{
 			case BehaveResult.Success: Reset1(sender); return BehaveResult.Success;
 			case BehaveResult.Failure: Reset1(sender); return BehaveResult.Failure;
@@ -1429,22 +1429,22 @@ public class BTSL0BehaveLibraryT21 : Tree
 	}
 	private void Reset1(Tree sender)
 	{
-		if (__rst_1 == false)
+		if (rst1 == false)
 			return;
-		__ref_1.Reset(sender.ActiveAgent, sender, sender.ActiveData);
-		__rst_1 = false;
+		ref1.Reset(sender.ActiveAgent, sender, sender.ActiveData);
+		rst1 = false;
 	}
 
-	bool __rst_2;
-	BTSL0BehaveLibraryT63 __ref_2 = new BTSL0BehaveLibraryT63();
+	bool rst2;
+	BTSL0BehaveLibraryT63 ref2 = new BTSL0BehaveLibraryT63();
 	/// <summary>
 	/// The first step of the main sequence under Tick21.
 	/// </summary>
 	private BehaveResult Tick2(Tree sender)
 	{
-		__rst_2 = true;
+		rst2 = true;
 		SetActiveComponent(2);
-		switch (__ref_2.Tick(sender.ActiveAgent, sender, sender.ActiveData))
+		switch (ref2.Tick(sender.ActiveAgent, sender, sender.ActiveData))
 		{
 			case BehaveResult.Success: Reset2(sender); return BehaveResult.Success;
 			case BehaveResult.Failure: Reset2(sender); return BehaveResult.Failure;
@@ -1453,21 +1453,21 @@ public class BTSL0BehaveLibraryT21 : Tree
 	}
 	private void Reset2(Tree sender)
 	{
-		if (__rst_2 == false)
+		if (rst2 == false)
 			return;
-		__ref_2.Reset(sender.ActiveAgent, sender, sender.ActiveData);
-		__rst_2 = false;
+		ref2.Reset(sender.ActiveAgent, sender, sender.ActiveData);
+		rst2 = false;
 	}
 
-	bool __rst_3;
-	BTSL0BehaveLibraryT55 __ref_3 = new BTSL0BehaveLibraryT55();
+	bool rst3;
+	BTSL0BehaveLibraryT55 ref3 = new BTSL0BehaveLibraryT55();
 	private BehaveResult Tick3(Tree sender)
 	{
-		__rst_3 = true;
+		rst3 = true;
 		SetActiveComponent(3);
 		// Passed as text rather than a float, and read by the nested tree.
-		__ref_3.c2p0 = "120.0";
-		switch (__ref_3.Tick(sender.ActiveAgent, sender, sender.ActiveData))
+		ref3.c2p0 = "120.0";
+		switch (ref3.Tick(sender.ActiveAgent, sender, sender.ActiveData))
 		{
 			case BehaveResult.Success: Reset3(sender); return BehaveResult.Success;
 			case BehaveResult.Failure: Reset3(sender); return BehaveResult.Failure;
@@ -1476,22 +1476,22 @@ public class BTSL0BehaveLibraryT21 : Tree
 	}
 	private void Reset3(Tree sender)
 	{
-		if (__rst_3 == false)
+		if (rst3 == false)
 			return;
-		__ref_3.Reset(sender.ActiveAgent, sender, sender.ActiveData);
-		__rst_3 = false;
+		ref3.Reset(sender.ActiveAgent, sender, sender.ActiveData);
+		rst3 = false;
 	}
 
-	bool __rst_4;
-	BTSL0BehaveLibraryT71 __ref_4 = new BTSL0BehaveLibraryT71();
+	bool rst4;
+	BTSL0BehaveLibraryT71 ref4 = new BTSL0BehaveLibraryT71();
 	/// <summary>
 	/// The third step of the main sequence. Tick20 runs only after this step succeeds.
 	/// </summary>
 	private BehaveResult Tick4(Tree sender)
 	{
-		__rst_4 = true;
+		rst4 = true;
 		SetActiveComponent(4);
-		switch (__ref_4.Tick(sender.ActiveAgent, sender, sender.ActiveData))
+		switch (ref4.Tick(sender.ActiveAgent, sender, sender.ActiveData))
 		{
 			case BehaveResult.Success: Reset4(sender); return BehaveResult.Success;
 			case BehaveResult.Failure: Reset4(sender); return BehaveResult.Failure;
@@ -1500,19 +1500,19 @@ public class BTSL0BehaveLibraryT21 : Tree
 	}
 	private void Reset4(Tree sender)
 	{
-		if (__rst_4 == false)
+		if (rst4 == false)
 			return;
-		__ref_4.Reset(sender.ActiveAgent, sender, sender.ActiveData);
-		__rst_4 = false;
+		ref4.Reset(sender.ActiveAgent, sender, sender.ActiveData);
+		rst4 = false;
 	}
 
 	/// <summary>
-	/// __init_N is true when the next TickAgent call for node N must run the action's init
+	/// initN is true when the next TickAgent call for node N must run the action's init
 	/// forwarder. It is set again after any result other than Running, and on reset.
 	/// </summary>
-	bool __init_5 = true, __init_6 = true, __init_7 = true;
-	bool __rst_5, __rst_6, __rst_7, __rst_8;
-	BTSL0BehaveLibraryT56 __ref_8 = new BTSL0BehaveLibraryT56();
+	bool init5 = true, init6 = true, init7 = true;
+	bool rst5, rst6, rst7, rst8;
+	BTSL0BehaveLibraryT56 ref8 = new BTSL0BehaveLibraryT56();
 	/// <summary>
 	/// The first step of sequence Tick16: the "alerted" field check with float parameter 1. Tick17
 	/// checks the same field with 0, which makes the two sequences under Tick20 alternatives to
@@ -1520,13 +1520,13 @@ public class BTSL0BehaveLibraryT21 : Tree
 	/// </summary>
 	private BehaveResult Tick5(Tree sender)
 	{
-		__rst_5 = true;
+		rst5 = true;
 		SetActiveComponent(5);
-		BehaveResult result = sender.TickAgent(123, __init_5, sender, "alerted", 1);
+		BehaveResult result = sender.TickAgent(123, init5, sender, "alerted", 1);
 		sender.LastTickedAction = sender.LastTicked = 123;
 		// Running means the action is part-way through, so init must not run again on the next
 		// tick. Any final result re-arms init.
-		__init_5 = result != BehaveResult.Running;
+		init5 = result != BehaveResult.Running;
 		switch (result)
 		{
 			case BehaveResult.Success: Reset5(sender); return BehaveResult.Success;
@@ -1536,13 +1536,13 @@ public class BTSL0BehaveLibraryT21 : Tree
 	}
 	private void Reset5(Tree sender)
 	{
-		if (__rst_5 == false)
+		if (rst5 == false)
 			return;
-		__init_5 = true;
+		init5 = true;
 		// The parameters here must match those given to TickAgent in Tick5, so the reset forwarder
 		// sees the same field and value as the tick forwarder did.
 		sender.ResetAgent(123, sender, "alerted", 1);
-		__rst_5 = false;
+		rst5 = false;
 	}
 	/// <summary>
 	/// The first step of sequence Tick9, the same field check as Tick5 but on "playerVisible" with
@@ -1550,11 +1550,11 @@ public class BTSL0BehaveLibraryT21 : Tree
 	/// </summary>
 	private BehaveResult Tick6(Tree sender)
 	{
-		__rst_6 = true;
+		rst6 = true;
 		SetActiveComponent(6);
-		BehaveResult result = sender.TickAgent(123, __init_6, sender, "playerVisible", 1);
+		BehaveResult result = sender.TickAgent(123, init6, sender, "playerVisible", 1);
 		sender.LastTickedAction = sender.LastTicked = 123;
-		__init_6 = result != BehaveResult.Running;
+		init6 = result != BehaveResult.Running;
 		switch (result)
 		{
 			case BehaveResult.Success: Reset6(sender); return BehaveResult.Success;
@@ -1564,24 +1564,24 @@ public class BTSL0BehaveLibraryT21 : Tree
 	}
 	private void Reset6(Tree sender)
 	{
-		if (__rst_6 == false)
+		if (rst6 == false)
 			return;
-		__init_6 = true;
+		init6 = true;
 		sender.ResetAgent(123, sender, "playerVisible", 1);
-		__rst_6 = false;
+		rst6 = false;
 	}
 	private BehaveResult Tick7(Tree sender)
 	{
-		__rst_7 = true;
+		rst7 = true;
 		SetActiveComponent(7);
 		// The context is switched to 83 while the "path" action runs. Nothing in this tree
 		// switches it back; only Reset and the constructor restore 85.
 		sender.ActiveContext = 83;
 		// Action 96 with "path". The sequence reaches it only after the visibility check in Tick6
 		// has succeeded.
-		BehaveResult result = sender.TickAgent(96, __init_7, sender, "path", 0);
+		BehaveResult result = sender.TickAgent(96, init7, sender, "path", 0);
 		sender.LastTickedAction = sender.LastTicked = 96;
-		__init_7 = result != BehaveResult.Running;
+		init7 = result != BehaveResult.Running;
 		switch (result)
 		{
 			case BehaveResult.Success: Reset7(sender); return BehaveResult.Success;
@@ -1591,17 +1591,17 @@ public class BTSL0BehaveLibraryT21 : Tree
 	}
 	private void Reset7(Tree sender)
 	{
-		if (__rst_7 == false)
+		if (rst7 == false)
 			return;
-		__init_7 = true;
+		init7 = true;
 		sender.ResetAgent(96, sender, "path", 0);
-		__rst_7 = false;
+		rst7 = false;
 	}
 	private BehaveResult Tick8(Tree sender)
 	{
-		__rst_8 = true;
+		rst8 = true;
 		SetActiveComponent(8);
-		switch (__ref_8.Tick(sender.ActiveAgent, sender, sender.ActiveData))
+		switch (ref8.Tick(sender.ActiveAgent, sender, sender.ActiveData))
 		{
 			case BehaveResult.Success: Reset8(sender); return BehaveResult.Success;
 			case BehaveResult.Failure: Reset8(sender); return BehaveResult.Failure;
@@ -1610,23 +1610,23 @@ public class BTSL0BehaveLibraryT21 : Tree
 	}
 	private void Reset8(Tree sender)
 	{
-		if (__rst_8 == false)
+		if (rst8 == false)
 			return;
-		__ref_8.Reset(sender.ActiveAgent, sender, sender.ActiveData);
-		__rst_8 = false;
+		ref8.Reset(sender.ActiveAgent, sender, sender.ActiveData);
+		rst8 = false;
 	}
-	bool __rst_9 = false;
-	int __sel_9 = 0;
+	bool rst9 = false;
+	int idx9 = 0;
 	/// <summary>
-	/// A sequence: Tick6, then Tick7, then Tick8. __sel_9 holds the index of the current child
+	/// A sequence: Tick6, then Tick7, then Tick8. idx9 holds the index of the current child
 	/// across ticks, so a Running child is resumed rather than restarted.
 	/// </summary>
 	private BehaveResult Tick9(Tree sender)
 	{
-		__rst_9 = true;
+		rst9 = true;
 		SetActiveComponent(9);
 		BehaveResult result;
-		switch (__sel_9)
+		switch (idx9)
 		{
 			case 0: result = Tick6(sender); break;
 			case 1: result = Tick7(sender); break;
@@ -1639,13 +1639,13 @@ public class BTSL0BehaveLibraryT21 : Tree
 			// A child's success moves to the next child within the same tick through the recursive
 			// call, so several instant steps can finish in one frame. Example: if Tick6 and Tick7
 			// both succeed at once, Tick8 is ticked in that same call.
-			if (++__sel_9 >= 3)
+			if (++idx9 >= 3)
 			{
 				Reset9(sender); return BehaveResult.Success;
 			}
-			if (__sel_9 == 0) return Tick9(sender);
-			else if (__sel_9 == 1) return Tick9(sender);
-			else if (__sel_9 == 2) return Tick9(sender);
+			if (idx9 == 0) return Tick9(sender);
+			else if (idx9 == 1) return Tick9(sender);
+			else if (idx9 == 2) return Tick9(sender);
 			// Unreachable while the recursive branches above cover every index below 3.
 			return BehaveResult.Running;
 			// Any failure aborts the whole sequence and resets every child, so the next entry
@@ -1656,28 +1656,28 @@ public class BTSL0BehaveLibraryT21 : Tree
 	}
 	private void Reset9(Tree sender)
 	{
-		if (__rst_9 == false)
+		if (rst9 == false)
 			return;
 		// The index is set back before the child resets, so the sequence restarts from its first
-		// child. Children that never ran skip their reset through their own __rst guard.
-		__sel_9 = 0;
+		// child. Children that never ran skip their reset through their own rst guard.
+		idx9 = 0;
 		Reset6(sender);
 		Reset7(sender);
 		Reset8(sender);
-		__rst_9 = false;
+		rst9 = false;
 	}
-	bool __init_10 = true, __init_11 = true, __init_12 = true;
-	bool __rst_10, __rst_11, __rst_12, __rst_13;
-	BTSL0BehaveLibraryT40 __ref_13 = new BTSL0BehaveLibraryT40();
+	bool init10 = true, init11 = true, init12 = true;
+	bool rst10, rst11, rst12, rst13;
+	BTSL0BehaveLibraryT40 ref13 = new BTSL0BehaveLibraryT40();
 	private BehaveResult Tick10(Tree sender)
 	{
-		__rst_10 = true;
+		rst10 = true;
 		SetActiveComponent(10);
 		// The same "playerVisible" field, but with 0. It is the first check of sequence Tick14,
 		// the alternative to Tick9 inside selector Tick15.
-		BehaveResult result = sender.TickAgent(123, __init_10, sender, "playerVisible", 0);
+		BehaveResult result = sender.TickAgent(123, init10, sender, "playerVisible", 0);
 		sender.LastTickedAction = sender.LastTicked = 123;
-		__init_10 = result != BehaveResult.Running;
+		init10 = result != BehaveResult.Running;
 		switch (result)
 		{
 			case BehaveResult.Success: Reset10(sender); return BehaveResult.Success;
@@ -1687,20 +1687,20 @@ public class BTSL0BehaveLibraryT21 : Tree
 	}
 	private void Reset10(Tree sender)
 	{
-		if (__rst_10 == false)
+		if (rst10 == false)
 			return;
-		__init_10 = true;
+		init10 = true;
 		sender.ResetAgent(123, sender, "playerVisible", 0);
-		__rst_10 = false;
+		rst10 = false;
 	}
 	private BehaveResult Tick11(Tree sender)
 	{
-		__rst_11 = true;
+		rst11 = true;
 		SetActiveComponent(11);
 		// An empty string means no field name is passed to the stop-shooting handler.
-		BehaveResult result = sender.TickAgent(171, __init_11, sender, string.Empty, 0);
+		BehaveResult result = sender.TickAgent(171, init11, sender, string.Empty, 0);
 		sender.LastTickedAction = sender.LastTicked = 171;
-		__init_11 = result != BehaveResult.Running;
+		init11 = result != BehaveResult.Running;
 		switch (result)
 		{
 			case BehaveResult.Success: Reset11(sender); return BehaveResult.Success;
@@ -1710,21 +1710,21 @@ public class BTSL0BehaveLibraryT21 : Tree
 	}
 	private void Reset11(Tree sender)
 	{
-		if (__rst_11 == false)
+		if (rst11 == false)
 			return;
-		__init_11 = true;
+		init11 = true;
 		sender.ResetAgent(171, sender, string.Empty, 0);
-		__rst_11 = false;
+		rst11 = false;
 	}
 	private BehaveResult Tick12(Tree sender)
 	{
-		__rst_12 = true;
+		rst12 = true;
 		SetActiveComponent(12);
 		// Action 168 with the "boosting" string. The sequence continues to Tick13 only if this
 		// succeeds.
-		BehaveResult result = sender.TickAgent(168, __init_12, sender, "boosting", 0);
+		BehaveResult result = sender.TickAgent(168, init12, sender, "boosting", 0);
 		sender.LastTickedAction = sender.LastTicked = 168;
-		__init_12 = result != BehaveResult.Running;
+		init12 = result != BehaveResult.Running;
 		switch (result)
 		{
 			case BehaveResult.Success: Reset12(sender); return BehaveResult.Success;
@@ -1734,17 +1734,17 @@ public class BTSL0BehaveLibraryT21 : Tree
 	}
 	private void Reset12(Tree sender)
 	{
-		if (__rst_12 == false)
+		if (rst12 == false)
 			return;
-		__init_12 = true;
+		init12 = true;
 		sender.ResetAgent(168, sender, "boosting", 0);
-		__rst_12 = false;
+		rst12 = false;
 	}
 	private BehaveResult Tick13(Tree sender)
 	{
-		__rst_13 = true;
+		rst13 = true;
 		SetActiveComponent(13);
-		switch (__ref_13.Tick(sender.ActiveAgent, sender, sender.ActiveData))
+		switch (ref13.Tick(sender.ActiveAgent, sender, sender.ActiveData))
 		{
 			case BehaveResult.Success: Reset13(sender); return BehaveResult.Success;
 			case BehaveResult.Failure: Reset13(sender); return BehaveResult.Failure;
@@ -1753,23 +1753,23 @@ public class BTSL0BehaveLibraryT21 : Tree
 	}
 	private void Reset13(Tree sender)
 	{
-		if (__rst_13 == false)
+		if (rst13 == false)
 			return;
-		__ref_13.Reset(sender.ActiveAgent, sender, sender.ActiveData);
-		__rst_13 = false;
+		ref13.Reset(sender.ActiveAgent, sender, sender.ActiveData);
+		rst13 = false;
 	}
-	bool __rst_14 = false;
-	int __sel_14 = 0;
+	bool rst14 = false;
+	int idx14 = 0;
 	/// <summary>
 	/// A four-step sequence: the visibility check, stop shooting, stop boosting, then the nested
-	/// tree __ref_13. It works the same way as Tick9.
+	/// tree ref13. It works the same way as Tick9.
 	/// </summary>
 	private BehaveResult Tick14(Tree sender)
 	{
-		__rst_14 = true;
+		rst14 = true;
 		SetActiveComponent(14);
 		BehaveResult result;
-		switch (__sel_14)
+		switch (idx14)
 		{
 			case 0: result = Tick10(sender); break;
 			case 1: result = Tick11(sender); break;
@@ -1780,14 +1780,14 @@ public class BTSL0BehaveLibraryT21 : Tree
 		switch (result)
 		{
 			case BehaveResult.Success:
-			if (++__sel_14 >= 4)
+			if (++idx14 >= 4)
 			{
 				Reset14(sender); return BehaveResult.Success;
 			}
-			if (__sel_14 == 0) return Tick14(sender);
-			else if (__sel_14 == 1) return Tick14(sender);
-			else if (__sel_14 == 2) return Tick14(sender);
-			else if (__sel_14 == 3) return Tick14(sender);
+			if (idx14 == 0) return Tick14(sender);
+			else if (idx14 == 1) return Tick14(sender);
+			else if (idx14 == 2) return Tick14(sender);
+			else if (idx14 == 3) return Tick14(sender);
 			// Unreachable while the recursive branches cover every index below 4.
 			return BehaveResult.Running;
 			case BehaveResult.Failure: Reset14(sender); return BehaveResult.Failure;
@@ -1796,27 +1796,27 @@ public class BTSL0BehaveLibraryT21 : Tree
 	}
 	private void Reset14(Tree sender)
 	{
-		if (__rst_14 == false)
+		if (rst14 == false)
 			return;
-		__sel_14 = 0;
+		idx14 = 0;
 		Reset10(sender);
 		Reset11(sender);
 		Reset12(sender);
 		Reset13(sender);
-		__rst_14 = false;
+		rst14 = false;
 	}
-	bool __rst_15 = false;
-	int __sel_15 = 0;
+	bool rst15 = false;
+	int idx15 = 0;
 	/// <summary>
 	/// A selector over Tick9 and Tick14. A failure moves on to the next child in the same tick. The
 	/// first success ends the selector with Success. If both fail, it returns Failure.
 	/// </summary>
 	private BehaveResult Tick15(Tree sender)
 	{
-		__rst_15 = true;
+		rst15 = true;
 		SetActiveComponent(15);
 		BehaveResult result;
-		switch (__sel_15)
+		switch (idx15)
 		{
 			case 0: result = Tick9(sender); break;
 			case 1: result = Tick14(sender); break;
@@ -1827,14 +1827,14 @@ public class BTSL0BehaveLibraryT21 : Tree
 		switch (result)
 		{
 			case BehaveResult.Failure:
-			if (++__sel_15 >= 2)
+			if (++idx15 >= 2)
 			{
 				Reset15(sender); return BehaveResult.Failure;
 			}
 			// Re-enters the selector to tick the next child at once, so a failed branch does not
 			// cost a frame before its alternative runs.
-			if (__sel_15 == 0) return Tick15(sender);
-			else if (__sel_15 == 1) return Tick15(sender);
+			if (idx15 == 0) return Tick15(sender);
+			else if (idx15 == 1) return Tick15(sender);
 			// Unreachable while the branches above cover every index below 2.
 			return BehaveResult.Running;
 			case BehaveResult.Success: Reset15(sender); return BehaveResult.Success;
@@ -1843,25 +1843,25 @@ public class BTSL0BehaveLibraryT21 : Tree
 	}
 	private void Reset15(Tree sender)
 	{
-		if (__rst_15 == false)
+		if (rst15 == false)
 			return;
-		__sel_15 = 0;
+		idx15 = 0;
 		Reset9(sender);
 		Reset14(sender);
-		__rst_15 = false;
+		rst15 = false;
 	}
-	bool __rst_16 = false;
-	int __sel_16 = 0;
+	bool rst16 = false;
+	int idx16 = 0;
 	/// <summary>
 	/// A sequence: the "alerted" check with 1, then selector Tick15. When the check fails, the
 	/// whole sequence fails, which passes control to Tick19 through selector Tick20.
 	/// </summary>
 	private BehaveResult Tick16(Tree sender)
 	{
-		__rst_16 = true;
+		rst16 = true;
 		SetActiveComponent(16);
 		BehaveResult result;
-		switch (__sel_16)
+		switch (idx16)
 		{
 			case 0: result = Tick5(sender); break;
 			case 1: result = Tick15(sender); break;
@@ -1870,12 +1870,12 @@ public class BTSL0BehaveLibraryT21 : Tree
 		switch (result)
 		{
 			case BehaveResult.Success:
-			if (++__sel_16 >= 2)
+			if (++idx16 >= 2)
 			{
 				Reset16(sender); return BehaveResult.Success;
 			}
-			if (__sel_16 == 0) return Tick16(sender);
-			else if (__sel_16 == 1) return Tick16(sender);
+			if (idx16 == 0) return Tick16(sender);
+			else if (idx16 == 1) return Tick16(sender);
 			return BehaveResult.Running;
 			case BehaveResult.Failure: Reset16(sender); return BehaveResult.Failure;
 			default: return BehaveResult.Running;
@@ -1883,24 +1883,24 @@ public class BTSL0BehaveLibraryT21 : Tree
 	}
 	private void Reset16(Tree sender)
 	{
-		if (__rst_16 == false)
+		if (rst16 == false)
 			return;
-		__sel_16 = 0;
+		idx16 = 0;
 		Reset5(sender);
 		Reset15(sender);
-		__rst_16 = false;
+		rst16 = false;
 	}
-	bool __init_17 = true, __rst_17;
+	bool init17 = true, rst17;
 	/// <summary>
 	/// The first step of sequence Tick19, the "alerted" check with 0.
 	/// </summary>
 	private BehaveResult Tick17(Tree sender)
 	{
-		__rst_17 = true;
+		rst17 = true;
 		SetActiveComponent(17);
-		BehaveResult result = sender.TickAgent(123, __init_17, sender, "alerted", 0);
+		BehaveResult result = sender.TickAgent(123, init17, sender, "alerted", 0);
 		sender.LastTickedAction = sender.LastTicked = 123;
-		__init_17 = result != BehaveResult.Running;
+		init17 = result != BehaveResult.Running;
 		switch (result)
 		{
 			case BehaveResult.Success: Reset17(sender); return BehaveResult.Success;
@@ -1910,21 +1910,21 @@ public class BTSL0BehaveLibraryT21 : Tree
 	}
 	private void Reset17(Tree sender)
 	{
-		if (__rst_17 == false)
+		if (rst17 == false)
 			return;
-		__init_17 = true;
+		init17 = true;
 		sender.ResetAgent(123, sender, "alerted", 0);
-		__rst_17 = false;
+		rst17 = false;
 	}
-	bool __rst_18;
-	BTSL0BehaveLibraryT60 __ref_18 = new BTSL0BehaveLibraryT60();
+	bool rst18;
+	BTSL0BehaveLibraryT60 ref18 = new BTSL0BehaveLibraryT60();
 	private BehaveResult Tick18(Tree sender)
 	{
-		__rst_18 = true;
+		rst18 = true;
 		SetActiveComponent(18);
 		// Written before every tick, so the nested tree always receives this value.
-		__ref_18.c1p0 = (float)100.0;
-		switch (__ref_18.Tick(sender.ActiveAgent, sender, sender.ActiveData))
+		ref18.c1p0 = (float)100.0;
+		switch (ref18.Tick(sender.ActiveAgent, sender, sender.ActiveData))
 		{
 			case BehaveResult.Success: Reset18(sender); return BehaveResult.Success;
 			case BehaveResult.Failure: Reset18(sender); return BehaveResult.Failure;
@@ -1933,22 +1933,22 @@ public class BTSL0BehaveLibraryT21 : Tree
 	}
 	private void Reset18(Tree sender)
 	{
-		if (__rst_18 == false)
+		if (rst18 == false)
 			return;
-		__ref_18.Reset(sender.ActiveAgent, sender, sender.ActiveData);
-		__rst_18 = false;
+		ref18.Reset(sender.ActiveAgent, sender, sender.ActiveData);
+		rst18 = false;
 	}
-	bool __rst_19 = false;
-	int __sel_19 = 0;
+	bool rst19 = false;
+	int idx19 = 0;
 	/// <summary>
-	/// A sequence: the "alerted" check with 0, then the nested tree __ref_18.
+	/// A sequence: the "alerted" check with 0, then the nested tree ref18.
 	/// </summary>
 	private BehaveResult Tick19(Tree sender)
 	{
-		__rst_19 = true;
+		rst19 = true;
 		SetActiveComponent(19);
 		BehaveResult result;
-		switch (__sel_19)
+		switch (idx19)
 		{
 			case 0: result = Tick17(sender); break;
 			case 1: result = Tick18(sender); break;
@@ -1957,12 +1957,12 @@ public class BTSL0BehaveLibraryT21 : Tree
 		switch (result)
 		{
 			case BehaveResult.Success:
-			if (++__sel_19 >= 2)
+			if (++idx19 >= 2)
 			{
 				Reset19(sender); return BehaveResult.Success;
 			}
-			if (__sel_19 == 0) return Tick19(sender);
-			else if (__sel_19 == 1) return Tick19(sender);
+			if (idx19 == 0) return Tick19(sender);
+			else if (idx19 == 1) return Tick19(sender);
 			return BehaveResult.Running;
 			case BehaveResult.Failure: Reset19(sender); return BehaveResult.Failure;
 			default: return BehaveResult.Running;
@@ -1970,25 +1970,25 @@ public class BTSL0BehaveLibraryT21 : Tree
 	}
 	private void Reset19(Tree sender)
 	{
-		if (__rst_19 == false)
+		if (rst19 == false)
 			return;
-		__sel_19 = 0;
+		idx19 = 0;
 		Reset17(sender);
 		Reset18(sender);
-		__rst_19 = false;
+		rst19 = false;
 	}
-	bool __rst_20 = false;
-	int __sel_20 = 0;
+	bool rst20 = false;
+	int idx20 = 0;
 	/// <summary>
 	/// A selector: Tick16 first, then Tick19 if Tick16 fails. If both fail, Tick21 fails at its
 	/// last step.
 	/// </summary>
 	private BehaveResult Tick20(Tree sender)
 	{
-		__rst_20 = true;
+		rst20 = true;
 		SetActiveComponent(20);
 		BehaveResult result;
-		switch (__sel_20)
+		switch (idx20)
 		{
 			case 0: result = Tick16(sender); break;
 			case 1: result = Tick19(sender); break;
@@ -1997,12 +1997,12 @@ public class BTSL0BehaveLibraryT21 : Tree
 		switch (result)
 		{
 			case BehaveResult.Failure:
-			if (++__sel_20 >= 2)
+			if (++idx20 >= 2)
 			{
 				Reset20(sender); return BehaveResult.Failure;
 			}
-			if (__sel_20 == 0) return Tick20(sender);
-			else if (__sel_20 == 1) return Tick20(sender);
+			if (idx20 == 0) return Tick20(sender);
+			else if (idx20 == 1) return Tick20(sender);
 			return BehaveResult.Running;
 			case BehaveResult.Success: Reset20(sender); return BehaveResult.Success;
 			default: return BehaveResult.Running;
@@ -2010,25 +2010,25 @@ public class BTSL0BehaveLibraryT21 : Tree
 	}
 	private void Reset20(Tree sender)
 	{
-		if (__rst_20 == false)
+		if (rst20 == false)
 			return;
-		__sel_20 = 0;
+		idx20 = 0;
 		Reset16(sender);
 		Reset19(sender);
-		__rst_20 = false;
+		rst20 = false;
 	}
-	bool __rst_21 = false;
-	int __sel_21 = 0;
+	bool rst21 = false;
+	int idx21 = 0;
 	/// <summary>
 	/// The main sequence: Tick2, Tick3, Tick4, then selector Tick20. It is reached only after both
 	/// death-related branches of the root have failed in the same pass.
 	/// </summary>
 	private BehaveResult Tick21(Tree sender)
 	{
-		__rst_21 = true;
+		rst21 = true;
 		SetActiveComponent(21);
 		BehaveResult result;
-		switch (__sel_21)
+		switch (idx21)
 		{
 			case 0: result = Tick2(sender); break;
 			case 1: result = Tick3(sender); break;
@@ -2039,14 +2039,14 @@ public class BTSL0BehaveLibraryT21 : Tree
 		switch (result)
 		{
 			case BehaveResult.Success:
-			if (++__sel_21 >= 4)
+			if (++idx21 >= 4)
 			{
 				Reset21(sender); return BehaveResult.Success;
 			}
-			if (__sel_21 == 0) return Tick21(sender);
-			else if (__sel_21 == 1) return Tick21(sender);
-			else if (__sel_21 == 2) return Tick21(sender);
-			else if (__sel_21 == 3) return Tick21(sender);
+			if (idx21 == 0) return Tick21(sender);
+			else if (idx21 == 1) return Tick21(sender);
+			else if (idx21 == 2) return Tick21(sender);
+			else if (idx21 == 3) return Tick21(sender);
 			// Unreachable while the recursive branches cover every index below 4.
 			return BehaveResult.Running;
 			case BehaveResult.Failure: Reset21(sender); return BehaveResult.Failure;
@@ -2055,28 +2055,28 @@ public class BTSL0BehaveLibraryT21 : Tree
 	}
 	private void Reset21(Tree sender)
 	{
-		if (__rst_21 == false)
+		if (rst21 == false)
 			return;
-		__sel_21 = 0;
+		idx21 = 0;
 		Reset2(sender);
 		Reset3(sender);
 		Reset4(sender);
 		Reset20(sender);
-		__rst_21 = false;
+		rst21 = false;
 	}
-	bool __rst_22 = false;
-	int __sel_22 = 0;
+	bool rst22 = false;
+	int idx22 = 0;
 	/// <summary>
 	/// The root selector. It tries Tick0, then Tick1, then Tick21, in priority order. Because
-	/// __sel_22 persists across ticks, a Running child keeps control. Higher-priority branches are
+	/// idx22 persists across ticks, a Running child keeps control. Higher-priority branches are
 	/// not re-checked until the root is reset or finishes.
 	/// </summary>
 	private BehaveResult Tick22(Tree sender)
 	{
-		__rst_22 = true;
+		rst22 = true;
 		SetActiveComponent(22);
 		BehaveResult result;
-		switch (__sel_22)
+		switch (idx22)
 		{
 			case 0: result = Tick0(sender); break;
 			case 1: result = Tick1(sender); break;
@@ -2086,15 +2086,15 @@ public class BTSL0BehaveLibraryT21 : Tree
 		switch (result)
 		{
 			case BehaveResult.Failure:
-			// Example: if Tick0 and Tick1 both fail in one tick, __sel_22 reaches 2 and Tick21
+			// Example: if Tick0 and Tick1 both fail in one tick, idx22 reaches 2 and Tick21
 			// runs in that same call. If Tick21 fails too, the index reaches 3 and the root fails.
-			if (++__sel_22 >= 3)
+			if (++idx22 >= 3)
 			{
 				Reset22(sender); return BehaveResult.Failure;
 			}
-			if (__sel_22 == 0) return Tick22(sender);
-			else if (__sel_22 == 1) return Tick22(sender);
-			else if (__sel_22 == 2) return Tick22(sender);
+			if (idx22 == 0) return Tick22(sender);
+			else if (idx22 == 1) return Tick22(sender);
+			else if (idx22 == 2) return Tick22(sender);
 			// Unreachable while the branches above cover every index below 3.
 			return BehaveResult.Running;
 			// Success at any child ends the pass and resets the root, so the next tick starts
@@ -2105,15 +2105,15 @@ public class BTSL0BehaveLibraryT21 : Tree
 	}
 	private void Reset22(Tree sender)
 	{
-		if (__rst_22 == false)
+		if (rst22 == false)
 			return;
 		// Clears the selector index and resets every subtree. The resets cascade down through each
-		// node's reset method, and each __rst guard stops the cascade at nodes that were not
+		// node's reset method, and each rst guard stops the cascade at nodes that were not
 		// entered.
-		__sel_22 = 0;
+		idx22 = 0;
 		Reset0(sender);
 		Reset1(sender);
 		Reset21(sender);
-		__rst_22 = false;
+		rst22 = false;
 	}
 }
